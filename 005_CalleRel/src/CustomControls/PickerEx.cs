@@ -1,0 +1,15 @@
+using Xamarin.Forms;
+
+namespace CalleRel.CustomControls
+{
+    /// <summary>
+    /// Subclass with no members of its own, used as a distinct control type.
+    /// </summary>
+    public class PickerEx : Picker
+    {
+        public PickerEx() : base()
+        {
+
+        }
+    }
+}

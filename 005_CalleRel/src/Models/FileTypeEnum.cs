@@ -1,0 +1,12 @@
+namespace CalleRel.Models
+{
+    /// <summary>
+    /// Kind of stored content; file providers pick a default folder from it.
+    /// </summary>
+    public enum FileTypeEnum
+    {
+        File,
+        Image,
+        Audio
+    }
+}

@@ -1,0 +1,29 @@
+using Android.Content;
+using Android.Graphics;
+using Android.Graphics.Drawables.Shapes;
+using Android.Views;
+using CalleRel.CustomControls;
+using Android.Graphics.Drawables;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+using App = Xamarin.Forms.Application;
+
+namespace CalleRel.CustomRenderers
+{
+  class FrameExRenderer : FrameRenderer
+  {
+    protected override void OnElementChanged(Xamarin.Forms.Platform.Android.ElementChangedEventArgs<Xamarin.Forms.Frame> e)
+    {
+      base.OnElementChanged(e);
+
+      // Assumes e.NewElement is non-null; on a detach event this throws before the background is
+      // built.
+      var nativeFrame = new GradientDrawable();
+      nativeFrame.SetColor(e.NewElement.BackgroundColor.ToAndroid());
+      // A stroke width of 0 draws no visible outline even though OutlineColor is passed.
+      nativeFrame.SetStroke(0, e.NewElement.OutlineColor.ToAndroid());
+      SetBackgroundDrawable(nativeFrame);
+    }
+
+  }
+}

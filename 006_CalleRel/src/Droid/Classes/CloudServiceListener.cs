@@ -1,0 +1,35 @@
+using Android.App;
+using Android.Content;
+using Android.Media;
+using Com.Teltador.AR.Recognition;
+using GartaTo.Commons.Data;
+using PikkartCrs.WebService;
+
+namespace CalleRel.Droid.Classes
+{
+	/// <summary>
+	/// Supplies the cloud recognition endpoint, with request signatures produced by the native AR
+	/// wrapper.
+	/// </summary>
+	public class CloudServiceListener : ICloudServiceListener, IRequestListener
+	{
+		public CloudServiceListener()
+		{
+
+		}
+
+		public string GetBaseRequestUri()
+		{
+			return "https://ws.ar-5.pikkart.com";
+		}
+
+		/// <summary>
+		/// The signature covers the method, body, date and path, so all four must match the request
+		/// that is actually sent.
+		/// </summary>
+		public string CreateSignature(string method, string body, string date, string pathAndQuery)
+		{
+			return ARNativeWrapper.CreateServerSignature(method, body, date, pathAndQuery);
+		}
+	}
+}
