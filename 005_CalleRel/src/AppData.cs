@@ -8,6 +8,7 @@ using GartaTo.Commons.Logic;
 using CalleRel.Models;
 using CalleRel.Models.Json;
 using CalleRel.ViewModels;
+using Itinerary = CalleRel.Models.Itinerary;
 using Xamarin.Forms;
 
 namespace CalleRel
@@ -458,7 +459,7 @@ namespace CalleRel
 
                 foreach (POI poi in unmodItn.Pois)
                 {
-                    if (poi.PoiType == POITypeEnum.Poi)
+                    if (poi.PoiType == TypeEnum.Collection)
                     {
                         // check audio background of pois
                         await fileHelper.CheckImage(ImageTypeEnum.PoiAudioBackground, imagesDefaultPath,

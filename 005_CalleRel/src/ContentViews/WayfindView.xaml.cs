@@ -1,5 +1,4 @@
 using CalleRel.ViewModels;
-using CalleRel.Resx;
 using CalleRel.Models;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -63,7 +63,7 @@ namespace CalleRel.Helpers
             // The path is relative; the file provider decides the root folder for the given
             // FileTypeEnum.
             var imageData = await GetBytes(url);
-            return await DependencyService.Get<IFileProvider>().SaveFile(FileTypeEnum.Image, imageData, path, null);
+            return DependencyService.Get<IFileProvider>().SaveFile(FileTypeEnum.Image, imageData, path, null).Result;
         }
 
         public async Task<bool> SaveAudioInStorage(string url, int itineraryId, int poiId)
@@ -72,7 +72,7 @@ namespace CalleRel.Helpers
             // Each POI holds one audio file, so saving again reuses the same name, e.g.
             // 3/12/Audio.wav.
             var saveFilename = Path.Combine(itineraryId.ToString(), poiId.ToString(), AUDIO_DEFAULT_NAME + AudioDefaultExtension);
-            return await DependencyService.Get<IFileProvider>().SaveFile(FileTypeEnum.Audio, audioData, saveFilename, null);
+            return DependencyService.Get<IFileProvider>().SaveFile(FileTypeEnum.Audio, audioData, saveFilename, null).Result;
         }
 
         private async Task<byte[]> GetBytes(string url)

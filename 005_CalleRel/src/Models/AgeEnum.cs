@@ -8,6 +8,7 @@ namespace CalleRel.Models
         Under14,
         LowMid,
         HighMid,
-        Over65
+        Over65,
+        NotAvailable
     }
 }

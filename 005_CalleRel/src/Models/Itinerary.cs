@@ -7,7 +7,6 @@ using CalleRel.DependencyServices;
 using CalleRel.Helpers;
 using CalleRel.Models.Json;
 using Newtonsoft.Json;
-using CalleRel.ResX;
 using Xamarin.Forms;
 using CalleRel.Models;
 

@@ -6,6 +6,9 @@ namespace CalleRel.Models
     public enum TypeEnum
     {
         Normal,
-        Game
+        Game,
+        // A stop or itinerary that is not a game: the same value as Normal, the default of POI.PoiType.
+        Collection = Normal,
+        Position
     }
 }

@@ -1,5 +1,3 @@
-using PCLStorage;
-using GartaToModels.Models.Settings;
 using CalleRel.Resources;
 using CalleRel.ViewModels;
 using Xamarin.Forms;

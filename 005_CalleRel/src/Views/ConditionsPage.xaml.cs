@@ -3,10 +3,8 @@ using Xamarin.Forms;
 using CalleRel.Resources;
 using CalleRel.Properties;
 using Xamarin.Forms.Xaml;
-using PCLStorage;
 using System.Net.Http;
 using CalleRel.Models;
-using GartaToModels.Models.Settings;
 
 namespace CalleRel.Views
 {

@@ -1,9 +1,7 @@
 using System;
 using CalleRel.Resources;
-using GartaToModels;
 using CalleRel.ViewModels;
 using Xamarin.Forms.Xaml;
-using PCLStorage;
 
 namespace CalleRel.Views
 {

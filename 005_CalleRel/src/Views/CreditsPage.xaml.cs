@@ -1,8 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using CalleRel.Fragments;
-using CalleRel.Util;
 
 namespace CalleRel.Views
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Xamarin.Forms;
 using CalleRel.ViewModels;
 using CalleRel.Models.Json;
-using CalleRel.Services;
 
 namespace CalleRel.Views {
 

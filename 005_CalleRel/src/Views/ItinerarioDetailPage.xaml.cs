@@ -13,6 +13,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using System.Collections.Generic;
 using System.Linq;
+using Itinerary = CalleRel.Models.Itinerary;
 
 namespace CalleRel.Views
 {

@@ -1,12 +1,10 @@
 using System;
-using CalleRel.APP;
 using System.Collections.Generic;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using GartaTo.Commons.Logic;
 using Newtonsoft.Json;
 using GartaTo.DataContracts.App;
-using GartaTo.DataContracts.App.Media;
 using System.Threading.Tasks;
 using System.Collections.ObjectModel;
 
@@ -88,7 +86,7 @@ namespace CalleRel.Views
 										1,
 										-1,
 										false,
-										DataProvider.DataSearchMode.LocalAppCache);
+										DataProvider.DataSearchMode.Offline);
 				infoContentDataFilters.CategoryId = DataCategory.Media;
 				infoContentDataFilters.SubCategoryId = _subCategory;
 

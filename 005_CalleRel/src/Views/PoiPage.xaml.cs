@@ -8,8 +8,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using CalleRel.Models;
 using CalleRel.ViewModels;
-using CalleRel.Models.DB;
-using Plugin.SimpleAudioPlayer.Abstractions;
 using CalleRel.Resources;
 
 namespace CalleRel.Views

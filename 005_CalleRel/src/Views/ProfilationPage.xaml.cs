@@ -113,7 +113,7 @@ namespace CalleRel.Views
                 }
             }
 
-            var mot = MotivationEnum.NotAvailable;
+            var mot = MotivationEnum.None;
             if (pickerMotivation.SelectedItem != null)
             {
                 // Same rule as for age: Motivations must be listed in MotivationEnum order, since

@@ -44,7 +44,7 @@ namespace CalleRel.Views
             }
             else
             {
-                await MainNavigation.PushAsync(new RenderingPage());
+                await MainNavigation.PushAsync(new RenderingPage(null));
             }
 
             ((View) sender).IsEnabled = true;
@@ -78,7 +78,7 @@ namespace CalleRel.Views
 
             ResetRootPage();
 
-            await MainNavigation.PushAsync(new GeoPage());
+            await MainNavigation.PushAsync(new GeoPage(null));
             
             ((View) sender).IsEnabled = true;
         }

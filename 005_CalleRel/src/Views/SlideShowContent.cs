@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using CalleRel.Helper;
 using Xamarin.Forms;
 
 namespace CalleRel.Views

@@ -1,8 +1,5 @@
-using PCLStorage;
-using GartaToCommons;
 using CalleRel.DependencyServices;
 using CalleRel.EmbeddedContent;
-using CalleRel.ImageAdapter;
 using System;
 using System.Collections.Generic;
 using System.Linq;

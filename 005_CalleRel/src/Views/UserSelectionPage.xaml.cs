@@ -1,12 +1,9 @@
-using CalleRel.Extension;
-using CalleRel.Singleton;
 using System;
 using System.Collections.ObjectModel;
 using System.Windows.Input;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using GartaTo.Commons.Models;
 using GartaTo.Models;
 using System.Linq;
 using GartaTo.Commons.Logic;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
 using GartaTo.Commons.Data;
-using GartaTo.Commons.Logic.DataProvider;
+using static GartaTo.Commons.Logic.DataProvider;
 using GartaTo.Models;
 using Newtonsoft.Json;
 
@@ -61,7 +61,7 @@ namespace CalleRel.Views
 			try
 			{
 				int pageSize = 10;
-				UsersDataFilters filters = new UsersDataFilters(searchFilter, UsersDataFilters.UserRoleKey.all);
+				UsersDataFilters filters = new UsersDataFilters(searchFilter, UsersDataFilters.UserRoleKey.APP);
 				PagedResponseData data = await AppData.Instance.DataProvider.GetUsersDataPage(filters, _page, pageSize);
 				// Items is checked by its string form because it is deserialized from JSON text;
 				// an empty string means nothing to add.

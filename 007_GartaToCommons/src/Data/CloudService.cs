@@ -12,9 +12,9 @@ using TeltadorCrs.Logic;
 using System.Diagnostics;
 using GartaTo.Commons.Logic;
 using System.Threading;
-using GartaTo.Models.User;
+using static GartaTo.Models.User;
 using TeltadorCrs.WebService.Models.Recognition;
-using GartaTo.Models.Trigger;
+using static GartaTo.Models.Trigger;
 
 namespace GartaTo.Commons.Data
 {

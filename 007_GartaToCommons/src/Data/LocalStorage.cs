@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using SQLite;
 using GartaTo.Models;
-using GartaTo.Commons.Logic.DataProvider;
+using static GartaTo.Commons.Logic.DataProvider;
 
 namespace GartaTo.Commons.Data
 {

@@ -320,8 +320,8 @@ namespace GartaTo.Commons.Logic
 
         public async Task<UserAuthenticationResult> AuthenticateUser(User.Account account)
         {
-            // Only the TELTADOR provider may authenticate without user info.
-            if (account.ProviderType != User.Account.AccountProviderType.TELTADOR)
+            // Only the Cms provider may authenticate without user info.
+            if (account.ProviderType != AccountProviderType.Cms)
                 throw new Exception(string.Format("userInfo is mandatory for account provider {0}", account.ProviderType.ToString()));
 
             return await AuthenticateUser(account, null);
@@ -1214,8 +1214,10 @@ namespace GartaTo.Commons.Logic
                 _localStorage.SetAppSkin(markerData.MarkerSkin);
             if (markerData.MarkerBrand != null)
                 _localStorage.SetBrand(markerData.MarkerBrand);
+            if (markerData.MarkerContent != null)
+                SaveMarkerContent(markerData.MarkerContent);
             if (markerData.MarkerContentGroup != null)
-                SaveMarkerContent(markerData.MarkerContentGroup);
+                SaveMarkerContentGroup(markerData.MarkerContentGroup);
         }
 
         internal async Task SaveMarkerData(MarkerData markerData)
@@ -1414,7 +1416,7 @@ namespace GartaTo.Commons.Logic
                 // In FD_IDEAS mode, if any offered idea is already in the local rated list for its
                 // argument, the call is repeated with that list so the server can leave those
                 // ideas out.
-                if (response.CurrentAction == CongressLiveConnectResponse.CongressLiveAction.FD_IDEAS) //the WS returns an empty list of FD ideas or the list of ideas to rate
+                if (response.CurrentAction == CongressLiveConnectResponse.CongressLiveAction.IdeasRating) //the WS returns an empty list of FD ideas or the list of ideas to rate
                 {
                     if (response.FastDesignIdeasToRate.Count > 0)
                     {
@@ -1830,7 +1832,7 @@ namespace GartaTo.Commons.Logic
             // the server's hash. In every other case the server lookup's Result is passed through
             // and File stays null.
             if (serverModelResponse.Result == ActionResult.Success && 
-                serverModelResponse.Data.Model.Status == DiscoverModel.ModelStatus.ENABLED && 
+                serverModelResponse.Data.Model.Status == DiscoverModel.ModelStatus.Enable && 
                 localModel.LocalHash != serverModelResponse.Data.Model.ServerHash)
             {
                 if (!ConnectionListener.IsInternetConnectionAvailable())

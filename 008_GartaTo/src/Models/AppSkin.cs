@@ -15,15 +15,15 @@ namespace GartaTo.Models
         private string _headerLogoUrl;
 
         [JsonProperty(PropertyName = "id"), PrimaryKey]
-        public int Id { get => _id; internal set => _id = value; }
+        public int Id { get => _id; set => _id = value; }
         [JsonProperty(PropertyName = "adminId")]
-        public int AdminId { get => _adminId; internal set => _adminId = value; }
+        public int AdminId { get => _adminId; set => _adminId = value; }
         [JsonProperty(PropertyName = "ownerId")]
-        public int OwnerId { get => _ownerId; internal set => _ownerId = value; }
+        public int OwnerId { get => _ownerId; set => _ownerId = value; }
         [JsonProperty(PropertyName = "brandId")]
-        public int BrandId { get => _brandId; internal set => _brandId = value; }
+        public int BrandId { get => _brandId; set => _brandId = value; }
         [JsonProperty(PropertyName = "hdLogoUrl")]
-        public string HeaderLogoUrl { get => _headerLogoUrl; internal set => _headerLogoUrl = value; }
+        public string HeaderLogoUrl { get => _headerLogoUrl; set => _headerLogoUrl = value; }
 
         public AppSkin()
         {

@@ -16,23 +16,22 @@ namespace GartaTo.Models
         private string _modalViewFontColor; //string stores 'rgba(r,g,b,a)'
 
         /// <summary>
-        /// The short JSON keys must match what the service sends. JsonProperty also lets Json.NET
-        /// use the internal setters.
+        /// The short JSON keys must match what the service sends.
         /// </summary>
         [JsonProperty(PropertyName="hdBgColor")]
-        public string HeaderBackgroundColor { get => _headerBackgroundColor; internal set => _headerBackgroundColor = value; }
+        public string HeaderBackgroundColor { get => _headerBackgroundColor; set => _headerBackgroundColor = value; }
         [JsonProperty(PropertyName = "hdBlackIcons")]
-        public bool HeaderBlackIcons { get => _headerBlackIcons; internal set => _headerBlackIcons = value; }
+        public bool HeaderBlackIcons { get => _headerBlackIcons; set => _headerBlackIcons = value; }
         [JsonProperty(PropertyName = "hdFontColor")]
-        public string HeaderFontColor { get => _headerFontColor; internal set => _headerFontColor = value; }
+        public string HeaderFontColor { get => _headerFontColor; set => _headerFontColor = value; }
         [JsonProperty(PropertyName = "hdTitle")]
-        public string HeaderTitle { get => _headerTitle; internal set => _headerTitle = value; }
+        public string HeaderTitle { get => _headerTitle; set => _headerTitle = value; }
         [JsonProperty(PropertyName = "mvBgColor")]
-        public string ModalViewBackgroundColor { get => _modalViewBackgroundColor; internal set => _modalViewBackgroundColor = value; }
+        public string ModalViewBackgroundColor { get => _modalViewBackgroundColor; set => _modalViewBackgroundColor = value; }
         [JsonProperty(PropertyName = "mvBlackIcons")]
-        public bool ModalViewBlackIcons { get => _modalViewBlackIcons; internal set => _modalViewBlackIcons = value; }
+        public bool ModalViewBlackIcons { get => _modalViewBlackIcons; set => _modalViewBlackIcons = value; }
         [JsonProperty(PropertyName = "mvFontColor")]
-        public string ModalViewFontColor { get => _modalViewFontColor; internal set => _modalViewFontColor = value; }
+        public string ModalViewFontColor { get => _modalViewFontColor; set => _modalViewFontColor = value; }
 
         /// <summary>
         /// Needed by Json.NET and by derived classes, which deserialize through it.

@@ -42,14 +42,14 @@ namespace GartaTo.Models
         public virtual int Id
         {
             get { return _id; }
-            internal set { _id = value; }
+            set { _id = value; }
         }
         private int _contentType = 0;
         [JsonProperty(PropertyName = "ctnType")]
         public int ContentType
         {
             get { return _contentType; }
-            internal set { _contentType = value; }
+            set { _contentType = value; }
         }
         /// <summary>
         /// Defaults to 1, matching CONTENTVIEW_INFO, so content with no view code opens in the info
@@ -60,7 +60,7 @@ namespace GartaTo.Models
         public int ContentView
         {
             get { return _contentView; }
-            internal set { _contentView = value; }
+            set { _contentView = value; }
         }
         #endregion
 

@@ -69,7 +69,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "webUrl")]
 		public string WebViewUrl {
 			get { return _webViewUrl; }
-			internal set { _webViewUrl = value; }
+			set { _webViewUrl = value; }
 		}
 
 		/// <summary>
@@ -81,7 +81,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "webViewContent")]
 		public string WebViewContent {
 			get { return _webViewContent; }
-			internal set { _webViewContent = value;	}
+			set { _webViewContent = value;	}
 		}
 
 		/// <summary>
@@ -93,7 +93,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "email")]
 		public string Email {
 			get { return _email; }
-			internal set { _email = value; }
+			set { _email = value; }
 		}
 
 		/// <summary>
@@ -105,7 +105,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "phone")]
 		public string PhoneNumber {
 			get { return _phoneNumber; }
-			internal set { _phoneNumber = value; }
+			set { _phoneNumber = value; }
 		}
 
 		/// <summary>
@@ -117,7 +117,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "attchmName")]
 		public string AttachmentName {
 			get { return _attachmentName; }
-			internal set { _attachmentName = value; }
+			set { _attachmentName = value; }
 		}
 
 		/// <summary>
@@ -129,7 +129,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "attchmDescr")]
 		public string AttachmentDescription {
 			get { return _attachmentDescription; }
-			internal set { _attachmentDescription = value; }
+			set { _attachmentDescription = value; }
 		}
 
 		/// <summary>
@@ -141,7 +141,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "price")]
 		public double Price {
 			get { return _price; }
-			internal set { _price = value; }
+			set { _price = value; }
 		}
 		
 		/// <summary>
@@ -153,7 +153,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "e-commerceUrl")]
 		public string ECommerceUrl {
 			get { return _eCommerceUrl; }
-			internal set { _eCommerceUrl = value; }
+			set { _eCommerceUrl = value; }
 		}
 
 		/// <summary>
@@ -165,7 +165,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "youtubeUrl")]
 		public string YoutubeVideoUrl {
 			get { return _youtubeVideoUrl; }
-			internal set { _youtubeVideoUrl = value; }
+			set { _youtubeVideoUrl = value; }
 		}
 		
 		/// <summary>
@@ -177,7 +177,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "youtubeName")]
 		public string YoutubeVideoName {
 			get { return _youtubeVideoName; }
-			internal set { _youtubeVideoName = value; }
+			set { _youtubeVideoName = value; }
 		}
 
 		/// <summary>
@@ -189,7 +189,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "videoUrl")]
 		public string VideoUrl {
 			get { return _videoUrl; }
-			internal set { _videoUrl = value; }
+			set { _videoUrl = value; }
 		}
 
 		/// <summary>
@@ -201,7 +201,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "audioUrl")]
 		public string AudioUrl {
 			get { return _audioUrl; }
-			internal set { _audioUrl = value; }
+			set { _audioUrl = value; }
 		}
 		
 		/// <summary>
@@ -274,7 +274,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "fbUrl")]
 		public string FacebookUrl {
 			get { return _facebookUrl; }
-			internal set { _facebookUrl = value; }
+			set { _facebookUrl = value; }
 		}
 
 		/// <summary>
@@ -286,7 +286,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "twUrl")]
 		public string TwitterUrl {
 			get { return _twitterUrl; }
-			internal set { _twitterUrl = value; }
+			set { _twitterUrl = value; }
 		}
 
 		/// <summary>
@@ -298,7 +298,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "pinUrl")]
 		public string PinterestUrl {
 			get { return _pinterestUrl; }
-			internal set { _pinterestUrl = value; }
+			set { _pinterestUrl = value; }
 		}
 
 		/// <summary>
@@ -310,7 +310,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "googleUrl")]
 		public string GoogleUrl {
 			get { return _googleUrl; }
-			internal set { _googleUrl = value; }
+			set { _googleUrl = value; }
 		}
 
 		/// <summary>
@@ -322,7 +322,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "instUrl")]
 		public string InstagramUrl {
 			get { return _instagramUrl; }
-			internal set { _instagramUrl = value; }
+			set { _instagramUrl = value; }
 		}
 
 		/// <summary>
@@ -334,7 +334,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "linkedinUrl")]
 		public string LinkedinUrl {
 			get { return _linkedinUrl; }
-			internal set { _linkedinUrl = value; }
+			set { _linkedinUrl = value; }
 		}
 
 		/// <summary>
@@ -346,7 +346,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "skype")]
 		public string SkypeAccount {
 			get { return _skypeAccount; }
-			internal set { _skypeAccount = value; }
+			set { _skypeAccount = value; }
 		}
 
 		/// <summary>
@@ -358,7 +358,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "fax")]
 		public string Fax {
 			get { return _fax; }
-			internal set { _fax = value; }
+			set { _fax = value; }
 		}
 
 		/// <summary>

@@ -33,7 +33,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "brandId")]
 		public int MarkerBrandId {
 			get { return _markerBrandId; }
-			internal set { _markerBrandId = value; }
+			set { _markerBrandId = value; }
 		}
 
 		/// <summary>
@@ -45,7 +45,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "cntId")]
 		public int LinkedContentId {
 			get { return _linkedContentId; }
-			internal set { _linkedContentId = value; }
+			set { _linkedContentId = value; }
 		}
 
 		/// <summary>
@@ -57,7 +57,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "name")]
 		public string Name {
 			get { return _name; }
-			internal set { _name = value; }
+			set { _name = value; }
 		}
 
 		/// <summary>
@@ -69,7 +69,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "publishedFrom")]
 		public DateTime PublishedFrom {
 			get { return _publishedFrom; }
-			internal set { _publishedFrom = value; }
+			set { _publishedFrom = value; }
 		}
 
 		/// <summary>
@@ -81,7 +81,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "publishedTo")]
 		public DateTime PublishedTo {
 			get { return _publishedTo; }
-			internal set { _publishedTo = value; }
+			set { _publishedTo = value; }
 		}
 
 		/// <summary>
@@ -93,7 +93,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "updateDate")]
 		public DateTime UpdateDate {
 			get { return _updateDate; }
-			internal set { _updateDate = value; }
+			set { _updateDate = value; }
 		}
 
 		/// <summary>
@@ -105,7 +105,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "width")]
 		public double Width {
 			get { return _width; }
-			internal set { _width = value; }
+			set { _width = value; }
 		}
 
 		/// <summary>
@@ -117,7 +117,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "patternEnabled")]
 		public bool PatternEnabled {
 			get { return _patternEnabled; }
-			internal set { _patternEnabled = value; }
+			set { _patternEnabled = value; }
 		}
 		
 		#endregion

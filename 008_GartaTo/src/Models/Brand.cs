@@ -18,7 +18,7 @@ namespace GartaTo.Models
         public string Name
         {
             get { return _name; }
-            internal set { _name = value; }
+            set { _name = value; }
         }
         #endregion
 
@@ -40,7 +40,7 @@ namespace GartaTo.Models
         public SaveAppSkin Skin
         {
             get { return _skin; }
-            internal set { _skin = value; }
+            set { _skin = value; }
         }
         #endregion
         public SaveBrand() { }
@@ -61,21 +61,21 @@ namespace GartaTo.Models
         public int Id
         {
             get { return _id; }
-            internal set { _id = value; }
+            set { _id = value; }
         }
         private int _ownerId;
         [JsonProperty(PropertyName = "ownerId")]
         public int OwnerId
         {
             get { return _ownerId; }
-            internal set { _ownerId = value; }
+            set { _ownerId = value; }
         }
         private int _skinId;
         [JsonProperty(PropertyName = "skinId")]
         public int SkinId
         {
             get { return _skinId; }
-            internal set { _skinId = value; }
+            set { _skinId = value; }
         }
         #endregion
 

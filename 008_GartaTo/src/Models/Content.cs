@@ -14,48 +14,48 @@ namespace GartaTo.Models
         public string Title
         {
             get { return _title; }
-            internal set { _title = value; }
+            set { _title = value; }
         }
         private string _description;
         [JsonProperty(PropertyName = "descr")]
         public string Description
         {
             get { return _description; }
-            internal set { _description = value; }
+            set { _description = value; }
         }
         private string _imageUrl;
         [JsonProperty(PropertyName = "imageUrl")]
         public virtual string ImageUrl
         {
             get { return _imageUrl; }
-            internal set {  _imageUrl = value; }
+            set {  _imageUrl = value; }
         }
         private int _ownerId;
         [JsonProperty(PropertyName = "ownerId")]
         public virtual int OwnerId
         {
             get { return _ownerId; }
-            internal set { _ownerId = value; }
+            set { _ownerId = value; }
         }
         private int _adminId;
         [JsonProperty(PropertyName = "adminId")]
         public virtual int AdminId
         {
             get { return _adminId; }
-            internal set { _adminId = value; }
+            set { _adminId = value; }
         }
         private int _brandId;
         [JsonProperty(PropertyName = "brandId")]
         public int BrandId
         {
             get { return _brandId; }
-            internal set { _brandId = value; }
+            set { _brandId = value; }
         }
         private int _skinId;
         [JsonProperty(PropertyName = "skinId")]
         public int SkinId{
             get { return _skinId; }
-            internal set { _skinId = value; }
+            set { _skinId = value; }
         }
         #endregion
 

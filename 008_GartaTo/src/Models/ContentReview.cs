@@ -16,21 +16,21 @@ namespace GartaTo.Models
         public int Id
         {
             get { return _id; }
-            internal set { _id = value; }
+            set { _id = value; }
         }
         private DateTime _date;
         [JsonProperty(PropertyName = "date")]
         public DateTime Date
         {
             get { return _date; }
-            internal set { _date = value; }
+            set { _date = value; }
         }
         private int _contentd;
         [JsonProperty(PropertyName = "contentId")]
         public int ContentId
         {
             get { return _contentd; }
-            internal set { _contentd = value; }
+            set { _contentd = value; }
         }
         /// <summary>
         /// Not in JSON; it is derived from Author so it can be saved, since Author itself is not
@@ -41,14 +41,14 @@ namespace GartaTo.Models
         public int AuthorId
         {
             get { return _authorId; }
-            internal set { _authorId = value; }
+            set { _authorId = value; }
         }
         private string _authorName;
         [JsonProperty(PropertyName = "authorName")]
         public string AuthorName
         {
             get { return _authorName; }
-            internal set { _authorName = value; }
+            set { _authorName = value; }
         }
         private User _author;
         [JsonProperty(PropertyName = "author")]
@@ -57,7 +57,7 @@ namespace GartaTo.Models
         {
             get { return _author; }
             // Keeps AuthorId in step with Author; a null author sets it to 0.
-            internal set
+            set
             {
                 _author = value;
                 _authorId = (_author != null ? _author.Id : 0);
@@ -68,21 +68,21 @@ namespace GartaTo.Models
         public String Title
         {
             get { return _title; }
-            internal set { _title = value; }
+            set { _title = value; }
         }
         private String _text;
         [JsonProperty(PropertyName = "text")]
         public String Text
         {
             get { return _text; }
-            internal set { _text = value; }
+            set { _text = value; }
         }
         private int _vote;
         [JsonProperty(PropertyName = "vote")]
         public int Vote
         {
             get { return _vote; }
-            internal set { _vote = value; }
+            set { _vote = value; }
         }
         #endregion
 

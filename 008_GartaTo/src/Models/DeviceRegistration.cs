@@ -15,14 +15,14 @@ namespace GartaTo.Models
         public String RegistrationId
         {
             get { return _registrationId; }
-            internal set { _registrationId = value; }
+            set { _registrationId = value; }
         }        
         private String _deviceId;
         [JsonProperty(PropertyName = "deviceId")]
         public String DeviceId
         {
             get { return _deviceId; }
-            internal set { _deviceId = value; }
+            set { _deviceId = value; }
         }        
         private PlatformType _platform;
         [JsonProperty(PropertyName = "platform")]

@@ -26,7 +26,7 @@ namespace GartaTo.Models
         public int Id
         {
             get { return _id; }
-            internal set
+            set
             { 
                 _id = value; 
             }
@@ -40,7 +40,7 @@ namespace GartaTo.Models
                 return _uniqueId;
             }
 
-            internal set
+            set
             {
                 _uniqueId = value;
             }
@@ -54,7 +54,7 @@ namespace GartaTo.Models
                 return _contentId;
             }
 
-            internal set
+            set
             {
                 _contentId = value;
             }
@@ -68,7 +68,7 @@ namespace GartaTo.Models
         public string ServerHash
         {
             get { return _serverHash; }
-            internal set
+            set
             {
                 _serverHash = value;
             }
@@ -78,7 +78,7 @@ namespace GartaTo.Models
         public bool Synced
         {
             get { return _synced; }
-            internal set
+            set
             {
                 _synced = value;
             }
@@ -104,7 +104,7 @@ namespace GartaTo.Models
             {
                 return _status;
             }
-            internal set
+            set
             {
                 _status = value;
             }
@@ -117,7 +117,7 @@ namespace GartaTo.Models
         public string StatusFailedMessage
         {
             get { return _statusFailedMessage; }
-            internal set
+            set
             {
                 _statusFailedMessage = value;
             }

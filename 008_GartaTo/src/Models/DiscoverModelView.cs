@@ -36,7 +36,7 @@ namespace GartaTo.Models
 		[PrimaryKey, JsonProperty (PropertyName = "id")]
 		public int Id {
 			get { return _id; }
-			internal set { _id = value; }
+			set { _id = value; }
 		}
 		
 		/// <summary>
@@ -48,7 +48,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "uniqueId")]
 		public string UniqueId {
 			get { return _uniqueId; }
-			internal set { _uniqueId = value; }
+			set { _uniqueId = value; }
 		}
 		
 		/// <summary>
@@ -60,7 +60,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "modelId")]
 		public int ModelId {
 			get { return _modelId; }
-			internal set { _modelId = value; }
+			set { _modelId = value; }
 		}
 		
 		/// <summary>
@@ -85,7 +85,7 @@ namespace GartaTo.Models
 		[Ignore]
 		public List<DiscoverModelViewContent> Contents {
 			get { return _contents; }
-			internal set { _contents = value; }
+			set { _contents = value; }
 		}
 		
 		#endregion

@@ -29,7 +29,7 @@ namespace GartaTo.Models
                 return _modelViewId;
             }
 
-            internal set
+            set
             {
                 _modelViewId = value;
             }
@@ -43,7 +43,7 @@ namespace GartaTo.Models
                 return _contentId;
             }
 
-            internal set
+            set
             {
                 _contentId = value;
             }
@@ -57,7 +57,7 @@ namespace GartaTo.Models
                 return _keyPointId;
             }
 
-            internal set
+            set
             {
                 _keyPointId = value;
             }
@@ -67,7 +67,7 @@ namespace GartaTo.Models
         public double PosX
         {
             get { return _posX; }
-            internal set
+            set
             {
                 _posX = value;
             }
@@ -77,7 +77,7 @@ namespace GartaTo.Models
         public double PosY
         {
             get { return _posY; }
-            internal set
+            set
             {
                 _posY = value;
             }

@@ -50,7 +50,7 @@ namespace GartaTo.Models
         public double Price
         {
             get { return _price; }
-            internal set { _price = value; }
+            set { _price = value; }
         }
         #endregion
     }

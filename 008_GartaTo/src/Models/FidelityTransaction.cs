@@ -15,7 +15,7 @@ namespace GartaTo.Models
         public int Id
         {
             get { return _id; }
-			internal set
+			set
 			{
 				_id = value;
 			}
@@ -25,28 +25,28 @@ namespace GartaTo.Models
         public int Points
         {
             get { return _points; }
-            internal set { _points = value; }
+            set { _points = value; }
         }
         private int _operationTypeCode = 0;
         [JsonProperty(PropertyName = "opTypeCode")]
         public int OperationTypeCode
         {
             get { return _operationTypeCode; }
-            internal set { _operationTypeCode = value; }
+            set { _operationTypeCode = value; }
         }
         private int _elementId = 0;
         [JsonProperty(PropertyName = "elementId")]
         public int ElementId
         {
             get { return _elementId; }
-            internal set { _elementId = value; }
+            set { _elementId = value; }
         }
         private string _elementName = String.Empty;
         [JsonProperty(PropertyName = "elementName")]
         public string ElementName
         {
             get { return _elementName; }
-            internal set { _elementName = value; }
+            set { _elementName = value; }
         }
         /// <summary>
         /// MinValue marks a transaction whose date is not set yet.
@@ -56,7 +56,7 @@ namespace GartaTo.Models
         public DateTime Date
         {
             get { return _date; }
-            internal set { _date = value; }
+            set { _date = value; }
         }
         #endregion
 

@@ -13,21 +13,21 @@ namespace GartaTo.Models
         public string AddressName
         {
             get { return _addressName; }
-            internal set { _addressName = value; }
+            set { _addressName = value; }
         }
         private float _latitude;
         [JsonProperty(PropertyName = "lat")]
         public float Latitude
         {
             get { return _latitude; }
-            internal set { _latitude = value; }
+            set { _latitude = value; }
         }
         private float _longitude;
         [JsonProperty(PropertyName = "long")]
         public float Longitude
         {
             get { return _longitude; }
-            internal set { _longitude = value; }
+            set { _longitude = value; }
         }
         /// <summary>
         /// Keeps the spelling "Altitute" because it is the property name; JSON uses "alt".
@@ -37,7 +37,7 @@ namespace GartaTo.Models
         public float Altitute
         {
             get { return _altitute; }
-            internal set { _altitute = value; }
+            set { _altitute = value; }
         }
         #endregion
 

@@ -48,7 +48,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "imageRatio")]
 		public virtual double ImageSizeRatio {
 			get { return _imageSizeRatio; }
-			internal set { _imageSizeRatio = value; }
+			set { _imageSizeRatio = value; }
 		}
 
 		/// <summary>
@@ -58,7 +58,7 @@ namespace GartaTo.Models
 		[JsonIgnore]
 		public string SlideShowImagesString {
 			get { return _slideShowImagesString; }
-			internal set { 
+			set { 
 				_slideShowImagesString = value;
 
 				// A null or empty string gives an empty array, never null. Splitting on ',' keeps
@@ -103,7 +103,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "attchmUrl")]
 		public string AttachmentUrl {
 			get { return _attachmentUrl; }
-			internal set { _attachmentUrl = value; }
+			set { _attachmentUrl = value; }
 		}
 
 		/// <summary>
@@ -115,7 +115,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "groupId")]
 		public int GroupId {
 			get { return _groupId; }
-			internal set { _groupId = value; }
+			set { _groupId = value; }
 		}
 
 		/// <summary>
@@ -127,7 +127,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "revsCount")]
 		public int ReviewsCount {
 			get { return _reviewsCount; }
-			internal set { _reviewsCount = value; }
+			set { _reviewsCount = value; }
 		}
 
 		/// <summary>
@@ -139,7 +139,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "revsRating")]
 		public double ReviewsRating {
 			get { return _reviewsRating; }
-			internal set { _reviewsRating = value; }
+			set { _reviewsRating = value; }
 		}
 
 		/// <summary>
@@ -151,7 +151,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "authorName")]
 		public string AuthorName {
 			get { return _authorName; }
-			internal set { _authorName = value; }
+			set { _authorName = value; }
 		}
 		
 		/// <summary>
@@ -163,7 +163,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "authorId")]
 		public int AuthorId {
 			get { return _authorId; }
-			internal set { _authorId = value; }
+			set { _authorId = value; }
 		}
 
 		/// <summary>
@@ -174,7 +174,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "genres")]
 		public string[] Genres {
 			get { return _genres; }
-			internal set { 
+			set { 
 				_genres = value;
 				
 				// Genres are joined with ", " (comma plus space). When GenresList is read back it
@@ -194,7 +194,7 @@ namespace GartaTo.Models
 		[JsonIgnore]
 		public string GenresList {
 			get { return _genresList; }
-			internal set { 
+			set { 
 				_genresList = value;
 
 				// RemoveEmptyEntries drops blanks caused by trailing or doubled commas. Entries

@@ -14,17 +14,14 @@ namespace GartaTo.Models
         public int Id
         {
             get { return _id; }
-            internal set { _id = value; }
+            set { _id = value; }
         }
         private string _key;
         public string Key
         {
             get { return _key; }
-            internal set { _key = value; }
+            set { _key = value; }
         }
-        /// <summary>
-        /// Only the value is publicly settable; the key is fixed once created.
-        /// </summary>
         private String _value;
         public String Value
         {

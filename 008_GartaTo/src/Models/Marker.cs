@@ -58,7 +58,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "cntType")]
 		public int LinkedContentType {
 			get { return _linkedContentType; }
-			internal set { _linkedContentType = value; }
+			set { _linkedContentType = value; }
 		}
 
 		/// <summary>
@@ -82,7 +82,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "parentCntId")]
 		public int ParentContentId {
 			get { return _parentContentId; }
-			internal set { _parentContentId = value; }
+			set { _parentContentId = value; }
 		}
 
 
@@ -95,7 +95,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "crsId")]
 		public string CrsId {
 			get { return _crsId; }
-			internal set { _crsId = value; }
+			set { _crsId = value; }
 		}
 
 		

@@ -30,7 +30,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "name")]
 		public string Name {
 			get { return _name; }
-			internal set { _name = value; }
+			set { _name = value; }
 		}
 
 		/// <summary>
@@ -54,7 +54,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "markerId")]
 		public int MarkerId {
 			get { return _markerId; }
-			internal set { _markerId = value; }
+			set { _markerId = value; }
 		}
 
 		/// <summary>
@@ -66,7 +66,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "pCode")]
 		public int PatternCode {
 			get { return _patternCode; }
-			internal set { _patternCode = value; }
+			set { _patternCode = value; }
 		}
 
 		/// <summary>
@@ -78,7 +78,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "brandId")]
 		public int BrandId {
 			get { return _brandId; }
-			internal set { _brandId = value; }
+			set { _brandId = value; }
 		}
 
 		/// <summary>
@@ -90,7 +90,7 @@ namespace GartaTo.Models
 		[JsonProperty (PropertyName = "cntId")]
 		public int LinkedContentId {
 			get { return _linkedContentId; }
-			internal set { _linkedContentId = value; }
+			set { _linkedContentId = value; }
 		}
 
 		#endregion

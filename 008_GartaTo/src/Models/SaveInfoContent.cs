@@ -18,25 +18,25 @@ namespace GartaTo.Models
         [JsonIgnore]
         public override int Id {
             get { return base.Id; }
-            internal set { base.Id = value; }
+            set { base.Id = value; }
         }
 
         [JsonIgnore]
         public override string ImageUrl {
             get { return base.ImageUrl; }
-            internal set { base.ImageUrl = value; }
+            set { base.ImageUrl = value; }
         }
 
         [JsonIgnore]
         public override int OwnerId {
             get { return base.OwnerId; }
-            internal set { base.OwnerId = value; }
+            set { base.OwnerId = value; }
         }
 
         [JsonIgnore]
         public override int AdminId {
             get { return base.AdminId; }
-            internal set { base.AdminId = value; }
+            set { base.AdminId = value; }
         }
 
         /// <summary>

@@ -12,23 +12,23 @@ namespace GartaTo.Models
     public class Trigger
     {
         /// <summary>
-        /// JsonProperty lets Json.NET assign the internal setters when reading the short keys
+        /// JsonProperty lets Json.NET assign the setters when reading the short keys
         /// "sId", "from" and "to".
         /// </summary>
         [PrimaryKey, JsonProperty(PropertyName = "id")]
-        public int Id { get => _id; internal set => _id = value;  }
+        public int Id { get => _id; set => _id = value;  }
         [JsonProperty(PropertyName = "name")]
-        public string Name { get => _name; internal set => _name = value; }
+        public string Name { get => _name; set => _name = value; }
         [JsonProperty(PropertyName = "cId")]
-        public int ContentId { get => _contentId; internal set => _contentId = value; }
+        public int ContentId { get => _contentId; set => _contentId = value; }
         [JsonProperty(PropertyName = "sType")]
-        public TriggerSourceType SourceType { get => _sourceType; internal set => _sourceType = value; }
+        public TriggerSourceType SourceType { get => _sourceType; set => _sourceType = value; }
         [JsonProperty(PropertyName = "sId")]
-        public string SourceId { get => _sourceId; internal set => _sourceId = value; }
+        public string SourceId { get => _sourceId; set => _sourceId = value; }
         [JsonProperty(PropertyName = "from")]
-        public DateTime ContentValidFrom { get => _contentValidFrom; internal set => _contentValidFrom = value; }
+        public DateTime ContentValidFrom { get => _contentValidFrom; set => _contentValidFrom = value; }
         [JsonProperty(PropertyName = "to")]
-        public DateTime ContentValidTo { get => _contentValidTo; internal set => _contentValidTo = value; }
+        public DateTime ContentValidTo { get => _contentValidTo; set => _contentValidTo = value; }
 
         private int _id = 0;
         private string _name = null;

@@ -20,9 +20,9 @@ namespace GartaTo.DataContracts.App
         private Marker _markerInfo;
         private Models.MarkerPattern _patternInfo;
         private Brand _markerBrand;
-        private Content _markerContent;
+        private InfoContent _markerContent;
         private AppSkin _markerSkin;
-        private Content _markerContentGroup;
+        private ContentGroup _markerContentGroup;
 
         #endregion //member variables
 
@@ -54,7 +54,7 @@ namespace GartaTo.DataContracts.App
         }
 
         [JsonProperty(PropertyName = "content")]
-        public Content MarkerContent
+        public InfoContent MarkerContent
         {
             get { return _markerContent; }
             internal set { _markerContent = value; }
@@ -68,7 +68,7 @@ namespace GartaTo.DataContracts.App
         }
 
         [JsonProperty(PropertyName = "group")]
-        public Content MarkerContentGroup
+        public ContentGroup MarkerContentGroup
         {
             get { return _markerContentGroup; }
             internal set { _markerContentGroup = value; }
@@ -80,7 +80,7 @@ namespace GartaTo.DataContracts.App
         /// The only constructor, so every instance is built with all six parts in place, even if
         /// some are null.
         /// </summary>
-        public MarkerData(Marker markerInfo, Models.MarkerPattern patternInfo, Brand markerBrand, Content markerContent, AppSkin markerSkin, Content markerContentGroup)
+        public MarkerData(Marker markerInfo, Models.MarkerPattern patternInfo, Brand markerBrand, InfoContent markerContent, AppSkin markerSkin, ContentGroup markerContentGroup)
         {
             _markerInfo = markerInfo;
             _patternInfo = patternInfo;

@@ -1,0 +1,321 @@
+// Stand-in for the AltBeacon library (AltBeaconOrg.BoundBeacon): beacon manager, parsers, regions,
+// identifiers and the monitor and range notifiers. The device has no beacon hardware, so no beacon
+// is ever ranged and no region is ever entered: the notifiers are kept and never called.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using Android.Content;
+using Android.Runtime;
+
+namespace AltBeaconOrg.BoundBeacon
+{
+	[Register ("org/altbeacon/beacon/BeaconManager", DoNotGenerateAcw = true)]
+	public partial class BeaconManager : Java.Lang.Object
+	{
+		static BeaconManager instance;
+
+		readonly List<BeaconParser> beaconParsers = new List<BeaconParser> ();
+		readonly List<IRangeNotifier> rangeNotifiers = new List<IRangeNotifier> ();
+		readonly List<Region> rangedRegions = new List<Region> ();
+		readonly List<IBeaconConsumer> consumers = new List<IBeaconConsumer> ();
+
+		BeaconManager (Context context)
+		{
+			Context = context;
+		}
+
+		public Context Context { get; private set; }
+
+		// One manager per application.
+		public static BeaconManager GetInstanceForApplication (Context context)
+		{
+			return instance ?? (instance = new BeaconManager (context));
+		}
+
+		public long ForegroundScanPeriod { get; set; } = 1100L;
+
+		public long ForegroundBetweenScanPeriod { get; set; }
+
+		public long BackgroundScanPeriod { get; set; } = 10000L;
+
+		public long BackgroundBetweenScanPeriod { get; set; } = 300000L;
+
+		public IList<BeaconParser> BeaconParsers {
+			get { return beaconParsers; }
+		}
+
+		public ICollection<IRangeNotifier> RangingNotifiers {
+			get { return rangeNotifiers; }
+		}
+
+		public ICollection<Region> RangedRegions {
+			get { return rangedRegions; }
+		}
+
+		public void AddRangeNotifier (IRangeNotifier notifier)
+		{
+			if (notifier != null && !rangeNotifiers.Contains (notifier))
+				rangeNotifiers.Add (notifier);
+		}
+
+		public bool RemoveRangeNotifier (IRangeNotifier notifier)
+		{
+			return rangeNotifiers.Remove (notifier);
+		}
+
+		public void StartRangingBeaconsInRegion (Region region)
+		{
+			if (!rangedRegions.Contains (region))
+				rangedRegions.Add (region);
+		}
+
+		public void StopRangingBeaconsInRegion (Region region)
+		{
+			rangedRegions.Remove (region);
+		}
+
+		// The beacon service connects at once.
+		public void Bind (IBeaconConsumer consumer)
+		{
+			if (!consumers.Contains (consumer)) {
+				consumers.Add (consumer);
+				consumer.OnBeaconServiceConnect ();
+			}
+		}
+
+		public void Unbind (IBeaconConsumer consumer)
+		{
+			consumers.Remove (consumer);
+		}
+	}
+
+	[Register ("org/altbeacon/beacon/BeaconParser", DoNotGenerateAcw = true)]
+	public partial class BeaconParser : Java.Lang.Object
+	{
+		public BeaconParser ()
+		{
+		}
+
+		public string Layout { get; private set; }
+
+		public BeaconParser SetBeaconLayout (string beaconLayout)
+		{
+			Layout = beaconLayout;
+			return this;
+		}
+	}
+
+	[Register ("org/altbeacon/beacon/Identifier", DoNotGenerateAcw = true)]
+	public partial class Identifier : Java.Lang.Object
+	{
+		readonly byte[] value;
+
+		Identifier (byte[] value)
+		{
+			this.value = value;
+		}
+
+		// A UUID ("xxxxxxxx-xxxx-..."), a hex number ("0x..") or a decimal number up to 65535.
+		public static Identifier Parse (string stringValue)
+		{
+			if (stringValue == null)
+				throw new Java.Lang.NullPointerException ("Identifiers cannot be constructed from null pointers but \"stringValue\" is null.");
+			var s = stringValue.Trim ();
+			if (s.StartsWith ("0x", StringComparison.OrdinalIgnoreCase))
+				return new Identifier (FromHex (s.Substring (2)));
+			if (s.Length == 36 && s [8] == '-' && s [13] == '-' && s [18] == '-' && s [23] == '-')
+				return new Identifier (FromHex (s.Replace ("-", "")));
+			int number;
+			if (int.TryParse (s, NumberStyles.None, CultureInfo.InvariantCulture, out number))
+				return FromInt (number);
+			throw new Java.Lang.IllegalArgumentException ("Unable to parse Identifier.");
+		}
+
+		public static Identifier FromInt (int intValue)
+		{
+			if (intValue < 0 || intValue > 0xFFFF)
+				throw new Java.Lang.IllegalArgumentException ("Identifiers can only be constructed from integers between 0 and 65535 (inclusive).");
+			return new Identifier (new [] { (byte) (intValue >> 8), (byte) intValue });
+		}
+
+		static byte[] FromHex (string hex)
+		{
+			if (hex.Length % 2 != 0)
+				hex = "0" + hex;
+			var bytes = new byte [hex.Length / 2];
+			for (int i = 0; i < bytes.Length; i++)
+				bytes [i] = byte.Parse (hex.Substring (i * 2, 2), NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture);
+			return bytes;
+		}
+
+		public int ToInt ()
+		{
+			if (value.Length > 2)
+				throw new Java.Lang.UnsupportedOperationException ("Only supported for Identifiers with max byte length of 2");
+			int result = 0;
+			foreach (var b in value)
+				result = (result << 8) | b;
+			return result;
+		}
+
+		string ToHexString ()
+		{
+			var sb = new System.Text.StringBuilder ("0x");
+			foreach (var b in value)
+				sb.Append (b.ToString ("x2"));
+			return sb.ToString ();
+		}
+
+		// As the library writes them: a 2-byte identifier in decimal, a 16-byte one as a lower-case
+		// UUID, any other in lower-case hex.
+		public override string ToString ()
+		{
+			if (value.Length == 2)
+				return ToInt ().ToString (CultureInfo.InvariantCulture);
+			if (value.Length == 16) {
+				var hex = ToHexString ().Substring (2);
+				return hex.Substring (0, 8) + "-" + hex.Substring (8, 4) + "-" + hex.Substring (12, 4) + "-" + hex.Substring (16, 4) + "-" + hex.Substring (20);
+			}
+			return ToHexString ();
+		}
+
+		public override bool Equals (object obj)
+		{
+			var other = obj as Identifier;
+			if (other == null || other.value.Length != value.Length)
+				return false;
+			for (int i = 0; i < value.Length; i++)
+				if (value [i] != other.value [i])
+					return false;
+			return true;
+		}
+
+		public override int GetHashCode ()
+		{
+			int hash = 17;
+			foreach (var b in value)
+				hash = hash * 31 + b;
+			return hash;
+		}
+	}
+
+	[Register ("org/altbeacon/beacon/Region", DoNotGenerateAcw = true)]
+	public partial class Region : Java.Lang.Object
+	{
+		public Region (string uniqueId, Identifier id1, Identifier id2, Identifier id3)
+		{
+			UniqueId = uniqueId;
+			Id1 = id1;
+			Id2 = id2;
+			Id3 = id3;
+		}
+
+		public string UniqueId { get; private set; }
+
+		public Identifier Id1 { get; private set; }
+
+		public Identifier Id2 { get; private set; }
+
+		public Identifier Id3 { get; private set; }
+
+		// Regions are the same when their unique ids are.
+		public override bool Equals (object obj)
+		{
+			var other = obj as Region;
+			return other != null && other.UniqueId == UniqueId;
+		}
+
+		public override int GetHashCode ()
+		{
+			return UniqueId == null ? 0 : UniqueId.GetHashCode ();
+		}
+
+		public override string ToString ()
+		{
+			return "id1: " + (Id1 == null ? "null" : Id1.ToString ()) + " id2: " + (Id2 == null ? "null" : Id2.ToString ()) + " id3: " + (Id3 == null ? "null" : Id3.ToString ());
+		}
+	}
+
+	[Register ("org/altbeacon/beacon/Beacon", DoNotGenerateAcw = true)]
+	public partial class Beacon : Java.Lang.Object
+	{
+		protected Beacon ()
+		{
+		}
+	}
+
+	[Register ("org/altbeacon/beacon/MonitorNotifier", DoNotGenerateAcw = true)]
+	public abstract partial class MonitorNotifier : Java.Lang.Object
+	{
+		public const int Inside = 1;
+		public const int Outside = 0;
+	}
+
+	[Register ("org/altbeacon/beacon/MonitorNotifier", "", "AltBeaconOrg.BoundBeacon.IMonitorNotifierInvoker")]
+	public partial interface IMonitorNotifier : IJavaObject
+	{
+		void DidDetermineStateForRegion (int state, Region region);
+
+		void DidEnterRegion (Region region);
+
+		void DidExitRegion (Region region);
+	}
+
+	[Register ("org/altbeacon/beacon/RangeNotifier", "", "AltBeaconOrg.BoundBeacon.IRangeNotifierInvoker")]
+	public partial interface IRangeNotifier : IJavaObject
+	{
+		void DidRangeBeaconsInRegion (ICollection<Beacon> beacons, Region region);
+	}
+
+	[Register ("org/altbeacon/beacon/BeaconConsumer", "", "AltBeaconOrg.BoundBeacon.IBeaconConsumerInvoker")]
+	public partial interface IBeaconConsumer : IJavaObject
+	{
+		void OnBeaconServiceConnect ();
+	}
+}
+
+namespace AltBeaconOrg.BoundBeacon.Startup
+{
+	[Register ("org/altbeacon/beacon/startup/BootstrapNotifier", "", "AltBeaconOrg.BoundBeacon.Startup.IBootstrapNotifierInvoker")]
+	public partial interface IBootstrapNotifier : IMonitorNotifier
+	{
+	}
+
+	// Monitors the regions for the notifier. With no beacon hardware no region is ever entered,
+	// so the notifier is never called.
+	[Register ("org/altbeacon/beacon/startup/RegionBootstrap", DoNotGenerateAcw = true)]
+	public partial class RegionBootstrap : Java.Lang.Object
+	{
+		readonly List<Region> regions;
+
+		public RegionBootstrap (IBootstrapNotifier application, IList<Region> regions)
+		{
+			Notifier = application;
+			this.regions = new List<Region> (regions);
+		}
+
+		public IBootstrapNotifier Notifier { get; private set; }
+
+		public IList<Region> Regions {
+			get { return regions.AsReadOnly (); }
+		}
+
+		public void Disable ()
+		{
+			regions.Clear ();
+		}
+	}
+}
+
+namespace AltBeaconOrg.BoundBeacon.Powersave
+{
+	// Lowers the scan rate while the app is in the background; with no scanning there is nothing
+	// to lower.
+	[Register ("org/altbeacon/beacon/powersave/BackgroundPowerSaver", DoNotGenerateAcw = true)]
+	public partial class BackgroundPowerSaver : Java.Lang.Object
+	{
+		public BackgroundPowerSaver (Context context)
+		{
+		}
+	}
+}

@@ -1,0 +1,251 @@
+// Stand-in for the Android phone: it starts the app's launcher activity as Android does (the
+// activity whose [Activity] attribute says MainLauncher; OnCreate, OnStart, OnResume), runs the UI
+// thread (the main looper), and lets its user read the screen and tap, type, press Back and open
+// the side menu. Everything that touches the app runs on the UI thread.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using Android.App;
+using Android.OS;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+
+namespace AndroidHost
+{
+	public sealed partial class Phone
+	{
+		static Handler ui;
+
+		readonly Type launcher;
+		IReadOnlyList<ScreenItem> items = new ScreenItem[0];
+
+		public Phone (Type launcher = null)
+		{
+			this.launcher = launcher;
+		}
+
+		public Activity Activity { get; private set; }
+
+		// True once the activity has finished (Back on the app's first page).
+		public bool IsFinished {
+			get { return Activity != null && Activity.IsFinishing; }
+		}
+
+		// Starts the UI thread and the launcher activity, and waits until the first screen is up.
+		public void Start ()
+		{
+			var type = launcher ?? FindLauncher ();
+			if (type == null)
+				throw new InvalidOperationException ("No activity with [Activity(MainLauncher = true)] was found.");
+			StartUiThread ();
+			RunOnUi (() => {
+				Activity = (Activity) Activator.CreateInstance (type);
+				Lifecycle ("OnCreate", (Bundle) null);
+				Lifecycle ("OnStart");
+				Lifecycle ("OnResume");
+			});
+			WaitIdle ();
+		}
+
+		// The activity leaves the screen and is closed, as when the app is swiped away.
+		public void Stop ()
+		{
+			if (Activity == null)
+				return;
+			RunOnUi (() => {
+				Lifecycle ("OnPause");
+				Lifecycle ("OnStop");
+				Lifecycle ("OnDestroy");
+			});
+			WaitIdle ();
+		}
+
+		// The current screen as text, interactive elements numbered.
+		public string Screen ()
+		{
+			string text = null;
+			RunOnUi (() => {
+				var screen = ScreenText.Render (HeadlessPlatform.Pages);
+				items = screen.Items;
+				text = screen.Text;
+			});
+			return text;
+		}
+
+		// Taps the element numbered n on the last screen read.
+		public void Tap (int n)
+		{
+			var item = Item (n);
+			RunOnUi (() => item.Tap ());
+			WaitIdle ();
+		}
+
+		// Types text into the element numbered n (an entry: then Completed; a picker: the choice).
+		public void Type (int n, string text)
+		{
+			var item = Item (n);
+			if (item.Type == null)
+				throw new ArgumentException ("Element " + n + " takes no typing.");
+			RunOnUi (() => item.Type (text));
+			WaitIdle ();
+		}
+
+		public void Back ()
+		{
+			RunOnUi (() => Activity.OnBackPressed ());
+			WaitIdle ();
+		}
+
+		// Opens or closes the side menu of the flyout page on screen; false when there is none.
+		public bool Menu ()
+		{
+			bool found = false;
+			RunOnUi (() => {
+				var flyout = HeadlessPlatform.Pages.OfType<FlyoutPage> ().LastOrDefault ();
+				if (flyout != null) {
+					found = true;
+					flyout.IsPresented = !flyout.IsPresented;
+				}
+			});
+			WaitIdle ();
+			return found;
+		}
+
+		// Waits until the UI thread has nothing left to do right now (at most timeoutMs).
+		public bool WaitIdle (int timeoutMs = 10000)
+		{
+			var deadline = DateTime.UtcNow.AddMilliseconds (timeoutMs);
+			int quiet = 0;
+			while (DateTime.UtcNow < deadline) {
+				if (Looper.MainLooper.Queue.IsIdle) {
+					if (++quiet >= 5)
+						return true;
+				} else {
+					quiet = 0;
+				}
+				Thread.Sleep (20);
+			}
+			return false;
+		}
+
+		// Waits until the screen satisfies the condition (at most timeoutMs); the last screen read
+		// is kept for Tap and Type.
+		public bool WaitFor (Func<string, bool> condition, int timeoutMs = 10000)
+		{
+			var deadline = DateTime.UtcNow.AddMilliseconds (timeoutMs);
+			while (true) {
+				if (condition (Screen ()))
+					return true;
+				if (DateTime.UtcNow >= deadline)
+					return false;
+				Thread.Sleep (50);
+			}
+		}
+
+		ScreenItem Item (int n)
+		{
+			var item = items.FirstOrDefault (i => i.Number == n);
+			if (item == null)
+				throw new ArgumentOutOfRangeException ("n", "There is no element " + n + " on the screen.");
+			return item;
+		}
+
+		void Lifecycle (string name, params object[] args)
+		{
+			var method = typeof (Activity).GetMethod (name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+			try {
+				method.Invoke (Activity, args);
+			} catch (TargetInvocationException e) {
+				Console.Error.WriteLine ("FATAL EXCEPTION: main");
+				Console.Error.WriteLine (e.InnerException);
+			}
+		}
+
+		// Runs the action on the UI thread and waits for it; its exception comes back here.
+		public static void RunOnUi (Action action)
+		{
+			if (Looper.MainLooper.IsCurrentThread) {
+				action ();
+				return;
+			}
+			Exception error = null;
+			using (var done = new ManualResetEventSlim ()) {
+				ui.Post (() => {
+					try {
+						action ();
+					} catch (Exception e) {
+						error = e;
+					} finally {
+						done.Set ();
+					}
+				});
+				done.Wait ();
+			}
+			if (error != null)
+				throw new InvalidOperationException (error.Message, error);
+		}
+
+		// The UI thread: the main looper, one per process as on Android.
+		static void StartUiThread ()
+		{
+			lock (typeof (Phone)) {
+				if (ui != null)
+					return;
+				using (var ready = new ManualResetEventSlim ()) {
+					var thread = new Thread (() => {
+						Looper.PrepareMainLooper ();
+						ui = new Handler (Looper.MainLooper);
+						ready.Set ();
+						Looper.Loop ();
+					});
+					thread.Name = "main";
+					thread.IsBackground = true;
+					thread.Start ();
+					ready.Wait ();
+				}
+			}
+		}
+
+		// The activity that the app's manifest starts: the one whose [Activity] attribute has
+		// MainLauncher = true, in the app assemblies next to the phone.
+		public static Type FindLauncher ()
+		{
+			var assemblies = AppDomain.CurrentDomain.GetAssemblies ().ToList ();
+			foreach (var file in Directory.GetFiles (AppContext.BaseDirectory, "*.dll")) {
+				try {
+					var name = AssemblyName.GetAssemblyName (file);
+					if (assemblies.Any (a => a.GetName ().Name == name.Name))
+						continue;
+					assemblies.Add (Assembly.Load (name));
+				} catch (BadImageFormatException) {
+				} catch (FileLoadException) {
+				}
+			}
+			foreach (var assembly in assemblies) {
+				if (assembly.IsDynamic || !assembly.GetReferencedAssemblies ().Any (r => r.Name == "Mono.Android"))
+					continue;
+				Type[] types;
+				try {
+					types = assembly.GetTypes ();
+				} catch (ReflectionTypeLoadException e) {
+					types = e.Types.Where (t => t != null).ToArray ();
+				}
+				foreach (var type in types) {
+					if (!typeof (Activity).IsAssignableFrom (type) || type.IsAbstract)
+						continue;
+					foreach (var attribute in type.GetCustomAttributes (false)) {
+						if (attribute.GetType ().FullName != "Android.App.ActivityAttribute")
+							continue;
+						var mainLauncher = attribute.GetType ().GetProperty ("MainLauncher");
+						if (mainLauncher != null && Equals (mainLauncher.GetValue (attribute), true))
+							return type;
+					}
+				}
+			}
+			return null;
+		}
+	}
+}

@@ -1,0 +1,33 @@
+// Stands in for the servers that the app calls (museum content server, news feed, AR cloud / CRS):
+// starts them from the command line.
+//   dotnet run --project stubs/ContentServer -- [--urls http://127.0.0.1:5080] [--data DIR] [--store DIR]
+string urls = ContentServer.Server.DefaultUrl, dataDir = null, storeDir = null;
+for (int i = 0; i < args.Length; i++)
+{
+    string name = args[i], value = null;
+    int eq = name.IndexOf('=');
+    if (eq > 0)
+    {
+        value = name.Substring(eq + 1);
+        name = name.Substring(0, eq);
+    }
+    else if (i + 1 < args.Length)
+    {
+        value = args[++i];
+    }
+
+    switch (name)
+    {
+        case "--urls": urls = value; break;
+        case "--data": dataDir = value; break;
+        case "--store": storeDir = value; break;
+        default:
+            Console.Error.WriteLine("usage: ContentServer [--urls URL] [--data DIR] [--store DIR]");
+            return 2;
+    }
+}
+
+await using var server = ContentServer.Server.Start(urls, dataDir, storeDir);
+Console.WriteLine($"ContentServer listening on {server.Url} (data {server.DataDir}, store {server.StoreDir})");
+await server.WaitForShutdownAsync();
+return 0;

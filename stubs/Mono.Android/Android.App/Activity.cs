@@ -1,0 +1,19 @@
+// Stand-in for Android.App.Activity of the Android platform (Mono.Android): a screen of the app.
+using System;
+using Android.Content;
+using Android.Runtime;
+
+namespace Android.App
+{
+	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
+	public partial class Activity : ContextWrapper
+	{
+		public Activity ()
+		{
+		}
+
+		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

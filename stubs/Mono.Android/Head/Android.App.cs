@@ -1,0 +1,321 @@
+// Stand-in for the Android.App members of the Android platform (Mono.Android) that the Android head
+// (006) calls: the activity's fragment manager, inflater, window and UI thread, the application
+// context, and fragment transactions that run a fragment's lifecycle as Android does.
+using System;
+using System.Collections.Generic;
+using Android.Content;
+using Android.Content.PM;
+using Android.Content.Res;
+using Android.OS;
+using Android.Runtime;
+using Android.Views;
+
+namespace Android.App
+{
+	public partial class Activity
+	{
+		FragmentManager fragmentManager;
+		LayoutInflater layoutInflater;
+		Window window;
+		View contentView;
+
+		public bool IsFinishing { get; private set; }
+
+		public FragmentManager FragmentManager {
+			get { return fragmentManager ?? (fragmentManager = new FragmentManager (this)); }
+		}
+
+		public virtual LayoutInflater LayoutInflater {
+			get { return layoutInflater ?? (layoutInflater = new PhoneLayoutInflater (this)); }
+		}
+
+		public virtual ScreenOrientation RequestedOrientation { get; set; }
+
+		public virtual Window Window {
+			get { return window ?? (window = new Window (this)); }
+		}
+
+		public virtual void SetContentView (View view)
+		{
+			contentView = view;
+		}
+
+		public virtual T FindViewById<T> (int id) where T : View
+		{
+			return contentView == null ? null : contentView.FindViewById<T> (id);
+		}
+
+		public virtual void Finish ()
+		{
+			IsFinishing = true;
+		}
+
+		// Runs the action now when on the UI thread (the main looper's), else posts it there.
+		public void RunOnUiThread (Action action)
+		{
+			var main = Looper.MainLooper;
+			if (main == null || main.IsCurrentThread)
+				action ();
+			else
+				new Handler (main).Post (action);
+		}
+
+		public virtual void OnTrimMemory ([GeneratedEnum] TrimMemory level)
+		{
+		}
+	}
+
+	[Register ("android/app/Application", DoNotGenerateAcw = true)]
+	public partial class Application : ContextWrapper
+	{
+		static Context context;
+
+		public Application ()
+		{
+		}
+
+		// The application context: one per process.
+		public static Context Context {
+			get { return context ?? (context = new Application ()); }
+		}
+	}
+
+	public partial class Fragment
+	{
+		public Activity Activity { get; internal set; }
+
+		public bool IsAdded { get; internal set; }
+
+		public Context Context {
+			get { return Activity; }
+		}
+
+		public FragmentManager FragmentManager { get; internal set; }
+
+		public Resources Resources {
+			get { return Activity == null ? null : Activity.Resources; }
+		}
+
+		public View View { get; internal set; }
+
+		internal int ContainerId;
+
+		public virtual void OnRequestPermissionsResult (int requestCode, string[] permissions, [GeneratedEnum] Permission[] grantResults)
+		{
+		}
+	}
+
+	public enum FragmentTransit
+	{
+		None = 0,
+		FragmentOpen = 4097,
+		FragmentClose = 8194,
+		FragmentFade = 4099,
+	}
+
+	public enum TrimMemory
+	{
+		Complete = 80,
+		Moderate = 60,
+		Background = 40,
+		UiHidden = 20,
+		RunningCritical = 15,
+		RunningLow = 10,
+		RunningModerate = 5,
+	}
+
+	// Runs fragment transactions at once on commit: an added fragment goes through OnCreate,
+	// OnCreateView (its view is put into the container of the given id), OnViewCreated,
+	// OnActivityCreated, OnStart and OnResume; a removed one through OnPause, OnStop and OnDestroy.
+	// Transactions put on the back stack are undone by PopBackStackImmediate.
+	[Register ("android/app/FragmentManager", DoNotGenerateAcw = true)]
+	public partial class FragmentManager : Java.Lang.Object
+	{
+		readonly Activity activity;
+		readonly List<Fragment> added = new List<Fragment> ();
+		readonly List<FragmentTransaction> backStack = new List<FragmentTransaction> ();
+
+		internal FragmentManager (Activity activity)
+		{
+			this.activity = activity;
+		}
+
+		public IList<Fragment> Fragments {
+			get { return added.AsReadOnly (); }
+		}
+
+		public int BackStackEntryCount {
+			get { return backStack.Count; }
+		}
+
+		public FragmentTransaction BeginTransaction ()
+		{
+			return new FragmentTransaction (this);
+		}
+
+		public Fragment FindFragmentById (int id)
+		{
+			for (int i = added.Count - 1; i >= 0; i--)
+				if (added [i].ContainerId == id)
+					return added [i];
+			return null;
+		}
+
+		// Undoes the last transaction put on the back stack; false when there is none.
+		public bool PopBackStackImmediate ()
+		{
+			if (backStack.Count == 0)
+				return false;
+			var last = backStack [backStack.Count - 1];
+			backStack.RemoveAt (backStack.Count - 1);
+			for (int i = last.Done.Count - 1; i >= 0; i--) {
+				var op = last.Done [i];
+				if (op.Add)
+					RemoveFragment (op.Fragment);
+				else
+					AddFragment (op.ContainerId, op.Fragment);
+			}
+			return true;
+		}
+
+		internal void Execute (FragmentTransaction transaction)
+		{
+			foreach (var op in transaction.Ops) {
+				switch (op.Kind) {
+				case FragmentTransaction.OpKind.Add:
+					AddFragment (op.ContainerId, op.Fragment);
+					transaction.Done.Add (new FragmentTransaction.DoneOp { Add = true, Fragment = op.Fragment, ContainerId = op.ContainerId });
+					break;
+				case FragmentTransaction.OpKind.Replace:
+					foreach (var old in added.ToArray ()) {
+						if (old.ContainerId != op.ContainerId || old == op.Fragment)
+							continue;
+						RemoveFragment (old);
+						transaction.Done.Add (new FragmentTransaction.DoneOp { Add = false, Fragment = old, ContainerId = op.ContainerId });
+					}
+					if (!op.Fragment.IsAdded) {
+						AddFragment (op.ContainerId, op.Fragment);
+						transaction.Done.Add (new FragmentTransaction.DoneOp { Add = true, Fragment = op.Fragment, ContainerId = op.ContainerId });
+					}
+					break;
+				case FragmentTransaction.OpKind.Remove:
+					if (op.Fragment.IsAdded) {
+						int containerId = op.Fragment.ContainerId;
+						RemoveFragment (op.Fragment);
+						transaction.Done.Add (new FragmentTransaction.DoneOp { Add = false, Fragment = op.Fragment, ContainerId = containerId });
+					}
+					break;
+				}
+			}
+			if (transaction.OnBackStack)
+				backStack.Add (transaction);
+		}
+
+		void AddFragment (int containerId, Fragment fragment)
+		{
+			if (fragment.IsAdded)
+				throw new Java.Lang.IllegalStateException ("Fragment already added: " + fragment);
+			added.Add (fragment);
+			fragment.ContainerId = containerId;
+			fragment.Activity = activity;
+			fragment.FragmentManager = this;
+			fragment.IsAdded = true;
+			fragment.OnCreate (null);
+			var container = containerId == 0 ? null : activity.FindViewById<ViewGroup> (containerId);
+			if (containerId != 0 && container == null)
+				Android.Util.Log.Debug ("FragmentManager", "no view found for id " + containerId + " for fragment " + fragment.GetType ().Name);
+			var view = fragment.OnCreateView (activity.LayoutInflater, container, null);
+			fragment.View = view;
+			if (view != null) {
+				if (container != null)
+					container.AddView (view);
+				fragment.OnViewCreated (view, null);
+			}
+			fragment.OnActivityCreated (null);
+			fragment.OnStart ();
+			fragment.OnResume ();
+		}
+
+		void RemoveFragment (Fragment fragment)
+		{
+			fragment.OnPause ();
+			fragment.OnStop ();
+			var view = fragment.View;
+			if (view != null && view.Parent is ViewGroup parent)
+				parent.RemoveView (view);
+			fragment.OnDestroy ();
+			fragment.View = null;
+			fragment.IsAdded = false;
+			added.Remove (fragment);
+		}
+	}
+
+	[Register ("android/app/FragmentTransaction", DoNotGenerateAcw = true)]
+	public partial class FragmentTransaction : Java.Lang.Object
+	{
+		internal enum OpKind { Add, Replace, Remove }
+
+		internal struct Op
+		{
+			public OpKind Kind;
+			public int ContainerId;
+			public Fragment Fragment;
+		}
+
+		internal struct DoneOp
+		{
+			public bool Add;
+			public int ContainerId;
+			public Fragment Fragment;
+		}
+
+		readonly FragmentManager manager;
+		internal readonly List<Op> Ops = new List<Op> ();
+		internal readonly List<DoneOp> Done = new List<DoneOp> ();
+		internal bool OnBackStack;
+		bool committed;
+
+		internal FragmentTransaction (FragmentManager manager)
+		{
+			this.manager = manager;
+		}
+
+		public FragmentTransaction Add (int containerViewId, Fragment fragment)
+		{
+			Ops.Add (new Op { Kind = OpKind.Add, ContainerId = containerViewId, Fragment = fragment });
+			return this;
+		}
+
+		public FragmentTransaction Replace (int containerViewId, Fragment fragment)
+		{
+			Ops.Add (new Op { Kind = OpKind.Replace, ContainerId = containerViewId, Fragment = fragment });
+			return this;
+		}
+
+		public FragmentTransaction Remove (Fragment fragment)
+		{
+			Ops.Add (new Op { Kind = OpKind.Remove, Fragment = fragment });
+			return this;
+		}
+
+		public FragmentTransaction SetTransition (FragmentTransit transit)
+		{
+			return this;
+		}
+
+		public FragmentTransaction AddToBackStack (string name)
+		{
+			OnBackStack = true;
+			return this;
+		}
+
+		public int Commit ()
+		{
+			if (committed)
+				throw new Java.Lang.IllegalStateException ("commit already called");
+			committed = true;
+			manager.Execute (this);
+			return OnBackStack ? manager.BackStackEntryCount - 1 : -1;
+		}
+	}
+}

@@ -1,0 +1,379 @@
+// Stand-in for the device services of the Android platform (Mono.Android) that the Android head
+// (006) calls: sensors (registered, never reporting: there are none), location,
+// connectivity (connected), the OS version, external storage, the media store, GL constants,
+// display metrics and the log (written to standard error).
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Android.Runtime;
+
+namespace Android
+{
+	public partial class Manifest
+	{
+		public partial class Permission
+		{
+			public const string AccessCoarseLocation = "android.permission.ACCESS_COARSE_LOCATION";
+			public const string AccessFineLocation = "android.permission.ACCESS_FINE_LOCATION";
+			public const string Bluetooth = "android.permission.BLUETOOTH";
+			public const string BluetoothAdmin = "android.permission.BLUETOOTH_ADMIN";
+			public const string Camera = "android.permission.CAMERA";
+			public const string Internet = "android.permission.INTERNET";
+			public const string ReadExternalStorage = "android.permission.READ_EXTERNAL_STORAGE";
+			public const string WakeLock = "android.permission.WAKE_LOCK";
+			public const string WriteExternalStorage = "android.permission.WRITE_EXTERNAL_STORAGE";
+		}
+	}
+}
+
+namespace Android.Hardware
+{
+	public enum SensorType
+	{
+		Accelerometer = 1,
+		MagneticField = 2,
+	}
+
+	public enum SensorDelay
+	{
+		Fastest = 0,
+		Game = 1,
+		Ui = 2,
+		Normal = 3,
+	}
+
+	public enum SensorStatus
+	{
+		Unreliable = 0,
+		AccuracyLow = 1,
+		AccuracyMedium = 2,
+		AccuracyHigh = 3,
+	}
+
+	[Register ("android/hardware/Sensor", DoNotGenerateAcw = true)]
+	public sealed partial class Sensor : Java.Lang.Object
+	{
+		internal Sensor (SensorType type)
+		{
+			Type = type;
+		}
+
+		public SensorType Type { get; private set; }
+	}
+
+	[Register ("android/hardware/SensorEvent", DoNotGenerateAcw = true)]
+	public partial class SensorEvent : Java.Lang.Object
+	{
+		public SensorEvent (Sensor sensor, IList<float> values)
+		{
+			Sensor = sensor;
+			Values = values;
+		}
+
+		public Sensor Sensor { get; private set; }
+
+		public IList<float> Values { get; private set; }
+	}
+
+	[Register ("android/hardware/SensorEventListener", "", "Android.Hardware.ISensorEventListenerInvoker")]
+	public partial interface ISensorEventListener : IJavaObject
+	{
+		void OnAccuracyChanged (Sensor sensor, [GeneratedEnum] SensorStatus accuracy);
+
+		void OnSensorChanged (SensorEvent e);
+	}
+
+	// The sensor service: the sensors exist and listeners are kept, but no reading ever comes.
+	[Register ("android/hardware/SensorManager", DoNotGenerateAcw = true)]
+	public partial class SensorManager : Java.Lang.Object
+	{
+		readonly Dictionary<SensorType, Sensor> sensors = new Dictionary<SensorType, Sensor> ();
+		readonly List<KeyValuePair<ISensorEventListener, Sensor>> listeners = new List<KeyValuePair<ISensorEventListener, Sensor>> ();
+
+		internal SensorManager ()
+		{
+			sensors [SensorType.Accelerometer] = new Sensor (SensorType.Accelerometer);
+			sensors [SensorType.MagneticField] = new Sensor (SensorType.MagneticField);
+		}
+
+		public Sensor GetDefaultSensor ([GeneratedEnum] SensorType type)
+		{
+			Sensor sensor;
+			return sensors.TryGetValue (type, out sensor) ? sensor : null;
+		}
+
+		public bool RegisterListener (ISensorEventListener listener, Sensor sensor, [GeneratedEnum] SensorDelay samplingPeriodUs)
+		{
+			if (listener == null || sensor == null)
+				return false;
+			lock (listeners)
+				listeners.Add (new KeyValuePair<ISensorEventListener, Sensor> (listener, sensor));
+			return true;
+		}
+
+		public void UnregisterListener (ISensorEventListener listener)
+		{
+			lock (listeners)
+				listeners.RemoveAll (l => l.Key == listener);
+		}
+
+		// Rotation matrix R (and inclination I) from gravity and geomagnetic readings; false when
+		// the device is in free fall or the readings are parallel.
+		public static bool GetRotationMatrix (float[] R, float[] I, float[] gravity, float[] geomagnetic)
+		{
+			float Ax = gravity [0], Ay = gravity [1], Az = gravity [2];
+			float normsqA = Ax * Ax + Ay * Ay + Az * Az;
+			const float g = 9.81f;
+			const float freeFallGravitySquared = 0.01f * g * g;
+			if (normsqA < freeFallGravitySquared)
+				return false;
+			float Ex = geomagnetic [0], Ey = geomagnetic [1], Ez = geomagnetic [2];
+			float Hx = Ey * Az - Ez * Ay;
+			float Hy = Ez * Ax - Ex * Az;
+			float Hz = Ex * Ay - Ey * Ax;
+			float normH = (float) Math.Sqrt (Hx * Hx + Hy * Hy + Hz * Hz);
+			if (normH < 0.1f)
+				return false;
+			float invH = 1.0f / normH;
+			Hx *= invH; Hy *= invH; Hz *= invH;
+			float invA = 1.0f / (float) Math.Sqrt (normsqA);
+			Ax *= invA; Ay *= invA; Az *= invA;
+			float Mx = Ay * Hz - Az * Hy;
+			float My = Az * Hx - Ax * Hz;
+			float Mz = Ax * Hy - Ay * Hx;
+			if (R != null) {
+				if (R.Length == 9) {
+					R [0] = Hx; R [1] = Hy; R [2] = Hz;
+					R [3] = Mx; R [4] = My; R [5] = Mz;
+					R [6] = Ax; R [7] = Ay; R [8] = Az;
+				} else if (R.Length == 16) {
+					R [0] = Hx; R [1] = Hy; R [2] = Hz; R [3] = 0;
+					R [4] = Mx; R [5] = My; R [6] = Mz; R [7] = 0;
+					R [8] = Ax; R [9] = Ay; R [10] = Az; R [11] = 0;
+					R [12] = 0; R [13] = 0; R [14] = 0; R [15] = 1;
+				}
+			}
+			if (I != null) {
+				float invE = 1.0f / (float) Math.Sqrt (Ex * Ex + Ey * Ey + Ez * Ez);
+				float c = (Ex * Mx + Ey * My + Ez * Mz) * invE;
+				float s = (Ex * Ax + Ey * Ay + Ez * Az) * invE;
+				if (I.Length == 9) {
+					I [0] = 1; I [1] = 0; I [2] = 0;
+					I [3] = 0; I [4] = c; I [5] = s;
+					I [6] = 0; I [7] = -s; I [8] = c;
+				} else if (I.Length == 16) {
+					I [0] = 1; I [1] = 0; I [2] = 0; I [3] = 0;
+					I [4] = 0; I [5] = c; I [6] = s; I [7] = 0;
+					I [8] = 0; I [9] = -s; I [10] = c; I [11] = 0;
+					I [12] = 0; I [13] = 0; I [14] = 0; I [15] = 1;
+				}
+			}
+			return true;
+		}
+
+		// Azimuth, pitch and roll in radians from a rotation matrix.
+		public static float[] GetOrientation (float[] R, float[] values)
+		{
+			if (R.Length == 9) {
+				values [0] = (float) Math.Atan2 (R [1], R [4]);
+				values [1] = (float) Math.Asin (-R [7]);
+				values [2] = (float) Math.Atan2 (-R [6], R [8]);
+			} else {
+				values [0] = (float) Math.Atan2 (R [1], R [5]);
+				values [1] = (float) Math.Asin (-R [9]);
+				values [2] = (float) Math.Atan2 (-R [8], R [10]);
+			}
+			return values;
+		}
+	}
+}
+
+namespace Android.Locations
+{
+	public partial class Location
+	{
+		public Location (string provider)
+		{
+			Provider = provider;
+		}
+
+		public string Provider { get; private set; }
+
+		public virtual double Latitude { get; set; }
+
+		public virtual double Longitude { get; set; }
+
+		public virtual double Altitude { get; set; }
+	}
+}
+
+namespace Android.Net
+{
+	// The connectivity service: the machine's network stands in for the phone's, and is up.
+	[Register ("android/net/ConnectivityManager", DoNotGenerateAcw = true)]
+	public partial class ConnectivityManager : Java.Lang.Object
+	{
+		internal ConnectivityManager ()
+		{
+		}
+
+		public NetworkInfo ActiveNetworkInfo {
+			get { return new NetworkInfo (); }
+		}
+	}
+
+	[Register ("android/net/NetworkInfo", DoNotGenerateAcw = true)]
+	public partial class NetworkInfo : Java.Lang.Object
+	{
+		internal NetworkInfo ()
+		{
+		}
+
+		public bool IsConnected {
+			get { return true; }
+		}
+	}
+
+	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
+	public abstract partial class Uri : Java.Lang.Object
+	{
+		public static Uri Parse (string uriString)
+		{
+			return new StringUri (uriString);
+		}
+
+		sealed class StringUri : Uri
+		{
+			readonly string value;
+
+			public StringUri (string value)
+			{
+				this.value = value;
+			}
+
+			public override string ToString ()
+			{
+				return value;
+			}
+		}
+	}
+}
+
+namespace Android.OS
+{
+	public enum BuildVersionCodes
+	{
+		Lollipop = 21,
+		M = 23,
+		N = 24,
+		O = 26,
+		P = 28,
+	}
+
+	public partial class Build
+	{
+		public partial class VERSION
+		{
+			// The device runs Android 9.
+			public static BuildVersionCodes SdkInt {
+				get { return BuildVersionCodes.P; }
+			}
+		}
+	}
+
+	// External storage: the "sdcard" folder of the device folder.
+	public partial class Environment
+	{
+		public static string DirectoryPictures { get { return "Pictures"; } }
+		public static string DirectoryMusic { get { return "Music"; } }
+		public static string DirectoryDocuments { get { return "Documents"; } }
+		public static string DirectoryDownloads { get { return "Download"; } }
+
+		public static Java.IO.File ExternalStorageDirectory {
+			get { return new Java.IO.File (System.IO.Path.Combine (Android.App.DeviceFolder.Path, "sdcard")); }
+		}
+
+		public static Java.IO.File GetExternalStoragePublicDirectory (string type)
+		{
+			return new Java.IO.File (System.IO.Path.Combine (ExternalStorageDirectory.AbsolutePath, type));
+		}
+	}
+}
+
+namespace Android.Opengl
+{
+	public partial class GLES20
+	{
+		public const int GlDepthBufferBit = 256;
+		public const int GlStencilBufferBit = 1024;
+		public const int GlColorBufferBit = 16384;
+	}
+}
+
+namespace Android.Provider
+{
+	public sealed partial class MediaStore
+	{
+		public sealed partial class Images
+		{
+			public partial interface IImageColumns
+			{
+			}
+
+			public static partial class ImageColumns
+			{
+				public const string Data = "_data";
+				public const string DateTaken = "datetaken";
+				public const string MimeType = "mime_type";
+			}
+
+			public sealed partial class Media
+			{
+				public static Android.Net.Uri ExternalContentUri {
+					get { return Android.Net.Uri.Parse ("content://media/external/images/media"); }
+				}
+			}
+		}
+	}
+}
+
+namespace Android.Util
+{
+	[Register ("android/util/DisplayMetrics", DoNotGenerateAcw = true)]
+	public partial class DisplayMetrics : Java.Lang.Object
+	{
+		public int WidthPixels { get; set; }
+
+		public int HeightPixels { get; set; }
+
+		public float Density { get; set; }
+	}
+
+	// The log: one line per message on standard error.
+	public sealed partial class Log
+	{
+		static int Write (string level, string tag, string msg)
+		{
+			var line = level + "/" + tag + ": " + msg;
+			Console.Error.WriteLine (line);
+			return line.Length;
+		}
+
+		public static int Debug (string tag, string msg) { return Write ("D", tag, msg); }
+		public static int Error (string tag, string msg) { return Write ("E", tag, msg); }
+		public static int Info (string tag, string msg) { return Write ("I", tag, msg); }
+		public static int Warn (string tag, string msg) { return Write ("W", tag, msg); }
+		public static int Verbose (string tag, string msg) { return Write ("V", tag, msg); }
+	}
+}
+
+namespace Android.Webkit
+{
+	[Register ("android/webkit/WebView", DoNotGenerateAcw = true)]
+	public partial class WebView : Android.Widget.FrameLayout
+	{
+		public WebView (Android.Content.Context context) : base (context)
+		{
+		}
+	}
+}

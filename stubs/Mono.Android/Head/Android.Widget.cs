@@ -1,0 +1,121 @@
+// Stand-in for the Android.Widget views of the Android platform (Mono.Android) that the Android head
+// (006) and its layouts use: text, buttons, images and the frame and relative layouts.
+using System;
+using Android.Content;
+using Android.Graphics;
+using Android.Runtime;
+using Android.Views;
+
+namespace Android.Widget
+{
+	[Register ("android/widget/TextView", DoNotGenerateAcw = true)]
+	public partial class TextView : View
+	{
+		public TextView (Context context) : base (context)
+		{
+		}
+
+		public virtual string Text { get; set; } = string.Empty;
+
+		public Color CurrentTextColor { get; private set; } = Color.Black;
+
+		public int MaxLines { get; private set; } = int.MaxValue;
+
+		public virtual void SetTextColor (Color color)
+		{
+			CurrentTextColor = color;
+		}
+
+		public virtual void SetMaxLines (int maxLines)
+		{
+			MaxLines = maxLines;
+		}
+	}
+
+	[Register ("android/widget/Button", DoNotGenerateAcw = true)]
+	public partial class Button : TextView
+	{
+		public Button (Context context) : base (context)
+		{
+		}
+	}
+
+	[Register ("android/widget/EditText", DoNotGenerateAcw = true)]
+	public partial class EditText : TextView
+	{
+		public EditText (Context context) : base (context)
+		{
+		}
+	}
+
+	[Register ("android/widget/ImageView", DoNotGenerateAcw = true)]
+	public partial class ImageView : View
+	{
+		public ImageView (Context context) : base (context)
+		{
+		}
+
+		// The drawable resource shown; 0 for none.
+		public int ImageResource { get; private set; }
+
+		public virtual void SetImageResource (int resId)
+		{
+			ImageResource = resId;
+		}
+	}
+
+	[Register ("android/widget/ImageButton", DoNotGenerateAcw = true)]
+	public partial class ImageButton : ImageView
+	{
+		public ImageButton (Context context) : base (context)
+		{
+		}
+	}
+
+	[Register ("android/widget/FrameLayout", DoNotGenerateAcw = true)]
+	public partial class FrameLayout : ViewGroup
+	{
+		public FrameLayout (Context context) : base (context)
+		{
+		}
+
+		[Register ("android/widget/FrameLayout$LayoutParams", DoNotGenerateAcw = true)]
+		public new partial class LayoutParams : ViewGroup.MarginLayoutParams
+		{
+			public LayoutParams (int width, int height) : base (width, height)
+			{
+			}
+
+			public LayoutParams (int width, int height, [GeneratedEnum] GravityFlags gravity) : base (width, height)
+			{
+				Gravity = gravity;
+			}
+
+			public GravityFlags Gravity { get; set; }
+		}
+	}
+
+	[Register ("android/widget/RelativeLayout", DoNotGenerateAcw = true)]
+	public partial class RelativeLayout : ViewGroup
+	{
+		public RelativeLayout (Context context) : base (context)
+		{
+		}
+
+		[Register ("android/widget/RelativeLayout$LayoutParams", DoNotGenerateAcw = true)]
+		public new partial class LayoutParams : ViewGroup.MarginLayoutParams
+		{
+			public LayoutParams (int width, int height) : base (width, height)
+			{
+			}
+		}
+	}
+
+	[Register ("android/widget/LinearLayout", DoNotGenerateAcw = true)]
+	public partial class LinearLayout : ViewGroup
+	{
+		public LinearLayout (Context context) : base (context)
+		{
+		}
+	}
+}

@@ -1,0 +1,87 @@
+// Stand-in for Java.Interop's JniPeerMembers, JniType and their method/field accessors (part of
+// the Android platform, Mono.Android). There is no Java VM: every call answers the default value.
+using System;
+
+namespace Java.Interop
+{
+	public partial class JniPeerMembers
+	{
+		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType)
+		{
+			JniPeerTypeName = jniPeerTypeName;
+			ManagedPeerType = managedPeerType;
+			JniPeerType = new JniType (jniPeerTypeName);
+			InstanceMethods = new JniInstanceMethods ();
+			StaticMethods = new JniStaticMethods ();
+			StaticFields = new JniStaticFields ();
+		}
+
+		public string JniPeerTypeName { get; private set; }
+
+		public Type ManagedPeerType { get; private set; }
+
+		public JniType JniPeerType { get; private set; }
+
+		public JniInstanceMethods InstanceMethods { get; private set; }
+
+		public JniStaticMethods StaticMethods { get; private set; }
+
+		public JniStaticFields StaticFields { get; private set; }
+
+		public sealed partial class JniInstanceMethods
+		{
+			public unsafe JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
+			{
+				return new JniObjectReference ();
+			}
+
+			public unsafe void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters)
+			{
+			}
+		}
+
+		public sealed partial class JniStaticMethods
+		{
+			public unsafe void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters)
+			{
+			}
+
+			public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters)
+			{
+				return new JniObjectReference ();
+			}
+
+			public unsafe bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters)
+			{
+				return false;
+			}
+		}
+
+		public sealed partial class JniStaticFields
+		{
+			public JniObjectReference GetObjectValue (string encodedMember)
+			{
+				return new JniObjectReference ();
+			}
+
+			public void SetValue (string encodedMember, JniObjectReference value)
+			{
+			}
+		}
+	}
+
+	public sealed partial class JniType
+	{
+		public JniType (string classname)
+		{
+			Name = classname;
+		}
+
+		public string Name { get; private set; }
+
+		// No Java VM: the class reference is null.
+		public JniObjectReference PeerReference {
+			get { return new JniObjectReference (); }
+		}
+	}
+}

@@ -1,0 +1,54 @@
+// Stands in for Xam.Plugin.WebView.Abstractions.FormsWebView of the Xam.Plugin.WebView package: a
+// plain Forms view holding what to show; whoever renders it reports navigation through
+// HandleNavigationStartRequest and HandleNavigationCompleted, which raise the view's events.
+using System;
+using Xam.Plugin.WebView.Abstractions.Delegates;
+using Xam.Plugin.WebView.Abstractions.Enumerations;
+using Xamarin.Forms;
+
+namespace Xam.Plugin.WebView.Abstractions
+{
+    public partial class FormsWebView : View
+    {
+        public static readonly BindableProperty ContentTypeProperty =
+            BindableProperty.Create(nameof(ContentType), typeof(WebViewContentType), typeof(FormsWebView), WebViewContentType.Internet);
+
+        public static readonly BindableProperty SourceProperty =
+            BindableProperty.Create(nameof(Source), typeof(string), typeof(FormsWebView));
+
+        public event EventHandler<DecisionHandlerDelegate> OnNavigationStarted;
+
+        public event EventHandler<string> OnNavigationCompleted;
+
+        public FormsWebView()
+        {
+        }
+
+        public WebViewContentType ContentType
+        {
+            get => (WebViewContentType)GetValue(ContentTypeProperty);
+            set => SetValue(ContentTypeProperty, value);
+        }
+
+        public string Source
+        {
+            get => (string)GetValue(SourceProperty);
+            set => SetValue(SourceProperty, value);
+        }
+
+        /// <summary>
+        /// Raises OnNavigationStarted; the navigation goes on unless a handler sets Cancel.
+        /// </summary>
+        public DecisionHandlerDelegate HandleNavigationStartRequest(string uri)
+        {
+            var handler = new DecisionHandlerDelegate { Uri = uri };
+            OnNavigationStarted?.Invoke(this, handler);
+            return handler;
+        }
+
+        public void HandleNavigationCompleted(string uri)
+        {
+            OnNavigationCompleted?.Invoke(this, uri);
+        }
+    }
+}

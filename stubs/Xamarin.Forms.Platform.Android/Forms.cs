@@ -1,0 +1,44 @@
+// Stand-in for Xamarin.Forms.Forms of Xamarin.Forms.Platform.Android: Init sets up Forms on the
+// phone (the Device services, the system styles, Application.Properties kept in the device folder,
+// alerts answered, and the renderers and DependencyService implementations that the loaded
+// assemblies export).
+using System;
+using Android.Content;
+using Android.OS;
+using Xamarin.Forms.Internals;
+using Xamarin.Forms.Platform.Android;
+
+namespace Xamarin.Forms
+{
+	public static partial class Forms
+	{
+		static Context context;
+
+		public static bool IsInitialized { get; private set; }
+
+		[Obsolete ("Context is obsolete as of version 2.5. Please use a local context instead.")]
+		public static Context Context {
+			get { return context; }
+		}
+
+		public static void Init (Context activity, Bundle bundle)
+		{
+			context = activity;
+			if (IsInitialized)
+				return;
+
+			Device.PlatformServices = new AndroidPlatformServices (activity);
+			Device.Info = new AndroidDeviceInfo (activity);
+			Device.SetIdiom (TargetIdiom.Phone);
+			Device.SetFlowDirection (FlowDirection.LeftToRight);
+
+			DependencyService.Register<ISystemResourcesProvider, ResourcesProvider> ();
+			DependencyService.Register<IDeserializer, Deserializer> ();
+
+			Registrar.RegisterAll (new[] { typeof (ExportRendererAttribute) });
+
+			HeadlessPlatform.Init (activity);
+			IsInitialized = true;
+		}
+	}
+}

@@ -1,0 +1,286 @@
+// Stand-in for the page handling of Xamarin.Forms.Platform.Android, on a phone with no display:
+// after each round of work on the UI thread it finds the pages on screen (the app's main page,
+// the current page of each navigation, flyout and carousel page, the side menu while it is
+// presented, modal pages on top, and pages shown in fragments), sends them Appearing and
+// Disappearing, lays them out on the screen, and makes the renderer that an element's type
+// exports, handing it the element, as Android does. Alerts, action sheets and prompts are printed
+// and answered (accept, the first choice, the initial text) unless the phone says otherwise.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using Android.Content;
+using Android.OS;
+using Xamarin.Forms.Internals;
+
+namespace Xamarin.Forms.Platform.Android
+{
+	public static partial class HeadlessPlatform
+	{
+		static readonly object subscriber = new object ();
+		static readonly List<Page> embedded = new List<Page> ();
+		static readonly List<Uri> openedUris = new List<Uri> ();
+		static readonly Dictionary<Element, IVisualElementRenderer> renderers = new Dictionary<Element, IVisualElementRenderer> ();
+		static List<Page> shown = new List<Page> ();
+		static Handler handler;
+		static Context context;
+		static bool initialized;
+
+		// Where the platform prints alerts and opened URIs.
+		public static TextWriter Output { get; set; } = Console.Out;
+
+		// How an alert is answered: true for the accept button. Unset, the accept button is taken
+		// when there is one.
+		public static Func<AlertArguments, bool> AnswerAlert { get; set; }
+
+		// How an action sheet is answered: the button text. Unset, the first button is taken.
+		public static Func<ActionSheetArguments, string> AnswerActionSheet { get; set; }
+
+		// How a prompt is answered: the text, null for cancel. Unset, the initial value is taken.
+		public static Func<PromptArguments, string> AnswerPrompt { get; set; }
+
+		public static FormsAppCompatActivity Activity { get; private set; }
+
+		public static Application Application { get; private set; }
+
+		// The pages on screen, outermost first.
+		public static IReadOnlyList<Page> Pages {
+			get { return shown.AsReadOnly (); }
+		}
+
+		public static IReadOnlyList<Uri> OpenedUris {
+			get { lock (openedUris) return openedUris.ToArray (); }
+		}
+
+		// Raised on the UI thread when a round of work is done and the screen is up to date.
+		public static event EventHandler Refreshed;
+
+		internal static void Init (Context activity)
+		{
+			context = activity;
+			if (initialized)
+				return;
+			initialized = true;
+			handler = new Handler (Looper.MainLooper);
+			Looper.MainLooper.Queue.AddIdleHandler (new IdleHandler ());
+			MessagingCenter.Subscribe<Page, AlertArguments> (subscriber, Page.AlertSignalName, (page, args) => ShowAlert (args));
+			MessagingCenter.Subscribe<Page, ActionSheetArguments> (subscriber, Page.ActionSheetSignalName, (page, args) => ShowActionSheet (args));
+			MessagingCenter.Subscribe<Page, PromptArguments> (subscriber, Page.PromptSignalName, (page, args) => ShowPrompt (args));
+		}
+
+		internal static void Load (FormsAppCompatActivity activity, Application application)
+		{
+			Activity = activity;
+			Application = application;
+		}
+
+		internal static void OpenUri (Uri uri)
+		{
+			lock (openedUris)
+				openedUris.Add (uri);
+			Output.WriteLine ("[open] " + uri);
+		}
+
+		internal static void ShowEmbedded (Page page)
+		{
+			if (!embedded.Contains (page))
+				embedded.Add (page);
+		}
+
+		internal static void HideEmbedded (Page page)
+		{
+			embedded.Remove (page);
+		}
+
+		// Back as the app's pages take it: the top modal page, or else the main page; false when
+		// nothing took it.
+		internal static bool SendBackButtonPressed ()
+		{
+			var application = Application.Current;
+			if (application == null)
+				return false;
+			var modals = application.NavigationProxy.ModalStack;
+			if (modals.Count > 0) {
+				var top = modals [modals.Count - 1];
+				if (!top.SendBackButtonPressed ())
+					application.NavigationProxy.PopModalAsync ();
+				return true;
+			}
+			return application.MainPage != null && application.MainPage.SendBackButtonPressed ();
+		}
+
+		static void ShowAlert (AlertArguments args)
+		{
+			bool answer = AnswerAlert != null ? AnswerAlert (args) : args.Accept != null;
+			Output.WriteLine ("[alert] " + Join (args.Title, args.Message) + "  [" + Join (args.Accept, args.Cancel, "|") + "] -> " + (answer ? args.Accept : args.Cancel));
+			handler.Post (() => args.SetResult (answer));
+		}
+
+		static void ShowActionSheet (ActionSheetArguments args)
+		{
+			var buttons = (args.Buttons ?? Enumerable.Empty<string> ()).ToList ();
+			string answer = AnswerActionSheet != null ? AnswerActionSheet (args) : buttons.FirstOrDefault () ?? args.Destruction ?? args.Cancel;
+			var choices = new List<string> (buttons);
+			if (args.Destruction != null)
+				choices.Add (args.Destruction);
+			if (args.Cancel != null)
+				choices.Add (args.Cancel);
+			Output.WriteLine ("[action sheet] " + args.Title + "  [" + string.Join ("|", choices) + "] -> " + answer);
+			handler.Post (() => args.SetResult (answer));
+		}
+
+		static void ShowPrompt (PromptArguments args)
+		{
+			string answer = AnswerPrompt != null ? AnswerPrompt (args) : args.InitialValue ?? string.Empty;
+			Output.WriteLine ("[prompt] " + Join (args.Title, args.Message) + " -> " + (answer ?? args.Cancel));
+			handler.Post (() => args.SetResult (answer));
+		}
+
+		static string Join (string a, string b, string separator = ": ")
+		{
+			if (string.IsNullOrEmpty (a))
+				return b ?? string.Empty;
+			if (string.IsNullOrEmpty (b))
+				return a;
+			return a + separator + b;
+		}
+
+		sealed class IdleHandler : Java.Lang.Object, MessageQueue.IIdleHandler
+		{
+			public bool QueueIdle ()
+			{
+				Refresh ();
+				return true;
+			}
+		}
+
+		// Brings the screen up to date with the app's pages.
+		static void Refresh ()
+		{
+			var application = Application.Current;
+			if (Application == null || application == null)
+				return;
+
+			var now = new List<Page> ();
+			var modals = application.NavigationProxy.ModalStack;
+			if (modals.Count > 0)
+				AddShown (now, modals [modals.Count - 1]);
+			else if (application.MainPage != null)
+				AddShown (now, application.MainPage);
+			foreach (var page in embedded.ToArray ())
+				AddShown (now, page);
+
+			var before = shown;
+			shown = now;
+			for (int i = before.Count - 1; i >= 0; i--)
+				if (!now.Contains (before [i]))
+					before [i].SendDisappearing ();
+			var bounds = new Rectangle (Point.Zero, Device.Info.ScaledScreenSize);
+			foreach (var page in now) {
+				if (before.Contains (page))
+					continue;
+				if (page.Parent is Application || page.Parent == null || embedded.Contains (page))
+					page.Layout (bounds);
+				page.SendAppearing ();
+			}
+
+			var alive = new HashSet<Element> ();
+			foreach (var page in AlivePages (application))
+				Walk (page, alive);
+			foreach (var element in renderers.Keys.Where (e => !alive.Contains (e)).ToList ()) {
+				var renderer = renderers [element];
+				renderers.Remove (element);
+				renderer.View.SetAttachedToWindow (false);
+				renderer.View.Dispose ();
+			}
+			var visible = new HashSet<Element> ();
+			foreach (var page in now)
+				Walk (page, visible);
+			foreach (var page in now)
+				MakeRenderers (page, visible);
+
+			var refreshed = Refreshed;
+			if (refreshed != null)
+				refreshed (null, EventArgs.Empty);
+		}
+
+		static void AddShown (List<Page> pages, Page page)
+		{
+			if (page == null || pages.Contains (page))
+				return;
+			pages.Add (page);
+			var flyout = page as FlyoutPage;
+			if (flyout != null) {
+				if (flyout.IsPresented)
+					AddShown (pages, flyout.Flyout);
+				AddShown (pages, flyout.Detail);
+				return;
+			}
+			var container = page as IPageContainer<Page>;
+			if (container != null)
+				AddShown (pages, container.CurrentPage);
+		}
+
+		// Every page the app holds: those on screen and those under them in a navigation stack.
+		static IEnumerable<Page> AlivePages (Application application)
+		{
+			var pages = new List<Page> ();
+			if (application.MainPage != null)
+				pages.Add (application.MainPage);
+			pages.AddRange (application.NavigationProxy.ModalStack);
+			pages.AddRange (embedded);
+			pages.AddRange (shown);
+			return pages;
+		}
+
+		// The element and everything below it: its logical children and the pages of its
+		// navigation stacks.
+		static void Walk (Element element, HashSet<Element> into)
+		{
+			if (element == null || !into.Add (element))
+				return;
+			var navigation = element as NavigationPage;
+			if (navigation != null)
+				foreach (var page in navigation.Navigation.NavigationStack)
+					Walk (page, into);
+			foreach (var child in ((IElementController) element).LogicalChildren)
+				Walk (child, into);
+		}
+
+		// Makes, for each visible element whose type exports a renderer, that renderer, and hands
+		// it the element.
+		static void MakeRenderers (Element element, HashSet<Element> visible)
+		{
+			var visual = element as VisualElement;
+			if (visual != null && !renderers.ContainsKey (element)) {
+				var type = Registrar.Registered.GetHandlerTypeForObject (element);
+				if (type != null && typeof (IVisualElementRenderer).IsAssignableFrom (type)) {
+					var renderer = Create (type);
+					renderers [element] = renderer;
+					renderer.SetElement (visual);
+					renderer.View.SetAttachedToWindow (true);
+					var density = Device.Info.ScalingFactor;
+					var bounds = visual.Bounds;
+					if (bounds.Width <= 0 || bounds.Height <= 0)
+						bounds = new Rectangle (Point.Zero, Device.Info.ScaledScreenSize);
+					renderer.View.Layout (0, 0, (int) (bounds.Width * density), (int) (bounds.Height * density));
+				}
+			}
+			if (visual != null && !visual.IsVisible)
+				return;
+			foreach (var child in ((IElementController) element).LogicalChildren)
+				if (!(child is Page) || visible.Contains (child))
+					MakeRenderers (child, visible);
+		}
+
+		static IVisualElementRenderer Create (Type type)
+		{
+			var withContext = type.GetConstructor (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof (Context) }, null);
+			if (withContext != null)
+				return (IVisualElementRenderer) withContext.Invoke (new object[] { context });
+			return (IVisualElementRenderer) Activator.CreateInstance (type, true);
+		}
+	}
+}
