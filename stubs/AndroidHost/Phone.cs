@@ -19,10 +19,10 @@ namespace AndroidHost
 	{
 		static Handler ui;
 
-		readonly Type launcher;
+		readonly System.Type launcher;
 		IReadOnlyList<ScreenItem> items = new ScreenItem[0];
 
-		public Phone (Type launcher = null)
+		public Phone (System.Type launcher = null)
 		{
 			this.launcher = launcher;
 		}
@@ -43,7 +43,7 @@ namespace AndroidHost
 			StartUiThread ();
 			RunOnUi (() => {
 				Activity = (Activity) Activator.CreateInstance (type);
-				Lifecycle ("OnCreate", (Bundle) null);
+				Lifecycle ("OnCreate", new[] { typeof (Bundle) }, new object[] { null });
 				Lifecycle ("OnStart");
 				Lifecycle ("OnResume");
 			});
@@ -153,9 +153,14 @@ namespace AndroidHost
 			return item;
 		}
 
-		void Lifecycle (string name, params object[] args)
+		void Lifecycle (string name)
 		{
-			var method = typeof (Activity).GetMethod (name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+			Lifecycle (name, System.Type.EmptyTypes, new object[0]);
+		}
+
+		void Lifecycle (string name, System.Type[] parameters, object[] args)
+		{
+			var method = typeof (Activity).GetMethod (name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameters, null);
 			try {
 				method.Invoke (Activity, args);
 			} catch (TargetInvocationException e) {
@@ -211,7 +216,7 @@ namespace AndroidHost
 
 		// The activity that the app's manifest starts: the one whose [Activity] attribute has
 		// MainLauncher = true, in the app assemblies next to the phone.
-		public static Type FindLauncher ()
+		public static System.Type FindLauncher ()
 		{
 			var assemblies = AppDomain.CurrentDomain.GetAssemblies ().ToList ();
 			foreach (var file in Directory.GetFiles (AppContext.BaseDirectory, "*.dll")) {
@@ -219,7 +224,7 @@ namespace AndroidHost
 					var name = AssemblyName.GetAssemblyName (file);
 					if (assemblies.Any (a => a.GetName ().Name == name.Name))
 						continue;
-					assemblies.Add (Assembly.Load (name));
+					assemblies.Add (Assembly.LoadFrom (file));
 				} catch (BadImageFormatException) {
 				} catch (FileLoadException) {
 				}
@@ -227,7 +232,7 @@ namespace AndroidHost
 			foreach (var assembly in assemblies) {
 				if (assembly.IsDynamic || !assembly.GetReferencedAssemblies ().Any (r => r.Name == "Mono.Android"))
 					continue;
-				Type[] types;
+				System.Type[] types;
 				try {
 					types = assembly.GetTypes ();
 				} catch (ReflectionTypeLoadException e) {

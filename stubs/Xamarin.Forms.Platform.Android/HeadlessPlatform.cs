@@ -172,6 +172,14 @@ namespace Xamarin.Forms.Platform.Android
 			foreach (var page in embedded.ToArray ())
 				AddShown (now, page);
 
+			// Every element on screen has its native side now, as its renderer would give it.
+			var visible = new HashSet<Element> ();
+			foreach (var page in now)
+				Walk (page, visible);
+			foreach (var element in visible.OfType<IVisualElementController> ())
+				if (!element.IsPlatformEnabled)
+					element.IsPlatformEnabled = true;
+
 			var before = shown;
 			shown = now;
 			for (int i = before.Count - 1; i >= 0; i--)
@@ -181,7 +189,7 @@ namespace Xamarin.Forms.Platform.Android
 			foreach (var page in now) {
 				if (before.Contains (page))
 					continue;
-				if (page.Parent is Application || page.Parent == null || embedded.Contains (page))
+				if (page.Parent is Application || page.Parent == null || embedded.Contains (page) || page.Bounds.Width <= 0)
 					page.Layout (bounds);
 				page.SendAppearing ();
 			}
@@ -195,11 +203,9 @@ namespace Xamarin.Forms.Platform.Android
 				renderer.View.SetAttachedToWindow (false);
 				renderer.View.Dispose ();
 			}
-			var visible = new HashSet<Element> ();
+			var onScreen = new HashSet<Element> (now);
 			foreach (var page in now)
-				Walk (page, visible);
-			foreach (var page in now)
-				MakeRenderers (page, visible);
+				MakeRenderers (page, onScreen);
 
 			var refreshed = Refreshed;
 			if (refreshed != null)
@@ -251,7 +257,7 @@ namespace Xamarin.Forms.Platform.Android
 
 		// Makes, for each visible element whose type exports a renderer, that renderer, and hands
 		// it the element.
-		static void MakeRenderers (Element element, HashSet<Element> visible)
+		static void MakeRenderers (Element element, HashSet<Element> pagesOnScreen)
 		{
 			var visual = element as VisualElement;
 			if (visual != null && !renderers.ContainsKey (element)) {
@@ -271,8 +277,8 @@ namespace Xamarin.Forms.Platform.Android
 			if (visual != null && !visual.IsVisible)
 				return;
 			foreach (var child in ((IElementController) element).LogicalChildren)
-				if (!(child is Page) || visible.Contains (child))
-					MakeRenderers (child, visible);
+				if (!(child is Page) || pagesOnScreen.Contains (child))
+					MakeRenderers (child, pagesOnScreen);
 		}
 
 		static IVisualElementRenderer Create (Type type)

@@ -287,34 +287,31 @@ namespace Xamarin.Forms.Platform.Android
 			get { return new DataContractSerializer (typeof (Dictionary<string, object>)); }
 		}
 
+		// Read at once: Forms waits for the result on the UI thread.
 		public Task<IDictionary<string, object>> DeserializePropertiesAsync ()
 		{
-			return Task.Run<IDictionary<string, object>> (() => {
-				var path = PropertyFile;
-				if (!File.Exists (path))
-					return null;
-				try {
-					using (var stream = File.OpenRead (path))
-						return (IDictionary<string, object>) Serializer.ReadObject (stream);
-				} catch (SerializationException e) {
-					Console.Error.WriteLine ("Could not read the application properties: " + e.Message);
-					return null;
-				}
-			});
+			var path = PropertyFile;
+			if (!File.Exists (path))
+				return Task.FromResult<IDictionary<string, object>> (null);
+			try {
+				using (var stream = File.OpenRead (path))
+					return Task.FromResult ((IDictionary<string, object>) Serializer.ReadObject (stream));
+			} catch (SerializationException e) {
+				Console.Error.WriteLine ("Could not read the application properties: " + e.Message);
+				return Task.FromResult<IDictionary<string, object>> (null);
+			}
 		}
 
 		public Task SerializePropertiesAsync (IDictionary<string, object> properties)
 		{
-			var copy = new Dictionary<string, object> (properties);
-			return Task.Run (() => {
-				var path = PropertyFile;
-				var temp = path + ".tmp";
-				using (var stream = File.Create (temp))
-					Serializer.WriteObject (stream, copy);
-				if (File.Exists (path))
-					File.Delete (path);
-				File.Move (temp, path);
-			});
+			var path = PropertyFile;
+			var temp = path + ".tmp";
+			using (var stream = File.Create (temp))
+				Serializer.WriteObject (stream, new Dictionary<string, object> (properties));
+			if (File.Exists (path))
+				File.Delete (path);
+			File.Move (temp, path);
+			return Task.FromResult (true);
 		}
 	}
 

@@ -15,7 +15,7 @@ using static GartaTo.Commons.Logic.DataProvider;
 
 namespace CalleRel.Tests
 {
-    public class DataLayerTests : IDisposable
+    public partial class DataLayerTests : IDisposable
     {
         const string MarkerJson = "{\"info\":{\"id\":7,\"crsId\":\"crs-7\",\"cntId\":11,\"updateDate\":\"2026-01-01T00:00:00\"}," +
             "\"content\":{\"id\":11,\"title\":\"Stop 1\",\"groupId\":5},\"group\":{\"id\":5,\"title\":\"Room A\"}}";
@@ -65,10 +65,10 @@ namespace CalleRel.Tests
             }
         }
 
-        DataProvider NewProvider(string dbName = "app")
+        DataProvider NewProvider(string dbName = "app", IConnectionListener connection = null)
         {
             var sqlite = new TestSQLite(Path.Combine(_dir, dbName));
-            var provider = new DataProvider(sqlite, _listener, new Online());
+            var provider = new DataProvider(sqlite, _listener, connection ?? new Online());
             _connections.Add(sqlite.Connection);
             return provider;
         }

@@ -3,7 +3,6 @@ using Android.Content;
 using Android.Content.PM;
 using Android.Graphics;
 
-using Android.Media;
 using Android.OS;
 using Android.Provider;
 using Android.Runtime;
@@ -18,17 +17,16 @@ using System.Collections.Generic;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using CalleRel.Droid.Classes;
-using CalleRel.Droid.Helpers;
 using CalleRel.Utils;
 using CalleRel.ViewModels;
 using static Android.Provider.MediaStore;
 using CalleRel;
 using Android;
-using FFImageLoading.Cache;
 
 using AltBeaconOrg.BoundBeacon;
 using AltBeaconOrg.BoundBeacon.Startup;
 using AltBeaconOrg.BoundBeacon.Powersave;
+using Region = AltBeaconOrg.BoundBeacon.Region;
 using CalleRel.EmbeddedContent;
 
 using Xamarin.Essentials;

@@ -11,7 +11,6 @@ namespace Android.Runtime
 		[FieldOffset (0)] int i;
 		[FieldOffset (0)] long j;
 		[FieldOffset (0)] float f;
-		[FieldOffset (0)] double d;
 		[FieldOffset (0)] IntPtr l;
 
 		public JValue (bool value) : this ()
@@ -32,11 +31,6 @@ namespace Android.Runtime
 		public JValue (float value) : this ()
 		{
 			f = value;
-		}
-
-		public JValue (double value) : this ()
-		{
-			d = value;
 		}
 
 		public JValue (IntPtr value) : this ()

@@ -65,6 +65,29 @@ namespace Android.App
 		}
 	}
 
+	// Declares an activity in the app's manifest; MainLauncher marks the one the launcher starts.
+	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
+	public sealed partial class ActivityAttribute : Attribute
+	{
+		public ActivityAttribute ()
+		{
+		}
+
+		public bool MainLauncher { get; set; }
+
+		public string Label { get; set; }
+
+		public string Icon { get; set; }
+
+		public string Theme { get; set; }
+
+		public string Name { get; set; }
+
+		public ConfigChanges ConfigurationChanges { get; set; }
+
+		public ScreenOrientation ScreenOrientation { get; set; }
+	}
+
 	[Register ("android/app/Application", DoNotGenerateAcw = true)]
 	public partial class Application : ContextWrapper
 	{

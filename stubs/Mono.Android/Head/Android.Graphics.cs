@@ -112,8 +112,15 @@ namespace Android.Graphics
 		{
 			if (data == null || length <= 0)
 				return null;
-			var bitmap = SKBitmap.Decode (new ReadOnlySpan<byte> (data, offset, length));
-			return bitmap == null ? null : new Bitmap (bitmap);
+			var bytes = new byte [length];
+			Array.Copy (data, offset, bytes, 0, length);
+			using (var skData = SKData.CreateCopy (bytes))
+			using (var codec = SKCodec.Create (skData)) {
+				if (codec == null)
+					return null;
+				var bitmap = SKBitmap.Decode (codec);
+				return bitmap == null ? null : new Bitmap (bitmap);
+			}
 		}
 
 		[Register ("android/graphics/Bitmap$CompressFormat", DoNotGenerateAcw = true)]

@@ -24,26 +24,13 @@ namespace Java.Interop
 		public IntPtr Handle { get; private set; }
 
 		public JniObjectReferenceType Type { get; private set; }
-
-		public bool IsValid {
-			get { return Handle != IntPtr.Zero; }
-		}
 	}
 
 	[StructLayout (LayoutKind.Explicit)]
 	public partial struct JniArgumentValue
 	{
-		[FieldOffset (0)] bool z;
 		[FieldOffset (0)] int i;
-		[FieldOffset (0)] long j;
-		[FieldOffset (0)] float f;
-		[FieldOffset (0)] double d;
 		[FieldOffset (0)] IntPtr l;
-
-		public JniArgumentValue (bool value) : this ()
-		{
-			z = value;
-		}
 
 		public JniArgumentValue (int value) : this ()
 		{

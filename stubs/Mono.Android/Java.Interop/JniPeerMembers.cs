@@ -8,15 +8,12 @@ namespace Java.Interop
 	{
 		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType)
 		{
-			JniPeerTypeName = jniPeerTypeName;
 			ManagedPeerType = managedPeerType;
 			JniPeerType = new JniType (jniPeerTypeName);
 			InstanceMethods = new JniInstanceMethods ();
 			StaticMethods = new JniStaticMethods ();
 			StaticFields = new JniStaticFields ();
 		}
-
-		public string JniPeerTypeName { get; private set; }
 
 		public Type ManagedPeerType { get; private set; }
 

@@ -1,9 +1,8 @@
 using Android.App;
 using Android.Content;
-using Android.Media;
 using Com.Teltador.AR.Recognition;
 using GartaTo.Commons.Data;
-using PikkartCrs.WebService;
+using TeltadorCrs.WebService;
 
 namespace CalleRel.Droid.Classes
 {

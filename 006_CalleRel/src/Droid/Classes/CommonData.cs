@@ -1,7 +1,6 @@
 using Android.Content;
 using GartaTo.Commons.Logic;
 using GartaTo.Models;
-using GartaToCommons.Logic;
 using CalleRel.DependencyServices;
 using GartaTo.Commons.Data;
 using Xamarin.Forms;

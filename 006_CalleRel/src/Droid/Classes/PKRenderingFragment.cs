@@ -356,7 +356,7 @@ namespace CalleRel.Droid.Classes
         /// </summary>
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
-            _view = inflater.Inflate(Resource.Layout.pikkartar_tutorial, container, false);
+            _view = inflater.Inflate(Resource.Layout.ar_tutorial, container, false);
 
             return base.OnCreateView(inflater, container, savedInstanceState);
         }
@@ -778,7 +778,7 @@ namespace CalleRel.Droid.Classes
         public void ARLogoFound(string p0, int p1)
         {
             MarkerData markerData = null;
-            var getMarkerData = _recognitionWorkflow.MarkerPatternFound(p0, p1, new SearchDataOptions(DataSearchMode.Local));
+            var getMarkerData = _recognitionWorkflow.MarkerPatternFound(p0, p1, new SearchDataOptions(DataSearchMode.Offline));
             getMarkerData.GetAwaiter().OnCompleted(() =>
             {
                 markerData = getMarkerData.Result;
@@ -876,7 +876,7 @@ namespace CalleRel.Droid.Classes
         /// For AR-logo markers, content is resolved later in ARLogoFound with the pattern code.
         /// Only other markers are looked up here.
         /// </summary>
-        public void MarkerFound(Marker p0)
+        public void MarkerFound(Com.Teltador.AR.Recognition.Items.Marker p0)
         {
             _markerId = p0.Id;
 
@@ -941,7 +941,7 @@ namespace CalleRel.Droid.Classes
                 // provider for up to 3 contents from the global source.
                 GartaTo.Models.GeoLocation deviceLocation = new GartaTo.Models.GeoLocation((float)p0.Latitude, (float)p0.Longitude, (float)p0.Altitude);
 
-                var docsTask = CommonData.GetDataProvider(_context).GetNearGeoContents(new InfoContentsDataFilters(3, 0, false, DataSearchMode.Global));
+                var docsTask = CommonData.GetDataProvider(_context).GetNearGeoContents(new InfoContentsDataFilters(3, 0, false, DataSearchMode.FirstOnline));
 
                 (docsTask as Task).GetAwaiter().OnCompleted(() =>
                 {

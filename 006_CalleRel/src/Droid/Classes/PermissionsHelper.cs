@@ -6,7 +6,6 @@ using Android.Support.V4.App;
 using Android.Support.V4.Content;
 using Java.IO;
 using Java.Lang;
-using PCLStorage;
 using System;
 using System.Collections.Generic;
 using Exception = Java.Lang.Exception;

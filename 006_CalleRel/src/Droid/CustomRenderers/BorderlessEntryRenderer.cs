@@ -1,6 +1,5 @@
 using Android.Content;
 using CalleRel.Droid.CustomRenderers;
-using CalleRel.Droid.DependencyServices.FontConfigChangedDependency;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 

@@ -10,7 +10,6 @@ using Java.Util.Regex;
 using Java.IO;
 using Android.Graphics;
 using CalleRel.DependencyServices;
-using CalleRel.Resx;
 using Java.Lang;
 
 [assembly: Dependency(typeof(FileProvider))]
@@ -34,7 +33,7 @@ namespace CalleRel.Droid.DependencyServices
 			byte[] bytes = new byte[0];
 			if (path == null)
 			{
-				path = FolderPathFromType(FileTypeEnum.Documents);
+				path = FolderPathFromType(FileTypeEnum.File);
 			}
 			var filePath = System.IO.Path.Combine(path, fileName);
 			if (System.IO.File.Exists(filePath))
@@ -53,7 +52,7 @@ namespace CalleRel.Droid.DependencyServices
 			string string_data = string.Empty;
 			if (path == null)
 			{
-				path = FolderPathFromType(FileTypeEnum.Documents);
+				path = FolderPathFromType(FileTypeEnum.File);
 			}
 			var filePath = System.IO.Path.Combine(path, fileName);
 			if (System.IO.File.Exists(filePath))
@@ -87,7 +86,7 @@ namespace CalleRel.Droid.DependencyServices
 				{
 					Directory.CreateDirectory(folderPath);
 				}
-				if (type == FileTypeEnum.Images)
+				if (type == FileTypeEnum.Image)
 				{
 					// Thresholds are in megabytes. For example, a device with 3500 MB gets a
 					// longest side of 2048 px.
@@ -199,10 +198,10 @@ namespace CalleRel.Droid.DependencyServices
 			string audioFolder = "Music/Evvelor";
 			switch (fileType)
 			{
-				case FileTypeEnum.Documents:
+				case FileTypeEnum.File:
 					fileFolderPath = System.IO.Path.Combine(fileFolderPath, documentFolder);
 					break;
-				case FileTypeEnum.Images:
+				case FileTypeEnum.Image:
 					fileFolderPath = System.IO.Path.Combine(fileFolderPath, imagesFolder);
 					break;
 				case FileTypeEnum.Audio:

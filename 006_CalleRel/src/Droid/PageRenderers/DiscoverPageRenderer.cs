@@ -125,8 +125,8 @@ namespace CalleRel.Droid.PageRenderers
 
             // Forces the inflated view to exactly fill this renderer; for r=1080, l=0 the view is
             // measured at 1080 pixels wide.
-            var msw = MeasureSpec.MakeMeasureSpec(r - l, MeasureSpecMode.Exactly);
-            var msh = MeasureSpec.MakeMeasureSpec(b - t, MeasureSpecMode.Exactly);
+            var msw = MeasureSpec.MakeMeasureSpec(r - l, Android.Views.MeasureSpecMode.Exactly);
+            var msh = MeasureSpec.MakeMeasureSpec(b - t, Android.Views.MeasureSpecMode.Exactly);
 
             _view.Measure(msw, msh);
             _view.Layout(0, 0, r - l, b - t);

@@ -86,8 +86,8 @@ namespace CalleRel.Droid.PageRenderers
 
             // Makes the inflated view fill this renderer exactly, using the size given to
             // OnLayout.
-            var msw = MeasureSpec.MakeMeasureSpec(r - l, MeasureSpecMode.Exactly);
-            var msh = MeasureSpec.MakeMeasureSpec(b - t, MeasureSpecMode.Exactly);
+            var msw = MeasureSpec.MakeMeasureSpec(r - l, Android.Views.MeasureSpecMode.Exactly);
+            var msh = MeasureSpec.MakeMeasureSpec(b - t, Android.Views.MeasureSpecMode.Exactly);
 
             _view.Measure(msw, msh);
             _view.Layout(0, 0, r - l, b - t);

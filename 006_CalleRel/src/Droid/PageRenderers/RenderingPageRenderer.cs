@@ -87,8 +87,8 @@ namespace CalleRel.Droid.PageRenderers {
 
 			// Makes the inflated view fill this renderer exactly, using the size given to
 			// OnLayout.
-			int msw = MeasureSpec.MakeMeasureSpec(r - l, MeasureSpecMode.Exactly);
-			int msh = MeasureSpec.MakeMeasureSpec(b - t, MeasureSpecMode.Exactly);
+			int msw = MeasureSpec.MakeMeasureSpec(r - l, Android.Views.MeasureSpecMode.Exactly);
+			int msh = MeasureSpec.MakeMeasureSpec(b - t, Android.Views.MeasureSpecMode.Exactly);
 
 			_view.Measure(msw, msh);
 			_view.Layout(0, 0, r - l, b - t);

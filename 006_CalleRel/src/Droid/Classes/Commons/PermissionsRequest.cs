@@ -140,7 +140,7 @@ namespace CalleRel.Droid.Classes.Commons
             {
                 var markerSyncher = DependencyService.Get<IMarkerSyncMarkerExt>();
                 var result = await markerSyncher.CopyAppData();
-                AppData.Instance.SyncCloudMarkers();
+                AppData.Instance.SyncCloudMarkers(false);
             });
         }
 

@@ -1,6 +1,5 @@
 using Android.Graphics;
 using CalleRel.Droid.DiscoverRendering.Models;
-using CalleRel.Droid.Helpers;
 
 namespace CalleRel.Droid.DiscoverRendering.Models
 {

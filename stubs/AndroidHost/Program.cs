@@ -1,0 +1,77 @@
+// The phone stand-in as a program: starts the app, prints each new screen, and reads commands from
+// standard input: a number taps that element, "type N text" types into it, "back" presses Back,
+// "menu" opens or closes the side menu, an empty line prints the screen again, "quit" ends.
+using System;
+using Xamarin.Forms.Platform.Android;
+
+namespace AndroidHost
+{
+	static class Program
+	{
+		static readonly object gate = new object ();
+		static string lastScreen;
+
+		static int Main (string[] args)
+		{
+			var phone = new Phone ();
+			HeadlessPlatform.Refreshed += (sender, e) => {
+				if (phone.Activity != null)
+					Print (phone, false);
+			};
+			Console.WriteLine ("Device folder: " + Android.App.DeviceFolder.Path);
+			phone.Start ();
+			Print (phone, false);
+			Console.WriteLine ("Commands: N (tap), type N text, back, menu, quit; an empty line shows the screen.");
+
+			string line;
+			while (!phone.IsFinished && (line = Console.ReadLine ()) != null) {
+				line = line.Trim ();
+				try {
+					int number;
+					if (line.Length == 0) {
+						Print (phone, true);
+					} else if (int.TryParse (line, out number)) {
+						phone.Tap (number);
+					} else if (line.StartsWith ("type ", StringComparison.OrdinalIgnoreCase)) {
+						var rest = line.Substring (5).TrimStart ();
+						var space = rest.IndexOf (' ');
+						if (space < 0 || !int.TryParse (rest.Substring (0, space), out number))
+							Console.WriteLine ("usage: type N text");
+						else
+							phone.Type (number, rest.Substring (space + 1));
+					} else if (line == "back") {
+						phone.Back ();
+					} else if (line == "menu") {
+						if (!phone.Menu ())
+							Console.WriteLine ("There is no side menu on this screen.");
+					} else if (line == "quit" || line == "exit") {
+						break;
+					} else {
+						Console.WriteLine ("Commands: N (tap), type N text, back, menu, quit; an empty line shows the screen.");
+					}
+				} catch (ArgumentException e) {
+					Console.WriteLine (e.Message);
+				} catch (InvalidOperationException e) {
+					Console.Error.WriteLine (e.InnerException ?? e);
+				}
+				Print (phone, false);
+			}
+			phone.Stop ();
+			Console.WriteLine (phone.IsFinished ? "The app has closed." : "Bye.");
+			return 0;
+		}
+
+		// Prints the screen when it changed since it was last printed (or always, when asked).
+		static void Print (Phone phone, bool always)
+		{
+			var screen = phone.Screen ();
+			lock (gate) {
+				if (!always && screen == lastScreen)
+					return;
+				lastScreen = screen;
+				Console.WriteLine ();
+				Console.Write (screen);
+			}
+		}
+	}
+}
