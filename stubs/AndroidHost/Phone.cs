@@ -22,9 +22,35 @@ namespace AndroidHost
 		readonly System.Type launcher;
 		IReadOnlyList<ScreenItem> items = new ScreenItem[0];
 
+		readonly Queue<string> answers = new Queue<string> ();
+
 		public Phone (System.Type launcher = null)
 		{
 			this.launcher = launcher;
+			HeadlessPlatform.AnswerAlert = args => {
+				var answer = NextAnswer ();
+				return answer == null ? args.Accept != null : answer == args.Accept;
+			};
+			HeadlessPlatform.AnswerActionSheet = args => NextAnswer () ?? (args.Buttons ?? new string[0]).FirstOrDefault () ?? args.Destruction ?? args.Cancel;
+			HeadlessPlatform.AnswerPrompt = args => {
+				var answer = NextAnswer ();
+				return answer == null ? args.InitialValue ?? string.Empty : answer == args.Cancel ? null : answer;
+			};
+		}
+
+		// The button (or, for a prompt, the text) that the next alert, action sheet or prompt is
+		// answered with; without one, an alert takes its accept button, an action sheet its first
+		// choice and a prompt its initial text.
+		public void Answer (string answer)
+		{
+			lock (answers)
+				answers.Enqueue (answer);
+		}
+
+		string NextAnswer ()
+		{
+			lock (answers)
+				return answers.Count > 0 ? answers.Dequeue () : null;
 		}
 
 		public Activity Activity { get; private set; }

@@ -1,6 +1,8 @@
 // The phone stand-in as a program: starts the app, prints each new screen, and reads commands from
 // standard input: a number taps that element, "type N text" types into it, "back" presses Back,
-// "menu" opens or closes the side menu, an empty line prints the screen again, "quit" ends.
+// "menu" opens or closes the side menu, "answer TEXT" answers the next alert or choice with that
+// button (by default an alert takes its accept button, a choice the first one), an empty line
+// prints the screen again, "quit" ends.
 using System;
 using Xamarin.Forms.Platform.Android;
 
@@ -8,6 +10,8 @@ namespace AndroidHost
 {
 	static class Program
 	{
+		const string Usage = "Commands: N (tap), type N text, back, menu, answer TEXT, quit; an empty line shows the screen.";
+
 		static readonly object gate = new object ();
 		static string lastScreen;
 
@@ -21,7 +25,7 @@ namespace AndroidHost
 			Console.WriteLine ("Device folder: " + Android.App.DeviceFolder.Path);
 			phone.Start ();
 			Print (phone, false);
-			Console.WriteLine ("Commands: N (tap), type N text, back, menu, quit; an empty line shows the screen.");
+			Console.WriteLine (Usage);
 
 			string line;
 			while (!phone.IsFinished && (line = Console.ReadLine ()) != null) {
@@ -39,6 +43,8 @@ namespace AndroidHost
 							Console.WriteLine ("usage: type N text");
 						else
 							phone.Type (number, rest.Substring (space + 1));
+					} else if (line.StartsWith ("answer ", StringComparison.OrdinalIgnoreCase)) {
+						phone.Answer (line.Substring (7).Trim ());
 					} else if (line == "back") {
 						phone.Back ();
 					} else if (line == "menu") {
@@ -47,7 +53,7 @@ namespace AndroidHost
 					} else if (line == "quit" || line == "exit") {
 						break;
 					} else {
-						Console.WriteLine ("Commands: N (tap), type N text, back, menu, quit; an empty line shows the screen.");
+						Console.WriteLine (Usage);
 					}
 				} catch (ArgumentException e) {
 					Console.WriteLine (e.Message);

@@ -175,6 +175,12 @@ namespace AndroidHost
 				Line (depth, "(web: " + WebSource (web.Source) + ")");
 				return;
 			}
+			// A plugin's web view (its Source is the address it shows).
+			var source = element.GetType ().GetProperty ("Source", BindingFlags.Public | BindingFlags.Instance);
+			if (element.GetType ().Name.Contains ("WebView") && source != null && source.PropertyType == typeof (string)) {
+				Line (depth, "(web: " + source.GetValue (element) + ")");
+				return;
+			}
 			Children (element, depth);
 		}
 

@@ -25,6 +25,7 @@ namespace Xamarin.Forms.Platform.Android
 		static readonly Dictionary<Element, IVisualElementRenderer> renderers = new Dictionary<Element, IVisualElementRenderer> ();
 		static List<Page> shown = new List<Page> ();
 		static Handler handler;
+		static PlatformLayout root;
 		static Context context;
 		static bool initialized;
 
@@ -70,10 +71,15 @@ namespace Xamarin.Forms.Platform.Android
 			MessagingCenter.Subscribe<Page, PromptArguments> (subscriber, Page.PromptSignalName, (page, args) => ShowPrompt (args));
 		}
 
+		// The app's pages go into the activity's content view, so the views that their renderers
+		// add can be found by id, as on Android.
 		internal static void Load (FormsAppCompatActivity activity, Application application)
 		{
 			Activity = activity;
 			Application = application;
+			root = new PlatformLayout (activity);
+			activity.SetContentView (root);
+			root.SetAttachedToWindow (true);
 		}
 
 		internal static void OpenUri (Uri uri)
@@ -94,13 +100,18 @@ namespace Xamarin.Forms.Platform.Android
 			embedded.Remove (page);
 		}
 
-		// Back as the app's pages take it: the top modal page, or else the main page; false when
-		// nothing took it.
+		// Back as the app's pages take it: an open side menu closes, else the top modal page or the
+		// main page takes it; false when nothing took it.
 		internal static bool SendBackButtonPressed ()
 		{
 			var application = Application.Current;
 			if (application == null)
 				return false;
+			var flyout = shown.OfType<FlyoutPage> ().LastOrDefault (f => f.IsPresented);
+			if (flyout != null) {
+				flyout.IsPresented = false;
+				return true;
+			}
 			var modals = application.NavigationProxy.ModalStack;
 			if (modals.Count > 0) {
 				var top = modals [modals.Count - 1];
@@ -200,7 +211,11 @@ namespace Xamarin.Forms.Platform.Android
 			foreach (var element in renderers.Keys.Where (e => !alive.Contains (e)).ToList ()) {
 				var renderer = renderers [element];
 				renderers.Remove (element);
-				renderer.View.SetAttachedToWindow (false);
+				var parent = renderer.View.Parent as global::Android.Views.ViewGroup;
+				if (parent != null)
+					parent.RemoveView (renderer.View);
+				else
+					renderer.View.SetAttachedToWindow (false);
 				renderer.View.Dispose ();
 			}
 			var onScreen = new HashSet<Element> (now);
@@ -263,19 +278,27 @@ namespace Xamarin.Forms.Platform.Android
 			if (visual != null && !renderers.ContainsKey (element)) {
 				var type = Registrar.Registered.GetHandlerTypeForObject (element);
 				if (type != null && typeof (IVisualElementRenderer).IsAssignableFrom (type)) {
-					var renderer = Create (type);
-					renderers [element] = renderer;
-					renderer.SetElement (visual);
-					renderer.View.SetAttachedToWindow (true);
-					var density = Device.Info.ScalingFactor;
-					var bounds = visual.Bounds;
-					if (bounds.Width <= 0 || bounds.Height <= 0)
-						bounds = new Rectangle (Point.Zero, Device.Info.ScaledScreenSize);
-					renderer.View.Layout (0, 0, (int) (bounds.Width * density), (int) (bounds.Height * density));
+					// A renderer that throws would end the app on Android; here it is reported as the
+					// crash log would show it, and the other elements still get theirs.
+					try {
+						var renderer = Create (type);
+						renderers [element] = renderer;
+						renderer.SetElement (visual);
+						if (element is Page && root != null)
+							root.AddView (renderer.View);
+						else
+							renderer.View.SetAttachedToWindow (true);
+						var density = Device.Info.ScalingFactor;
+						var bounds = visual.Bounds;
+						if (bounds.Width <= 0 || bounds.Height <= 0)
+							bounds = new Rectangle (Point.Zero, Device.Info.ScaledScreenSize);
+						renderer.View.Layout (0, 0, (int) (bounds.Width * density), (int) (bounds.Height * density));
+					} catch (Exception e) {
+						Console.Error.WriteLine ("FATAL EXCEPTION: main");
+						Console.Error.WriteLine (e is TargetInvocationException && e.InnerException != null ? e.InnerException : e);
+					}
 				}
 			}
-			if (visual != null && !visual.IsVisible)
-				return;
 			foreach (var child in ((IElementController) element).LogicalChildren)
 				if (!(child is Page) || pagesOnScreen.Contains (child))
 					MakeRenderers (child, pagesOnScreen);
@@ -287,6 +310,14 @@ namespace Xamarin.Forms.Platform.Android
 			if (withContext != null)
 				return (IVisualElementRenderer) withContext.Invoke (new object[] { context });
 			return (IVisualElementRenderer) Activator.CreateInstance (type, true);
+		}
+	}
+
+	// The activity's content view: the views of the pages on screen.
+	sealed partial class PlatformLayout : global::Android.Views.ViewGroup
+	{
+		public PlatformLayout (Context context) : base (context)
+		{
 		}
 	}
 }
