@@ -140,6 +140,35 @@ namespace AndroidHost
 			return found;
 		}
 
+		// Swipes the carousel page on screen to its next (or previous) page; false when there is
+		// no carousel page or no page that way.
+		public bool Swipe (bool forward = true)
+		{
+			bool moved = false;
+			RunOnUi (() => {
+				var carousel = HeadlessPlatform.Pages.OfType<CarouselPage> ().LastOrDefault ();
+				if (carousel == null)
+					return;
+				int index = carousel.Children.IndexOf (carousel.CurrentPage) + (forward ? 1 : -1);
+				if (index < 0 || index >= carousel.Children.Count)
+					return;
+				carousel.CurrentPage = carousel.Children [index];
+				moved = true;
+			});
+			WaitIdle ();
+			return moved;
+		}
+
+		// The number of the first element on the screen whose line contains the text.
+		public int Find (string text)
+		{
+			Screen ();
+			var item = items.FirstOrDefault (i => i.Text.Contains (text));
+			if (item == null)
+				throw new ArgumentException ("Nothing on the screen shows '" + text + "'.");
+			return item.Number;
+		}
+
 		// Waits until the UI thread has nothing left to do right now (at most timeoutMs).
 		public bool WaitIdle (int timeoutMs = 10000)
 		{

@@ -1,8 +1,8 @@
 // The phone stand-in as a program: starts the app, prints each new screen, and reads commands from
 // standard input: a number taps that element, "type N text" types into it, "back" presses Back,
-// "menu" opens or closes the side menu, "answer TEXT" answers the next alert or choice with that
-// button (by default an alert takes its accept button, a choice the first one), an empty line
-// prints the screen again, "quit" ends.
+// "menu" opens or closes the side menu, "swipe" / "swipe back" turns a carousel page,
+// "answer TEXT" answers the next alert or choice with that button (by default an alert takes its
+// accept button, a choice the first one), an empty line prints the screen again, "quit" ends.
 using System;
 using Xamarin.Forms.Platform.Android;
 
@@ -10,7 +10,7 @@ namespace AndroidHost
 {
 	static class Program
 	{
-		const string Usage = "Commands: N (tap), type N text, back, menu, answer TEXT, quit; an empty line shows the screen.";
+		const string Usage = "Commands: N (tap), type N text, back, menu, swipe, swipe back, answer TEXT, quit; an empty line shows the screen.";
 
 		static readonly object gate = new object ();
 		static string lastScreen;
@@ -45,6 +45,9 @@ namespace AndroidHost
 							phone.Type (number, rest.Substring (space + 1));
 					} else if (line.StartsWith ("answer ", StringComparison.OrdinalIgnoreCase)) {
 						phone.Answer (line.Substring (7).Trim ());
+					} else if (line == "swipe" || line == "swipe back") {
+						if (!phone.Swipe (line == "swipe"))
+							Console.WriteLine ("There is nothing to swipe to.");
 					} else if (line == "back") {
 						phone.Back ();
 					} else if (line == "menu") {

@@ -42,7 +42,7 @@ namespace AndroidHost
 		public static ScreenText Render (IReadOnlyList<Page> pages)
 		{
 			var screen = new ScreenText ();
-			var contentPages = pages.Where (p => !(p is FlyoutPage || p is NavigationPage || p is MultiPage<Page>)).ToList ();
+			var contentPages = pages.Where (p => !(p is FlyoutPage || p is IPageContainer<Page>)).ToList ();
 			// The side menu lies over the page it opens from, so it is printed last.
 			var menus = pages.OfType<FlyoutPage> ().Where (f => f.IsPresented).Select (f => f.Flyout).ToList ();
 			foreach (var page in contentPages.Where (p => !menus.Contains (p)).Concat (menus)) {
@@ -175,10 +175,30 @@ namespace AndroidHost
 				Line (depth, "(web: " + WebSource (web.Source) + ")");
 				return;
 			}
+			// A carousel (a plugin view with ItemsSource and Position): a tap swipes to the next
+			// item, typing a number goes to that item.
+			var position = element.GetType ().GetProperty ("Position", BindingFlags.Public | BindingFlags.Instance);
+			var itemsSource = element.GetType ().GetProperty ("ItemsSource", BindingFlags.Public | BindingFlags.Instance);
+			if (position != null && position.PropertyType == typeof (int) && position.CanWrite && itemsSource != null && typeof (IEnumerable).IsAssignableFrom (itemsSource.PropertyType)) {
+				var source = (IEnumerable) itemsSource.GetValue (element);
+				int count = source == null ? 0 : source.Cast<object> ().Count ();
+				int at = (int) position.GetValue (element);
+				Number (element, "carousel: " + (at + 1) + "/" + count, depth, () => {
+					if (at + 1 < count)
+						position.SetValue (element, at + 1);
+				}, t => {
+					int to;
+					if (!int.TryParse (t, out to) || to < 1 || to > count)
+						throw new ArgumentException ("The carousel has items 1 to " + count + ".");
+					position.SetValue (element, to - 1);
+				});
+				Children (element, depth + 1);
+				return;
+			}
 			// A plugin's web view (its Source is the address it shows).
-			var source = element.GetType ().GetProperty ("Source", BindingFlags.Public | BindingFlags.Instance);
-			if (element.GetType ().Name.Contains ("WebView") && source != null && source.PropertyType == typeof (string)) {
-				Line (depth, "(web: " + source.GetValue (element) + ")");
+			var address = element.GetType ().GetProperty ("Source", BindingFlags.Public | BindingFlags.Instance);
+			if (element.GetType ().Name.Contains ("WebView") && address != null && address.PropertyType == typeof (string)) {
+				Line (depth, "(web: " + address.GetValue (element) + ")");
 				return;
 			}
 			Children (element, depth);
@@ -253,17 +273,44 @@ namespace AndroidHost
 			return false;
 		}
 
-		// What a tappable element shows: its texts, else the file names of its images.
+		// What a tappable element shows: its texts, else the file names of its images. An empty
+		// tap area laid over other views (in the same grid cells, or the same place) shows theirs.
 		static string Describe (VisualElement view)
 		{
 			var texts = new List<string> ();
 			var images = new List<string> ();
 			Collect (view, texts, images);
+			if (texts.Count == 0 && images.Count == 0)
+				foreach (var sibling in Covered (view))
+					Collect (sibling, texts, images);
 			if (texts.Count > 0)
 				return string.Join (" | ", texts);
 			if (images.Count > 0)
 				return "<" + string.Join (", ", images) + ">";
 			return "<" + view.GetType ().Name + ">";
+		}
+
+		static IEnumerable<VisualElement> Covered (VisualElement view)
+		{
+			var parent = view.Parent as Layout<View>;
+			if (parent == null)
+				yield break;
+			var grid = parent as Grid;
+			foreach (var sibling in parent.Children) {
+				if (sibling == view || !sibling.IsVisible)
+					continue;
+				bool overlaps = grid != null ?
+					Overlap (Grid.GetRow (view), Grid.GetRowSpan (view), Grid.GetRow (sibling), Grid.GetRowSpan (sibling)) &&
+					Overlap (Grid.GetColumn (view), Grid.GetColumnSpan (view), Grid.GetColumn (sibling), Grid.GetColumnSpan (sibling)) :
+					view.Bounds.Width > 0 && view.Bounds.IntersectsWith (sibling.Bounds);
+				if (overlaps)
+					yield return sibling;
+			}
+		}
+
+		static bool Overlap (int start, int span, int otherStart, int otherSpan)
+		{
+			return start < otherStart + otherSpan && otherStart < start + span;
 		}
 
 		static void Collect (Element element, List<string> texts, List<string> images)

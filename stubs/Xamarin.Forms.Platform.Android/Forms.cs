@@ -21,23 +21,22 @@ namespace Xamarin.Forms
 			get { return context; }
 		}
 
+		// Each activity that starts sets Forms up for itself; the exported renderers and
+		// DependencyService implementations are looked up once.
 		public static void Init (Context activity, Bundle bundle)
 		{
 			context = activity;
-			if (IsInitialized)
-				return;
-
 			Device.PlatformServices = new AndroidPlatformServices (activity);
 			Device.Info = new AndroidDeviceInfo (activity);
 			Device.SetIdiom (TargetIdiom.Phone);
 			Device.SetFlowDirection (FlowDirection.LeftToRight);
+			HeadlessPlatform.Init (activity);
+			if (IsInitialized)
+				return;
 
 			DependencyService.Register<ISystemResourcesProvider, ResourcesProvider> ();
 			DependencyService.Register<IDeserializer, Deserializer> ();
-
 			Registrar.RegisterAll (new[] { typeof (ExportRendererAttribute) });
-
-			HeadlessPlatform.Init (activity);
 			IsInitialized = true;
 		}
 	}

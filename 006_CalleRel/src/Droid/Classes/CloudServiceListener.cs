@@ -4,6 +4,7 @@ using Com.Teltador.AR.Recognition;
 using GartaTo.Commons.Data;
 using TeltadorCrs.WebService;
 
+[assembly: Xamarin.Forms.Dependency(typeof(CalleRel.Droid.Classes.CloudServiceListener))]
 namespace CalleRel.Droid.Classes
 {
 	/// <summary>
@@ -17,9 +18,12 @@ namespace CalleRel.Droid.Classes
 
 		}
 
+		/// <summary>
+		/// The setting CALLEREL_CRS_BASE_URI points a run at another server.
+		/// </summary>
 		public string GetBaseRequestUri()
 		{
-			return "https://ws.ar-5.pikkart.com";
+			return System.Environment.GetEnvironmentVariable("CALLEREL_CRS_BASE_URI") ?? "https://ws.ar-5.pikkart.com";
 		}
 
 		/// <summary>

@@ -6,6 +6,7 @@ using GartaTo.Commons.Data;
 using Xamarin.Forms;
 using DataProvider = GartaTo.Commons.Logic.DataProvider;
 
+[assembly: Xamarin.Forms.Dependency(typeof(CalleRel.Droid.Classes.CommonData.CommonDataConnectionListener))]
 namespace CalleRel.Droid.Classes
 {
     /// <summary>

@@ -15,6 +15,7 @@ using Java.Lang;
 using Java.Util;
 using Object = Java.Lang.Object;
 
+[assembly: Xamarin.Forms.Dependency(typeof(CalleRel.Droid.Classes.MarkerSyncManager))]
 namespace CalleRel.Droid.Classes
 {
     /// <summary>

@@ -5,6 +5,7 @@ using System;
 using System.IO;
 using Path = System.IO.Path;
 
+[assembly: Xamarin.Forms.Dependency(typeof(CalleRel.Droid.Classes.SQLiteManager))]
 namespace CalleRel.Droid.Classes
 {
     /// <summary>

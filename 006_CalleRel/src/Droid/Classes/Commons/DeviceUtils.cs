@@ -12,6 +12,7 @@ using File = Java.IO.File;
 using Uri = Android.Net.Uri;
 using CalleRel.Droid.Classes.Commons;
 
+[assembly: Xamarin.Forms.Dependency(typeof(CalleRel.Droid.Classes.Commons.DeviceUtils))]
 namespace CalleRel.Droid.Classes.Commons
 {
     /// <summary>

@@ -14,6 +14,7 @@ using Android;
 using CalleRel.DependencyServices;
 using CalleRel.EmbeddedContent;
 
+[assembly: Xamarin.Forms.Dependency(typeof(CalleRel.Droid.Classes.Commons.PermissionsRequest))]
 namespace CalleRel.Droid.Classes.Commons
 {
     /// <summary>
