@@ -66,6 +66,8 @@ namespace AndroidHost
 			var type = launcher ?? FindLauncher ();
 			if (type == null)
 				throw new InvalidOperationException ("No activity with [Activity(MainLauncher = true)] was found.");
+			// Android gives the app its files folder as home (Environment.SpecialFolder.Personal).
+			Environment.SetEnvironmentVariable ("HOME", Path.Combine (DeviceFolder.Path, "files"));
 			StartUiThread ();
 			RunOnUi (() => {
 				Activity = (Activity) Activator.CreateInstance (type);

@@ -45,6 +45,8 @@ namespace Android.Widget
 	{
 		public EditText (Context context) : base (context)
 		{
+			// The theme gives an edit text its underline background.
+			Background = new Android.Graphics.Drawables.GradientDrawable ();
 		}
 	}
 
