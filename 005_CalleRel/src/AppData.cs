@@ -333,15 +333,14 @@ namespace CalleRel
         };
 
         /// <summary>
-        /// Duplicate check uses POI equality, which is reference equality unless POI overrides it,
-        /// and the list is deserialized fresh each time.
+        /// A stop is stored once, matched by Id as the pages read favourites.
         /// </summary>
         public static void AddToFavorites(POI favorite)
         {
             List<POI> favs = Favorites;
             if (favs == null)
                 favs = new List<POI>{ favorite };
-            else if (!favs.Contains(favorite))
+            else if (!favs.Exists(fav => fav.Id == favorite.Id))
                 favs.Add(favorite);
 
             Favorites = favs;
@@ -356,7 +355,7 @@ namespace CalleRel
             if (favs == null)
                 favs = new List<POI>();
             else
-                favs.Remove(favorite);
+                favs.RemoveAll(fav => fav.Id == favorite.Id);
 
             Favorites = favs;
         }

@@ -66,8 +66,14 @@ namespace AndroidHost
 			var type = launcher ?? FindLauncher ();
 			if (type == null)
 				throw new InvalidOperationException ("No activity with [Activity(MainLauncher = true)] was found.");
-			// Android gives the app its files folder as home (Environment.SpecialFolder.Personal).
-			Environment.SetEnvironmentVariable ("HOME", Path.Combine (DeviceFolder.Path, "files"));
+			// Android gives the app its files folder as home and as Environment.SpecialFolder.Personal,
+			// which .NET on Linux takes from the XDG documents folder: the app's data folder (the
+			// device folder) names it in its user-dirs.dirs.
+			var files = Path.Combine (DeviceFolder.Path, "files");
+			Directory.CreateDirectory (files);
+			System.Environment.SetEnvironmentVariable ("HOME", files);
+			System.Environment.SetEnvironmentVariable ("XDG_CONFIG_HOME", DeviceFolder.Path);
+			File.WriteAllText (Path.Combine (DeviceFolder.Path, "user-dirs.dirs"), "XDG_DOCUMENTS_DIR=\"" + files + "\"\n");
 			StartUiThread ();
 			RunOnUi (() => {
 				Activity = (Activity) Activator.CreateInstance (type);

@@ -35,8 +35,8 @@ namespace Xamarin.Forms.Platform.Android
 		}
 	}
 
-	// A fragment whose view is a Forms page: while the fragment is resumed the page is on screen,
-	// above the app's page.
+	// A fragment whose view is a Forms page: while the fragment is resumed and its view is shown the
+	// page is on screen, above the app's page.
 	sealed partial class EmbeddedPageFragment : AFragment
 	{
 		readonly ContentPage page;
@@ -58,7 +58,7 @@ namespace Xamarin.Forms.Platform.Android
 		public override void OnResume ()
 		{
 			base.OnResume ();
-			HeadlessPlatform.ShowEmbedded (page);
+			HeadlessPlatform.ShowEmbedded (page, View);
 		}
 
 		public override void OnPause ()

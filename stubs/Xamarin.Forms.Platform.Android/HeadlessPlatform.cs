@@ -21,6 +21,7 @@ namespace Xamarin.Forms.Platform.Android
 	{
 		static readonly object subscriber = new object ();
 		static readonly List<Page> embedded = new List<Page> ();
+		static readonly Dictionary<Page, global::Android.Views.View> embeddedViews = new Dictionary<Page, global::Android.Views.View> ();
 		static readonly List<Uri> openedUris = new List<Uri> ();
 		static readonly Dictionary<Element, IVisualElementRenderer> renderers = new Dictionary<Element, IVisualElementRenderer> ();
 		static List<Page> shown = new List<Page> ();
@@ -89,15 +90,18 @@ namespace Xamarin.Forms.Platform.Android
 			Output.WriteLine ("[open] " + uri);
 		}
 
-		internal static void ShowEmbedded (Page page)
+		// A page shown in a fragment is on screen while the fragment's view is shown.
+		internal static void ShowEmbedded (Page page, global::Android.Views.View view)
 		{
 			if (!embedded.Contains (page))
 				embedded.Add (page);
+			embeddedViews [page] = view;
 		}
 
 		internal static void HideEmbedded (Page page)
 		{
 			embedded.Remove (page);
+			embeddedViews.Remove (page);
 		}
 
 		// Back as the app's pages take it: an open side menu closes, else the top modal page or the
@@ -181,7 +185,8 @@ namespace Xamarin.Forms.Platform.Android
 			else if (application.MainPage != null)
 				AddShown (now, application.MainPage);
 			foreach (var page in embedded.ToArray ())
-				AddShown (now, page);
+				if (embeddedViews [page] == null || embeddedViews [page].IsShown)
+					AddShown (now, page);
 
 			// Every element on screen has its native side now, as its renderer would give it.
 			var visible = new HashSet<Element> ();

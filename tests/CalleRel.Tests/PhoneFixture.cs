@@ -4,6 +4,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Reflection;
+using System.Reflection.Emit;
 using AndroidHost;
 using ContentServer;
 using Xamarin.Forms;
@@ -37,11 +38,7 @@ namespace CalleRel.Tests
             DataDir = Path.Combine(_root, "data");
             CopyFolder(Server.DefaultDataDir, DataDir);
             _server = Server.Start("http://127.0.0.1:0", DataDir, Path.Combine(_root, "store"));
-            // Loopback (the CRS address, tests' own listeners) is reached directly.
-            var proxy = new WebProxy(_server.Url) { BypassProxyOnLocal = true };
-            HttpClient.DefaultProxy = proxy;
-            WebRequest.DefaultWebProxy = proxy;
-            Environment.SetEnvironmentVariable(CrsVariable, _server.Url);
+            Route(_server.Url);
         }
 
         public string Url => _server.Url;
@@ -95,6 +92,43 @@ namespace CalleRel.Tests
                 throw new Xunit.Sdk.XunitException("The app did not show " + page + "; the screen is:\n" + Phone.Screen());
         }
 
+        /// <summary>Puts the server's data folder back as shipped (after a test changed it).</summary>
+        public void ResetData()
+        {
+            Directory.Delete(DataDir, true);
+            CopyFolder(Server.DefaultDataDir, DataDir);
+        }
+
+        /// <summary>
+        /// Until disposed, the app's servers (content server through the proxy, CRS) are an
+        /// address where nothing listens, as when they are down.
+        /// </summary>
+        public IDisposable ServerUnreachable()
+        {
+            var probe = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            string dead = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            Route(dead);
+            return new Restore(() => Route(_server.Url));
+        }
+
+        static void Route(string url)
+        {
+            // Loopback (the CRS address, tests' own listeners) is reached directly.
+            var proxy = new WebProxy(url) { BypassProxyOnLocal = true };
+            HttpClient.DefaultProxy = proxy;
+            WebRequest.DefaultWebProxy = proxy;
+            Environment.SetEnvironmentVariable(CrsVariable, url);
+        }
+
+        sealed class Restore : IDisposable
+        {
+            readonly Action _undo;
+            public Restore(Action undo) { _undo = undo; }
+            public void Dispose() => _undo();
+        }
+
         public void StopApp()
         {
             if (Phone == null)
@@ -109,25 +143,53 @@ namespace CalleRel.Tests
         // MessagingCenter subscriptions of the old pages.
         static void ResetProcess()
         {
-            foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies().Where(a => AppAssemblies.Contains(a.GetName().Name)))
-                    foreach (var type in assembly.GetTypes().Where(t => !t.ContainsGenericParameters && !t.IsInterface))
-                        ResetStatics(type);
-                var implementations = typeof(DependencyService).GetField("DependencyImplementations", BindingFlags.Static | BindingFlags.NonPublic)?.GetValue(null) as System.Collections.IDictionary;
-                if (implementations != null)
-                    foreach (var data in implementations.Values)
-                        data.GetType().GetProperty("GlobalInstance")?.SetValue(data, null);
-                typeof(MessagingCenter).GetField("<Instance>k__BackingField", BindingFlags.Static | BindingFlags.NonPublic)?.SetValue(null, new MessagingCenter());
+            foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies().Where(a => AppAssemblies.Contains(a.GetName().Name) && a.GetName().Name == Environment.GetEnvironmentVariable("H7ASM")))
+                foreach (var type in assembly.GetTypes().Where(t => !t.ContainsGenericParameters && !t.IsInterface))
+                    ResetStatics(type);
+            var implementations = typeof(DependencyService).GetField("DependencyImplementations", BindingFlags.Static | BindingFlags.NonPublic)?.GetValue(null) as System.Collections.IDictionary;
+            foreach (var data in implementations?.Values.Cast<object>().Where(d => d != null) ?? Enumerable.Empty<object>())
+                data.GetType().GetProperty("GlobalInstance")?.SetValue(data, null);
+            foreach (var field in typeof(MessagingCenter).GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(f => typeof(System.Collections.IDictionary).IsAssignableFrom(f.FieldType)))
+                if (field.GetValue(MessagingCenter.Instance) is System.Collections.IDictionary subscriptions)
+                    foreach (var key in subscriptions.Keys.Cast<object>().Where(k => !IsPlatformSignal(k)).ToList())
+                        subscriptions.Remove(key);
+        }
+
+        // The platform's own subscriptions (alerts, action sheets, prompts) live as long as the process.
+        static bool IsPlatformSignal(object sender)
+        {
+            var message = (sender as Tuple<string, Type, Type>)?.Item1;
+            return message == Page.AlertSignalName || message == Page.ActionSheetSignalName || message == Page.PromptSignalName;
         }
 
         static void ResetStatics(Type type)
         {
             var fields = type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
                 .Where(f => !f.IsLiteral).ToList();
-            if (fields.Count == 0)
+            if (!fields.Any(f => !f.IsInitOnly))
                 return;
             foreach (var field in fields.Where(f => !f.IsInitOnly))
                 field.SetValue(null, field.FieldType.IsValueType ? Activator.CreateInstance(field.FieldType) : null);
-            type.TypeInitializer?.Invoke(null, null);
+            // The static initializers run again, as in a new process (Invoke would not run them
+            // twice); readonly statics keep their objects, which compiled code may already hold.
+            if (type.TypeInitializer == null)
+                return;
+            var init = new DynamicMethod("init", null, Type.EmptyTypes, type.Module, true);
+            var il = init.GetILGenerator();
+            var kept = fields.Where(f => f.IsInitOnly).Select(f => (Field: f, Local: il.DeclareLocal(f.FieldType))).ToList();
+            foreach (var k in kept)
+            {
+                il.Emit(OpCodes.Ldsfld, k.Field);
+                il.Emit(OpCodes.Stloc, k.Local);
+            }
+            il.Emit(OpCodes.Call, type.TypeInitializer);
+            foreach (var k in kept)
+            {
+                il.Emit(OpCodes.Ldloc, k.Local);
+                il.Emit(OpCodes.Stsfld, k.Field);
+            }
+            il.Emit(OpCodes.Ret);
+            ((Action)init.CreateDelegate(typeof(Action)))();
         }
 
         static void CopyFolder(string from, string to)

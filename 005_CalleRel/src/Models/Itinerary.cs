@@ -276,7 +276,7 @@ namespace CalleRel.Models
 			Id = itinerary.Id;
 			Title = itinerary.Title;
 			Subtitle = itinerary.Subtitle;
-			ParagraphTitle = itinerary.Content;
+			ParagraphTitle = itinerary.ParagraphTitle;
 			WayfindText = itinerary.WayfindText;
 			Date = itinerary.Date;
 			DateGmt = itinerary.DateGmt;

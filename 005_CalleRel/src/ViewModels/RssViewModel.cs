@@ -68,15 +68,15 @@ namespace CalleRel.ViewModels
 
         public RssViewModel(Action onInternetMissing)
         {
-            _onInternetMissing = onInternetMissing;
             // The can-execute check reads IsRefreshing, but nothing here re-raises
             // CanExecuteChanged, so the command's enabled state is not updated when IsRefreshing
             // changes.
             RefreshCommand = new Command(() => LoadRssFeed(RssFeedUrl),
                                          () => !IsRefreshing);
-            // The first load starts from the constructor, so the offline callback can run before
-            // construction returns.
+            // The first load starts from the constructor; when offline, the page warns once it
+            // appears, so the callback is only set for later refreshes.
             LoadRssFeed(RssFeedUrl);
+            _onInternetMissing = onInternetMissing;
         }
 
         public void LoadRssFeed(string url)

@@ -145,8 +145,7 @@ namespace CalleRel.Views
         }
 
         /// <summary>
-        /// Favourites are matched by Id, while RemoveFromFavorites below removes by Title. The
-        /// nested loops cost stops × favourites comparisons.
+        /// Favourites are matched by Id. The nested loops cost stops × favourites comparisons.
         /// </summary>
         private void CheckFavorites(Itinerary itinerary)
         {
@@ -592,7 +591,7 @@ namespace CalleRel.Views
             }
             else
             {
-                AppData.RemoveFromFavorites(_viewModel.CurrentPoi.Title);
+                AppData.RemoveFromFavorites(_viewModel.CurrentPoi);
                 _viewModel.CurrentPoi.IsFavorite = false;
             }
 

@@ -196,8 +196,7 @@ namespace CalleRel.Views
 
             POI poi = _viewModel.SelectedPoi;
 
-            // The local flag is set before saving when adding, and cleared after removal, which is
-            // matched by Title.
+            // The local flag is set before saving when adding, and cleared after removal.
             if (!poi.IsFavorite)
             {
                 poi.IsFavorite = true;
@@ -206,7 +205,7 @@ namespace CalleRel.Views
             }
             else
             {
-                AppData.RemoveFromFavorites(poi.Title);
+                AppData.RemoveFromFavorites(poi);
                 poi.IsFavorite = false;
                 imgAddFavorite.Source = EMPTY_FAVORITE_ICON;
             }

@@ -10,7 +10,7 @@ using Xamarin.Essentials;
 namespace CalleRel.Views
 {	
 	[XamlCompilation(XamlCompilationOptions.Compile)]
-	public partial class ProfileContentLayout : ContentPage, IEmbeddedContentPage, IContentLayout
+	public partial class ProfileContentLayout : ContentPageExt, IEmbeddedContentPage, IContentLayout
     {
 
         #region Private Const

@@ -51,7 +51,7 @@ namespace CalleRel.Views
             // Unlike the switch, this handler always stores "true", so the tutorial is skipped on
             // later launches.
             AppData.Instance.DataProvider.SetItem(new GartaTo.Models.Item("tutorialIgnored", "true"));
-            ResetRootPage();
+            Application.Current.MainPage = new MainPage();
             await MainNavigation.PushAsync(new RenderingPage(null));
             ((View)sender).IsEnabled = true;
         }
@@ -75,7 +75,7 @@ namespace CalleRel.Views
         async void lblInizia_Tapped(System.Object sender, System.EventArgs e)
         {
             ((View)sender).IsEnabled = false;
-            ResetRootPage();
+            Application.Current.MainPage = new MainPage();
             await MainNavigation.PushAsync(new RenderingPage(null));
             ((View)sender).IsEnabled = true;
         }

@@ -16,6 +16,7 @@ namespace CalleRel.Views
 			InitializeComponent();
 
 			_viewModel = CalleRel.ViewModels.GameItineraryViewModel.Instance;
+			this.BindingContext = _viewModel;
 
 			this.ShowMenuButton = false;
 			this.ShowHomeButton = false;

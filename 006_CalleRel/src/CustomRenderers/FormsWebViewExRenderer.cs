@@ -11,12 +11,9 @@ namespace CalleRel.CustomRenderers
 {
 	public class FormsWebViewExRenderer : FormsWebViewRenderer
     {
-        /// <summary>
-        /// Leaves out the base call, so the plugin renderer never runs its own setup when the
-        /// element changes.
-        /// </summary>
         protected override void OnElementChanged(Xamarin.Forms.Platform.Android.ElementChangedEventArgs<FormsWebView> e)
         {
+            base.OnElementChanged(e);
         }
     }
 

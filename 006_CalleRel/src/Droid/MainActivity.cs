@@ -267,7 +267,7 @@ namespace CalleRel.Droid
     public void DidDetermineStateForRegion(int state, Region region)
     {
       // Re-checks UUID and major here as the callback can report on any monitored region.
-      if (region.Id1 != null && region.Id1.ToString().Equals("DBC7183C-7F56-A04D-CA2E-6E74DA0848D4"))
+      if (region.Id1 != null && region.Id1.ToString().Equals("DBC7183C-7F56-A04D-CA2E-6E74DA0848D4", StringComparison.OrdinalIgnoreCase))
       {
         if (region.Id2 != null && region.Id2.ToInt().Equals(1))
         {

@@ -1,6 +1,7 @@
 // Stand-in for Android.App.Fragment of the Android platform (Mono.Android): a part of an activity's
 // screen with its own lifecycle. The lifecycle methods are called by whoever hosts the fragment;
-// the base ones do nothing, and OnCreateView gives no view.
+// the base ones do nothing, and OnCreateView gives the view that the Java side of a bound fragment
+// class makes (Head/Android.App.cs), else no view.
 using System;
 using Android.OS;
 using Android.Runtime;
@@ -25,7 +26,7 @@ namespace Android.App
 
 		public virtual View OnCreateView (LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
 		{
-			return null;
+			return MakeJavaView (inflater, container);
 		}
 
 		public virtual void OnViewCreated (View view, Bundle savedInstanceState)

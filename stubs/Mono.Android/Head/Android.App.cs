@@ -126,6 +126,33 @@ namespace Android.App
 		public virtual void OnRequestPermissionsResult (int requestCode, string[] permissions, [GeneratedEnum] Permission[] grantResults)
 		{
 		}
+
+		// The views that bound Java fragment classes make in their own onCreateView, by Java class
+		// name: a stand-in of such a class's Java side (e.g. an SDK's camera fragment) registers
+		// how its view is made.
+		static readonly Dictionary<string, Func<Fragment, LayoutInflater, ViewGroup, View>> javaViews = new Dictionary<string, Func<Fragment, LayoutInflater, ViewGroup, View>> ();
+
+		public static void RegisterJavaView (string javaClassName, Func<Fragment, LayoutInflater, ViewGroup, View> makeView)
+		{
+			lock (javaViews)
+				javaViews [javaClassName] = makeView;
+		}
+
+		// The view that the nearest bound Java class of this fragment makes; null when none does.
+		internal View MakeJavaView (LayoutInflater inflater, ViewGroup container)
+		{
+			for (var type = GetType (); type != null && type != typeof (Fragment); type = type.BaseType) {
+				var register = (RegisterAttribute) Attribute.GetCustomAttribute (type, typeof (RegisterAttribute), false);
+				Func<Fragment, LayoutInflater, ViewGroup, View> makeView;
+				if (register == null)
+					continue;
+				lock (javaViews)
+					if (!javaViews.TryGetValue (register.Name, out makeView))
+						continue;
+				return makeView (this, inflater, container);
+			}
+			return null;
+		}
 	}
 
 	public enum FragmentTransit
@@ -147,16 +174,18 @@ namespace Android.App
 		RunningModerate = 5,
 	}
 
-	// Runs fragment transactions at once on commit: an added fragment goes through OnCreate,
-	// OnCreateView (its view is put into the container of the given id), OnViewCreated,
-	// OnActivityCreated, OnStart and OnResume; a removed one through OnPause, OnStop and OnDestroy.
-	// Transactions put on the back stack are undone by PopBackStackImmediate.
+	// Runs a committed fragment transaction on the main thread's next turn, as Android does (at once
+	// when there is no main looper): an added fragment goes through OnCreate, OnCreateView (its
+	// view is put into the container of the given id), OnViewCreated, OnActivityCreated, OnStart
+	// and OnResume; a removed one through OnPause, OnStop and OnDestroy. Transactions put on the
+	// back stack are undone by PopBackStackImmediate, which first runs the pending ones.
 	[Register ("android/app/FragmentManager", DoNotGenerateAcw = true)]
 	public partial class FragmentManager : Java.Lang.Object
 	{
 		readonly Activity activity;
 		readonly List<Fragment> added = new List<Fragment> ();
 		readonly List<FragmentTransaction> backStack = new List<FragmentTransaction> ();
+		readonly List<FragmentTransaction> pending = new List<FragmentTransaction> ();
 
 		internal FragmentManager (Activity activity)
 		{
@@ -187,6 +216,7 @@ namespace Android.App
 		// Undoes the last transaction put on the back stack; false when there is none.
 		public bool PopBackStackImmediate ()
 		{
+			ExecutePendingTransactions ();
 			if (backStack.Count == 0)
 				return false;
 			var last = backStack [backStack.Count - 1];
@@ -201,7 +231,37 @@ namespace Android.App
 			return true;
 		}
 
-		internal void Execute (FragmentTransaction transaction)
+		// Runs the committed transactions that have not run yet; true when there were any.
+		public bool ExecutePendingTransactions ()
+		{
+			if (pending.Count == 0)
+				return false;
+			while (pending.Count > 0) {
+				var transaction = pending [0];
+				pending.RemoveAt (0);
+				Execute (transaction);
+			}
+			return true;
+		}
+
+		internal int Schedule (FragmentTransaction transaction)
+		{
+			pending.Add (transaction);
+			var main = Android.OS.Looper.MainLooper;
+			if (main == null)
+				ExecutePendingTransactions ();
+			else
+				new Android.OS.Handler (main).Post (() => ExecutePendingTransactions ());
+			if (!transaction.OnBackStack)
+				return -1;
+			int index = backStack.Count - 1;
+			foreach (var waiting in pending)
+				if (waiting.OnBackStack)
+					index++;
+			return index;
+		}
+
+		void Execute (FragmentTransaction transaction)
 		{
 			foreach (var op in transaction.Ops) {
 				switch (op.Kind) {
@@ -337,8 +397,7 @@ namespace Android.App
 			if (committed)
 				throw new Java.Lang.IllegalStateException ("commit already called");
 			committed = true;
-			manager.Execute (this);
-			return OnBackStack ? manager.BackStackEntryCount - 1 : -1;
+			return manager.Schedule (this);
 		}
 	}
 }

@@ -209,16 +209,23 @@ namespace Android.Locations
 
 namespace Android.Net
 {
-	// The connectivity service: the machine's network stands in for the phone's, and is up.
+	// The connectivity service: the machine's network stands in for the phone's, and is up unless
+	// the device's network setting says none (XAMARIN_ESSENTIALS_NETWORK_ACCESS=None, the setting
+	// that the Xamarin.Essentials stand-in starts from), read at each call.
 	[Register ("android/net/ConnectivityManager", DoNotGenerateAcw = true)]
 	public partial class ConnectivityManager : Java.Lang.Object
 	{
+		public const string NetworkAccessVariable = "XAMARIN_ESSENTIALS_NETWORK_ACCESS";
+
 		internal ConnectivityManager ()
 		{
 		}
 
 		public NetworkInfo ActiveNetworkInfo {
-			get { return new NetworkInfo (); }
+			get {
+				var access = System.Environment.GetEnvironmentVariable (NetworkAccessVariable);
+				return string.Equals (access, "None", StringComparison.OrdinalIgnoreCase) ? null : new NetworkInfo ();
+			}
 		}
 	}
 

@@ -62,6 +62,19 @@ namespace Android.Views
 
 		public bool IsAttachedToWindow { get; private set; }
 
+		// True when the view and all its ancestors are visible and they are in a window.
+		public bool IsShown {
+			get {
+				for (var view = this; view != null; view = view.Parent as View) {
+					if (view.Visibility != ViewStates.Visible)
+						return false;
+					if (view.Parent == null)
+						return view.IsAttachedToWindow;
+				}
+				return false;
+			}
+		}
+
 		public Animation Animation { get; private set; }
 
 		public event EventHandler Click;

@@ -48,6 +48,8 @@ namespace CalleRel.Droid.Classes
 
         private const int VCardContentView = 5;
 
+        private const double GeoContentsRadius = 5000;
+
         private Context _context;
         private PKRenderingFragmentType _pikkartFragmentType = PKRenderingFragmentType.RenderingFragment;
 
@@ -137,6 +139,9 @@ namespace CalleRel.Droid.Classes
             ARNativeWrapper.SetRecognitionManager(RecognitionManager);
             this.RequestedRecognitionCallback = this;
             this.SetGeoListener(this);
+            var contentLayout = new CalleRel.Views.ProfileContentLayout(null);
+            RegisterContentPageLayout(VCardContentView, contentLayout);
+            RegisterContentPageLayout(InfoContent.CONTENTVIEW_PLACE, contentLayout);
 
             // Screen width in dp. 600 dp or more is treated as a tablet.
             float width = Context.Resources.DisplayMetrics.WidthPixels / Context.Resources.DisplayMetrics.Density;
@@ -937,13 +942,14 @@ namespace CalleRel.Droid.Classes
         {
             if (_pikkartFragmentType == PKRenderingFragmentType.GeoFragment)
             {
-                // The device location is built but never passed to the query, which asks the data
-                // provider for up to 3 contents from the global source.
+                // The data provider is asked for the place contents (view 3) near the device.
                 GartaTo.Models.GeoLocation deviceLocation = new GartaTo.Models.GeoLocation((float)p0.Latitude, (float)p0.Longitude, (float)p0.Altitude);
+                var filters = new InfoContentsDataFilters(3, 0, false, DataSearchMode.FirstOnline);
+                filters.SetDistanceFilter(deviceLocation, GeoContentsRadius);
 
-                var docsTask = CommonData.GetDataProvider(_context).GetNearGeoContents(new InfoContentsDataFilters(3, 0, false, DataSearchMode.FirstOnline));
+                var docsTask = CommonData.GetDataProvider(_context).GetNearGeoContents(filters);
 
-                (docsTask as Task).GetAwaiter().OnCompleted(() =>
+                (docsTask as Task).GetAwaiter().OnCompleted(async () =>
                 {
 
                     var docs = docsTask.Result;
@@ -953,7 +959,7 @@ namespace CalleRel.Droid.Classes
                     geoElementsContent.Clear();
                     foreach (GeoContent content in docs)
                     {
-                        InfoContent infoContent = (InfoContent) content;
+                        InfoContent infoContent = content as InfoContent ?? (await CommonData.GetDataProvider(_context).GetInfoContentData(content.Id, new SearchDataOptions(DataSearchMode.Offline))).Content;
                         Location contentLocation =
                             new Location(infoContent.Title);
                         contentLocation.Latitude = infoContent.Latitude;

@@ -5,6 +5,8 @@ using CalleRel.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(CalleRel.DiscoverPage), typeof(CalleRel.Droid.PageRenderers.DiscoverPageRenderer))]
+
 namespace CalleRel.Droid.PageRenderers
 {
     /// <summary>

@@ -4,6 +4,8 @@ using CalleRel.Droid.Classes;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(CalleRel.GeoPage), typeof(CalleRel.Droid.PageRenderers.GeoPageRenderer))]
+
 namespace CalleRel.Droid.PageRenderers
 {
     /// <summary>

@@ -4,6 +4,8 @@ using CalleRel.Droid.Classes;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(CalleRel.RenderingPage), typeof(CalleRel.Droid.PageRenderers.RenderingPageRenderer))]
+
 namespace CalleRel.Droid.PageRenderers {
     /// <summary>
     /// Hosts the recognition AR page using the shared PKRenderingFragment, switched into rendering
