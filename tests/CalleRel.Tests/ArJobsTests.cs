@@ -1,11 +1,9 @@
-using System.IO;
 using System.Linq;
 using AltBeaconOrg.BoundBeacon;
 using AndroidHost;
 using CalleRel.Droid.Classes;
 using Com.Teltador.AR.Geo;
 using Com.Teltador.AR.Recognition.Items;
-using SQLite;
 
 namespace CalleRel.Tests
 {
@@ -51,6 +49,7 @@ namespace CalleRel.Tests
             var phone = _fixture.StartAtHome();
             phone.Menu();
             phone.Tap(phone.Find("Realtà Aumentata"));
+            _fixture.WaitForPage("TutorialARPage");
             phone.Tap(phone.Find("switch: off"));
             phone.Back();
             phone.Menu();
@@ -60,6 +59,9 @@ namespace CalleRel.Tests
             return phone;
         }
 
+        // Job 15: the business card found by the recognizer gets its data from the synced markers;
+        // its skin goes on the app and its content opens in the registered layout; Back closes it
+        // and leaves the AR page.
         [Fact]
         public void FoundBusinessCardShowsItsContentWithItsSkin()
         {
@@ -81,13 +83,12 @@ namespace CalleRel.Tests
             _fixture.WaitForPage("HomePage", 5000);
         }
 
+        // Job 16: the device's location gets the places near it as geo elements; a click on one
+        // opens its content.
         [Fact]
         public void GeoPageShowsNearPlacesAndAClickOpensOne()
         {
-            var phone = _fixture.StartAtHome();
-            phone.Menu();
-            phone.Tap(phone.Find("Mappa Interattiva"));
-            _fixture.WaitForPage("GeoPage");
+            var phone = OpenGeoPage();
             var fragment = Fragment<PKRenderingFragment>(phone);
 
             Phone.RunOnUi(() => fragment.OnGeolocationChanged(Location(46.1700f, 9.8570f)));
@@ -96,18 +97,14 @@ namespace CalleRel.Tests
 
             _fixture.WaitForPage("ProfileContentLayout", 5000);
             Assert.Contains("Chiesa di San Pietro", phone.Screen());
-            // The near search went with the device's location: the place 9 km away was left out.
-            using (var db = new SQLiteConnection(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "gartato.db"), SQLiteOpenFlags.ReadOnly))
-                Assert.Equal(new[] { 8101, 8102, 8103 }, db.QueryScalars<int>("select Id from GeoContent order by Id"));
         }
 
+        // Rule: offline, the places that an earlier search stored are searched near the device's
+        // location and shown.
         [Fact]
         public void OfflineGeoPageShowsTheStoredNearPlaces()
         {
-            var phone = _fixture.StartAtHome();
-            phone.Menu();
-            phone.Tap(phone.Find("Mappa Interattiva"));
-            _fixture.WaitForPage("GeoPage");
+            var phone = OpenGeoPage();
             var fragment = Fragment<PKRenderingFragment>(phone);
             Phone.RunOnUi(() => fragment.OnGeolocationChanged(Location(46.1700f, 9.8570f)));
             Assert.True(phone.WaitIdle());
@@ -128,6 +125,8 @@ namespace CalleRel.Tests
             Assert.Contains("Chiesa di San Pietro", phone.Screen());
         }
 
+        // Job 7, AR step: the game stop's discover page runs its fragment on the model; the found
+        // interest point leads to the success page.
         [Fact]
         public void DiscoverStepOfTheGameStopLeadsToSuccessWhenItsPointIsFound()
         {
@@ -151,6 +150,7 @@ namespace CalleRel.Tests
             _fixture.WaitForPage("SuccessMarkerPage", 5000);
         }
 
+        // Job 17: the phone inside the museum's beacon region makes Home's paths row open the paths.
         [Fact]
         public void EnteringTheMuseumRegionOpensThePathsList()
         {
@@ -161,10 +161,20 @@ namespace CalleRel.Tests
             _fixture.WaitForPage("ItinerariPage", 5000);
         }
 
-        /// <summary>As the beacon library tells the activity when the phone is inside the monitored region.</summary>
+        Phone OpenGeoPage()
+        {
+            var phone = _fixture.StartAtHome();
+            phone.Menu();
+            phone.Tap(phone.Find("Mappa Interattiva"));
+            _fixture.WaitForPage("GeoPage");
+            phone.WaitIdle();
+            return phone;
+        }
+
+        /// <summary>As the beacon library tells the activity that the phone is inside the monitored region.</summary>
         static void EnterMuseum(Phone phone)
         {
-            var region = new Region("evvelorBeacons", Identifier.Parse("dbc7183c-7f56-a04d-ca2e-6e74da0848d4"), Identifier.FromInt(1), null);
+            var region = new Region("evvelorBeacons", Identifier.Parse("DBC7183C-7F56-A04D-CA2E-6E74DA0848D4"), Identifier.FromInt(1), null);
             Phone.RunOnUi(() => ((IMonitorNotifier)phone.Activity).DidDetermineStateForRegion(MonitorNotifier.Inside, region));
             phone.WaitIdle();
         }

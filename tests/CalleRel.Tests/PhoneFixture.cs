@@ -61,7 +61,9 @@ namespace CalleRel.Tests
             StopApp();
             DeviceDir = Path.Combine(_root, "device" + (++_apps));
             Environment.SetEnvironmentVariable(Android.App.DeviceFolder.Variable, DeviceDir);
-            ResetProcess();
+            // The first app of the process finds it as new; its type initializers run as it goes.
+            if (_apps > 1)
+                ResetProcess();
             Phone = new Phone();
             Phone.Start();
             return Phone;
@@ -143,7 +145,7 @@ namespace CalleRel.Tests
         // MessagingCenter subscriptions of the old pages.
         static void ResetProcess()
         {
-            foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies().Where(a => AppAssemblies.Contains(a.GetName().Name) && a.GetName().Name == Environment.GetEnvironmentVariable("H7ASM")))
+            foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies().Where(a => AppAssemblies.Contains(a.GetName().Name)))
                 foreach (var type in assembly.GetTypes().Where(t => !t.ContainsGenericParameters && !t.IsInterface))
                     ResetStatics(type);
             var implementations = typeof(DependencyService).GetField("DependencyImplementations", BindingFlags.Static | BindingFlags.NonPublic)?.GetValue(null) as System.Collections.IDictionary;

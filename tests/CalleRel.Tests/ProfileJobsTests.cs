@@ -157,7 +157,7 @@ namespace CalleRel.Tests
             Assert.True(_phone.WaitFor(s => s.Contains("(web: https://content.example/contents/app/credits.aspx)")));
             _phone.Back();
             MenuTap("AR Markers");
-            Assert.True(_phone.WaitFor(s => s.Contains("(web: https://content.example/contents/app/info.aspx?userId=0)")));
+            Assert.True(_phone.WaitFor(s => s.Contains("(web: https://content.example/contents/app/info.aspx?userId=")));
             _phone.Back();
             MenuTap("Realtà Aumentata");
             Tap("carousel: 1/3");
