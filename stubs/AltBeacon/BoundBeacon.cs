@@ -1,6 +1,7 @@
 // Stand-in for the AltBeacon library (AltBeaconOrg.BoundBeacon): beacon manager, parsers, regions,
 // identifiers and the monitor and range notifiers. The device has no beacon hardware, so no beacon
-// is ever ranged and no region is ever entered: the notifiers are kept and never called.
+// is ever ranged and a region is entered only when the phone says so (RegionBootstrap
+// .EnterMonitoredRegions).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -281,17 +282,42 @@ namespace AltBeaconOrg.BoundBeacon.Startup
 	{
 	}
 
-	// Monitors the regions for the notifier. With no beacon hardware no region is ever entered,
-	// so the notifier is never called.
+	// Monitors the regions for the notifier. With no beacon hardware no region is entered by
+	// itself: EnterMonitoredRegions is what the library does when its scan sees a beacon of each
+	// monitored region (the phone's user stands in for the beacons).
 	[Register ("org/altbeacon/beacon/startup/RegionBootstrap", DoNotGenerateAcw = true)]
 	public partial class RegionBootstrap : Java.Lang.Object
 	{
+		static readonly List<RegionBootstrap> monitoring = new List<RegionBootstrap> ();
+
 		readonly List<Region> regions;
 
 		public RegionBootstrap (IBootstrapNotifier application, IList<Region> regions)
 		{
 			Notifier = application;
 			this.regions = new List<Region> (regions);
+			lock (monitoring)
+				monitoring.Add (this);
+		}
+
+		// The phone is inside every monitored region: each notifier is told that it entered the
+		// region and then that its state there is inside, as the library tells it. Runs on the
+		// caller's thread (the library calls back on the main thread). Answers the number of
+		// regions entered.
+		public static int EnterMonitoredRegions ()
+		{
+			List<RegionBootstrap> bootstraps;
+			lock (monitoring)
+				bootstraps = new List<RegionBootstrap> (monitoring);
+			int entered = 0;
+			foreach (var bootstrap in bootstraps) {
+				foreach (var region in bootstrap.regions.ToArray ()) {
+					bootstrap.Notifier.DidEnterRegion (region);
+					bootstrap.Notifier.DidDetermineStateForRegion (MonitorNotifier.Inside, region);
+					entered++;
+				}
+			}
+			return entered;
 		}
 
 		public IBootstrapNotifier Notifier { get; private set; }
@@ -303,6 +329,8 @@ namespace AltBeaconOrg.BoundBeacon.Startup
 		public void Disable ()
 		{
 			regions.Clear ();
+			lock (monitoring)
+				monitoring.Remove (this);
 		}
 	}
 }

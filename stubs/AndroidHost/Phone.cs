@@ -102,7 +102,7 @@ namespace AndroidHost
 		{
 			string text = null;
 			RunOnUi (() => {
-				var screen = ScreenText.Render (HeadlessPlatform.Pages);
+				var screen = ScreenText.Render (HeadlessPlatform.Pages, Activity);
 				items = screen.Items;
 				text = screen.Text;
 			});

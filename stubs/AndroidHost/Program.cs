@@ -3,14 +3,20 @@
 // "menu" opens or closes the side menu, "swipe" / "swipe back" turns a carousel page,
 // "answer TEXT" answers the next alert or choice with that button (by default an alert takes its
 // accept button, a choice the first one), an empty line prints the screen again, "quit" ends.
+// What the phone's hardware would report is said by commands too: "marker CRSID" (the camera sees
+// that AR marker), "location LAT LNG" (the GPS finds the phone there), "place LAT LNG" (the place
+// there is tapped on the geo map), "interest [N]" (the camera sees interest point N, default 1, of
+// the discover model), "beacon" (the phone enters the museum's beacon region).
 using System;
+using System.Globalization;
 using Xamarin.Forms.Platform.Android;
 
 namespace AndroidHost
 {
 	static class Program
 	{
-		const string Usage = "Commands: N (tap), type N text, back, menu, swipe, swipe back, answer TEXT, quit; an empty line shows the screen.";
+		const string Usage = "Commands: N (tap), type N text, back, menu, swipe, swipe back, answer TEXT, quit; an empty line shows the screen.\n" +
+			"Device: marker CRSID (the camera sees an AR marker), location LAT LNG (GPS), place LAT LNG (tap a geo place), interest [N] (discover point in view), beacon (enter the museum's region).";
 
 		static readonly object gate = new object ();
 		static string lastScreen;
@@ -48,6 +54,33 @@ namespace AndroidHost
 					} else if (line == "swipe" || line == "swipe back") {
 						if (!phone.Swipe (line == "swipe"))
 							Console.WriteLine ("There is nothing to swipe to.");
+					} else if (line.StartsWith ("marker ", StringComparison.OrdinalIgnoreCase)) {
+						if (!phone.MarkerInView (line.Substring (7).Trim ()))
+							Console.WriteLine ("No recognition camera is on screen.");
+					} else if (line.StartsWith ("location ", StringComparison.OrdinalIgnoreCase)) {
+						var parts = line.Substring (9).Split (new[] { ' ', ',' }, StringSplitOptions.RemoveEmptyEntries);
+						double latitude, longitude;
+						if (parts.Length != 2 || !double.TryParse (parts [0], NumberStyles.Float, CultureInfo.InvariantCulture, out latitude) ||
+							!double.TryParse (parts [1], NumberStyles.Float, CultureInfo.InvariantCulture, out longitude))
+							Console.WriteLine ("usage: location LAT LNG (e.g. location 46.17 9.857)");
+						else if (!phone.LocationChanged (latitude, longitude))
+							Console.WriteLine ("No geo camera is on screen.");
+					} else if (line.StartsWith ("place ", StringComparison.OrdinalIgnoreCase)) {
+						var parts = line.Substring (6).Split (new[] { ' ', ',' }, StringSplitOptions.RemoveEmptyEntries);
+						float latitude, longitude;
+						if (parts.Length != 2 || !float.TryParse (parts [0], NumberStyles.Float, CultureInfo.InvariantCulture, out latitude) ||
+							!float.TryParse (parts [1], NumberStyles.Float, CultureInfo.InvariantCulture, out longitude))
+							Console.WriteLine ("usage: place LAT LNG (e.g. place 46.1712 9.8581)");
+						else if (!phone.GeoElementClicked (latitude, longitude))
+							Console.WriteLine ("No geo camera is on screen.");
+					} else if (line == "interest" || line.StartsWith ("interest ", StringComparison.OrdinalIgnoreCase)) {
+						int point = 1;
+						if (line.Length > 8 && !int.TryParse (line.Substring (9).Trim (), out point))
+							Console.WriteLine ("usage: interest [N]");
+						else if (!phone.InterestPointInView (point))
+							Console.WriteLine ("No discover camera is on screen.");
+					} else if (line == "beacon") {
+						Console.WriteLine (phone.EnterBeaconRegions () ? "The phone is inside the museum's beacon region." : "The app monitors no beacon region.");
 					} else if (line == "back") {
 						phone.Back ();
 					} else if (line == "menu") {

@@ -184,6 +184,11 @@ namespace Xamarin.Forms.Platform.Android
 				AddShown (now, modals [modals.Count - 1]);
 			else if (application.MainPage != null)
 				AddShown (now, application.MainPage);
+			// The views of the app's pages that another page covers are hidden, as the navigation
+			// renderer hides their fragments, and with them what is shown in them.
+			foreach (var pair in renderers)
+				if (pair.Key is Page && !embedded.Contains ((Page) pair.Key))
+					pair.Value.View.Visibility = now.Contains ((Page) pair.Key) ? global::Android.Views.ViewStates.Visible : global::Android.Views.ViewStates.Gone;
 			foreach (var page in embedded.ToArray ())
 				if (embeddedViews [page] == null || embeddedViews [page].IsShown)
 					AddShown (now, page);
@@ -192,6 +197,7 @@ namespace Xamarin.Forms.Platform.Android
 			var visible = new HashSet<Element> ();
 			foreach (var page in now)
 				Walk (page, visible);
+			HandleNavigation (visible);
 			foreach (var element in visible.OfType<IVisualElementController> ())
 				if (!element.IsPlatformEnabled)
 					element.IsPlatformEnabled = true;

@@ -2,8 +2,6 @@ using System.Linq;
 using AltBeaconOrg.BoundBeacon;
 using AndroidHost;
 using CalleRel.Droid.Classes;
-using Com.Teltador.AR.Geo;
-using Com.Teltador.AR.Recognition.Items;
 
 namespace CalleRel.Tests
 {
@@ -66,10 +64,8 @@ namespace CalleRel.Tests
         public void FoundBusinessCardShowsItsContentWithItsSkin()
         {
             var phone = OpenRenderingPage();
-            var fragment = Fragment<PKRenderingFragment>(phone);
 
-            Phone.RunOnUi(() => fragment.MarkerFound(new RecognizedMarker(BusinessCard, null)));
-            phone.WaitIdle();
+            Assert.True(phone.MarkerInView(BusinessCard));
             Assert.Equal(Xamarin.Forms.Color.FromHex("#8B1E3F"), AppData.Instance.NavBarColor);
 
             TapView(phone, CalleRel.Droid.Resource.Id.fab2);
@@ -89,11 +85,9 @@ namespace CalleRel.Tests
         public void GeoPageShowsNearPlacesAndAClickOpensOne()
         {
             var phone = OpenGeoPage();
-            var fragment = Fragment<PKRenderingFragment>(phone);
 
-            Phone.RunOnUi(() => fragment.OnGeolocationChanged(Location(46.1700f, 9.8570f)));
-            Assert.True(phone.WaitIdle());
-            Phone.RunOnUi(() => fragment.OnGeoElementClicked(new GeoElement(Location(46.1712f, 9.8581f), "", "")));
+            Assert.True(phone.LocationChanged(46.1700f, 9.8570f));
+            Assert.True(phone.GeoElementClicked(46.1712f, 9.8581f));
 
             _fixture.WaitForPage("ProfileContentLayout", 5000);
             Assert.Contains("Chiesa di San Pietro", phone.Screen());
@@ -105,16 +99,13 @@ namespace CalleRel.Tests
         public void OfflineGeoPageShowsTheStoredNearPlaces()
         {
             var phone = OpenGeoPage();
-            var fragment = Fragment<PKRenderingFragment>(phone);
-            Phone.RunOnUi(() => fragment.OnGeolocationChanged(Location(46.1700f, 9.8570f)));
-            Assert.True(phone.WaitIdle());
+            Assert.True(phone.LocationChanged(46.1700f, 9.8570f));
 
             System.Environment.SetEnvironmentVariable(Android.Net.ConnectivityManager.NetworkAccessVariable, "None");
             try
             {
-                Phone.RunOnUi(() => fragment.OnGeolocationChanged(Location(46.1701f, 9.8571f)));
-                Assert.True(phone.WaitIdle());
-                Phone.RunOnUi(() => fragment.OnGeoElementClicked(new GeoElement(Location(46.1712f, 9.8581f), "", "")));
+                Assert.True(phone.LocationChanged(46.1701f, 9.8571f));
+                Assert.True(phone.GeoElementClicked(46.1712f, 9.8581f));
             }
             finally
             {
@@ -146,7 +137,7 @@ namespace CalleRel.Tests
             var fragment = Fragment<DiscoverRenderingFragment>(phone);
             Assert.Equal("vaso", fragment.ModelName);
 
-            Phone.RunOnUi(() => fragment.InterestPointFound(1));
+            Assert.True(phone.InterestPointInView(1));
             _fixture.WaitForPage("SuccessMarkerPage", 5000);
         }
 
@@ -177,11 +168,6 @@ namespace CalleRel.Tests
             var region = new Region("evvelorBeacons", Identifier.Parse("DBC7183C-7F56-A04D-CA2E-6E74DA0848D4"), Identifier.FromInt(1), null);
             Phone.RunOnUi(() => ((IMonitorNotifier)phone.Activity).DidDetermineStateForRegion(MonitorNotifier.Inside, region));
             phone.WaitIdle();
-        }
-
-        static Android.Locations.Location Location(float latitude, float longitude)
-        {
-            return new Android.Locations.Location("gps") { Latitude = latitude, Longitude = longitude };
         }
     }
 }

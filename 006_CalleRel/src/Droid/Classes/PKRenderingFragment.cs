@@ -140,6 +140,7 @@ namespace CalleRel.Droid.Classes
             this.RequestedRecognitionCallback = this;
             this.SetGeoListener(this);
             var contentLayout = new CalleRel.Views.ProfileContentLayout(null);
+            RegisterContentPageLayout(InfoContent.CONTENTVIEW_INFO, contentLayout);
             RegisterContentPageLayout(VCardContentView, contentLayout);
             RegisterContentPageLayout(InfoContent.CONTENTVIEW_PLACE, contentLayout);
 
