@@ -5,7 +5,6 @@
 // place by its location (as the app set it, in single precision), and the element handed back is
 // one at that location. As with the geo positioning, the fragment that implements the listener
 // is told.
-using System.Linq;
 using Android.App;
 using Android.Locations;
 
@@ -17,8 +16,7 @@ namespace Com.Teltador.AR.Geo
 		// no geo fragment is on screen.
 		public static bool ElementClicked (Activity activity, float latitude, float longitude)
 		{
-			var listeners = activity.FragmentManager.Fragments.OfType<GeoFragment> ()
-				.Where (f => f.View != null && f.View.IsShown).OfType<IArGeoListener> ().ToList ();
+			var listeners = GeoPositioning.ShownListeners (activity);
 			foreach (var listener in listeners)
 				listener.OnGeoElementClicked (new GeoElement (new Location ("gps") { Latitude = latitude, Longitude = longitude }, string.Empty, string.Empty));
 			return listeners.Count > 0;

@@ -17,11 +17,17 @@ namespace Com.Teltador.AR.Geo
 		// fragment is on screen.
 		public static bool LocationChanged (Activity activity, double latitude, double longitude)
 		{
-			var listeners = activity.FragmentManager.Fragments.OfType<GeoFragment> ()
-				.Where (f => f.View != null && f.View.IsShown).OfType<IArGeoListener> ().ToList ();
+			var listeners = ShownListeners (activity);
 			foreach (var listener in listeners)
 				listener.OnGeolocationChanged (new Location ("gps") { Latitude = latitude, Longitude = longitude });
 			return listeners.Count > 0;
+		}
+
+		// The geo listeners of the geo fragments on screen.
+		internal static System.Collections.Generic.List<IArGeoListener> ShownListeners (Activity activity)
+		{
+			return activity.FragmentManager.Fragments.OfType<GeoFragment> ()
+				.Where (f => f.View != null && f.View.IsShown).OfType<IArGeoListener> ().ToList ();
 		}
 	}
 }
