@@ -13,9 +13,10 @@ namespace AndroidHost
 {
 	public sealed partial class Phone
 	{
-		public bool MarkerInView (string crsId)
+		// With a pattern code, an AR-logo marker whose logo has that pattern.
+		public bool MarkerInView (string crsId, int? patternCode = null)
 		{
-			return Deliver (() => RecognitionCamera.MarkerInView (Activity, crsId));
+			return Deliver (() => RecognitionCamera.MarkerInView (Activity, crsId, patternCode));
 		}
 
 		public bool LocationChanged (double latitude, double longitude)

@@ -3,10 +3,11 @@
 // "menu" opens or closes the side menu, "swipe" / "swipe back" turns a carousel page,
 // "answer TEXT" answers the next alert or choice with that button (by default an alert takes its
 // accept button, a choice the first one), an empty line prints the screen again, "quit" ends.
-// What the phone's hardware would report is said by commands too: "marker CRSID" (the camera sees
-// that AR marker), "location LAT LNG" (the GPS finds the phone there), "place LAT LNG" (the place
-// there is tapped on the geo map), "interest [N]" (the camera sees interest point N, default 1, of
-// the discover model), "beacon" (the phone enters the museum's beacon region).
+// What the phone's hardware would report is said by commands too: "marker CRSID [CODE]" (the camera
+// sees that AR marker; with CODE, an AR-logo marker with that pattern), "location LAT LNG" (the
+// GPS finds the phone there), "place LAT LNG" (the place there is tapped on the geo map),
+// "interest [N]" (the camera sees interest point N, default 1, of the discover model), "beacon"
+// (the phone enters the museum's beacon region).
 using System;
 using System.Globalization;
 using Xamarin.Forms.Platform.Android;
@@ -16,7 +17,7 @@ namespace AndroidHost
 	static class Program
 	{
 		const string Usage = "Commands: N (tap), type N text, back, menu, swipe, swipe back, answer TEXT, quit; an empty line shows the screen.\n" +
-			"Device: marker CRSID (the camera sees an AR marker), location LAT LNG (GPS), place LAT LNG (tap a geo place), interest [N] (discover point in view), beacon (enter the museum's region).";
+			"Device: marker CRSID [CODE] (the camera sees an AR marker, with CODE an AR-logo one), location LAT LNG (GPS), place LAT LNG (tap a geo place), interest [N] (discover point in view), beacon (enter the museum's region).";
 
 		static readonly object gate = new object ();
 		static string lastScreen;
@@ -55,7 +56,11 @@ namespace AndroidHost
 						if (!phone.Swipe (line == "swipe"))
 							Console.WriteLine ("There is nothing to swipe to.");
 					} else if (line.StartsWith ("marker ", StringComparison.OrdinalIgnoreCase)) {
-						if (!phone.MarkerInView (line.Substring (7).Trim ()))
+						var parts = line.Substring (7).Split (new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+						int code = 0;
+						if (parts.Length > 2 || parts.Length == 2 && !int.TryParse (parts [1], out code))
+							Console.WriteLine ("usage: marker CRSID [CODE]");
+						else if (!phone.MarkerInView (parts [0], parts.Length == 2 ? code : (int?) null))
 							Console.WriteLine ("No recognition camera is on screen.");
 					} else if (line.StartsWith ("location ", StringComparison.OrdinalIgnoreCase)) {
 						var parts = line.Substring (9).Split (new[] { ' ', ',' }, StringSplitOptions.RemoveEmptyEntries);

@@ -161,15 +161,10 @@ namespace CalleRel.Views
 						imgInstagram.IsVisible = !string.IsNullOrEmpty(_instagram);
 						imgPinterest.IsVisible = !string.IsNullOrEmpty(_pinterest);
 
-                        // This removal runs only when every social icon is hidden.
-                        if(!imgLinkedin.IsVisible && !imgTwitter.IsVisible && !imgFacebook.IsVisible && !imgGooglePlus.IsVisible && !imgInstagram.IsVisible && !imgPinterest.IsVisible)
-                        {
-                            // Index 1 is socialBarStackLayout because it is the second child of
-                            // mainGrid in the XAML. Reordering the grid's children changes which
-                            // view this removes. Grid.Row 1 keeps its "*" height, so only the
-                            // icons disappear.
-                            mainGrid.Children.RemoveAt(1);
-                        }
+                        // The social bar is hidden only when every social icon is, and shown
+                        // again for the next content that has one. Grid.Row 1 keeps its "*"
+                        // height, so only the icons disappear.
+                        socialBarStackLayout.IsVisible = imgLinkedin.IsVisible || imgTwitter.IsVisible || imgFacebook.IsVisible || imgGooglePlus.IsVisible || imgInstagram.IsVisible || imgPinterest.IsVisible;
 
                         // Each row and its BoxView separator are shown or hidden together, so a
                         // hidden row leaves no stray divider line.

@@ -1,6 +1,8 @@
 // Stand-in for Java.Interop's JniPeerMembers, JniType and their method/field accessors (part of
-// the Android platform, Mono.Android). There is no Java VM: every call answers the default value.
+// the Android platform, Mono.Android). There is no Java VM: every call answers the default value,
+// unless a stand-in library has given that static boolean method of its class a Java side.
 using System;
+using System.Collections.Generic;
 
 namespace Java.Interop
 {
@@ -11,7 +13,7 @@ namespace Java.Interop
 			ManagedPeerType = managedPeerType;
 			JniPeerType = new JniType (jniPeerTypeName);
 			InstanceMethods = new JniInstanceMethods ();
-			StaticMethods = new JniStaticMethods ();
+			StaticMethods = new JniStaticMethods (jniPeerTypeName);
 			StaticFields = new JniStaticFields ();
 		}
 
@@ -39,6 +41,22 @@ namespace Java.Interop
 
 		public sealed partial class JniStaticMethods
 		{
+			// What the stand-ins' Java sides answer, by class name and encoded member.
+			static readonly Dictionary<string, bool> javaSideAnswers = new Dictionary<string, bool> ();
+
+			readonly string typeName;
+
+			internal JniStaticMethods (string typeName)
+			{
+				this.typeName = typeName;
+			}
+
+			// A stand-in library's Java side: that static boolean method of that class answers this.
+			public static void SetJavaSideAnswer (string jniPeerTypeName, string encodedMember, bool answer)
+			{
+				javaSideAnswers [jniPeerTypeName + "." + encodedMember] = answer;
+			}
+
 			public unsafe void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters)
 			{
 			}
@@ -50,7 +68,8 @@ namespace Java.Interop
 
 			public unsafe bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters)
 			{
-				return false;
+				bool answer;
+				return javaSideAnswers.TryGetValue (typeName + "." + encodedMember, out answer) && answer;
 			}
 		}
 
