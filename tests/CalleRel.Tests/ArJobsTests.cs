@@ -79,6 +79,39 @@ namespace CalleRel.Tests
             _fixture.WaitForPage("HomePage", 5000);
         }
 
+        // Job 15, AR-logo marker: its content is not looked up when it is found, but from the
+        // logo's pattern code that the recognizer reports next.
+        [Fact]
+        public void ArLogoMarkerShowsTheContentOfItsPattern()
+        {
+            var phone = OpenRenderingPage();
+
+            Assert.True(phone.MarkerInView(BusinessCard, 1));
+
+            TapView(phone, CalleRel.Droid.Resource.Id.fab2);
+            _fixture.WaitForPage("ProfileContentLayout", 5000);
+            Assert.Contains("Anna Rossi", phone.Screen());
+        }
+
+        // Rule: the content layout is reused; a business card shown after a poster (no social
+        // links) keeps its social bar and its rows.
+        [Fact]
+        public void BusinessCardAfterAPosterKeepsItsRows()
+        {
+            var phone = OpenRenderingPage();
+            Assert.True(phone.MarkerInView("5cd2a7e0c1f40001"));
+            TapView(phone, CalleRel.Droid.Resource.Id.discoverMoreButton);
+            _fixture.WaitForPage("ProfileContentLayout", 5000);
+            phone.Back();
+
+            Assert.True(phone.MarkerInView(BusinessCard));
+            TapView(phone, CalleRel.Droid.Resource.Id.fab2);
+            Assert.True(phone.WaitFor(s => s.Contains("Anna Rossi"), 5000));
+            var screen = phone.Screen();
+            Assert.Contains("<LinkedIn>", screen);
+            Assert.Contains("anna.rossi@museum-content.example", screen);
+        }
+
         // Job 16: the device's location gets the places near it as geo elements; a click on one
         // opens its content.
         [Fact]
@@ -116,8 +149,8 @@ namespace CalleRel.Tests
             Assert.Contains("Chiesa di San Pietro", phone.Screen());
         }
 
-        // Job 7, AR step: the game stop's discover page runs its fragment on the model; the found
-        // interest point leads to the success page.
+        // Job 7, AR step: the game stop's discover page loads its model and starts the discover
+        // experience (its camera view); the found interest point leads to the success page.
         [Fact]
         public void DiscoverStepOfTheGameStopLeadsToSuccessWhenItsPointIsFound()
         {
