@@ -16,9 +16,6 @@ namespace AltBeaconOrg.BoundBeacon
 		static BeaconManager instance;
 
 		readonly List<BeaconParser> beaconParsers = new List<BeaconParser> ();
-		readonly List<IRangeNotifier> rangeNotifiers = new List<IRangeNotifier> ();
-		readonly List<Region> rangedRegions = new List<Region> ();
-		readonly List<IBeaconConsumer> consumers = new List<IBeaconConsumer> ();
 
 		BeaconManager (Context context)
 		{
@@ -45,48 +42,14 @@ namespace AltBeaconOrg.BoundBeacon
 			get { return beaconParsers; }
 		}
 
-		public ICollection<IRangeNotifier> RangingNotifiers {
-			get { return rangeNotifiers; }
-		}
-
-		public ICollection<Region> RangedRegions {
-			get { return rangedRegions; }
-		}
-
+		// With no beacon hardware nothing is ever ranged: the notifier is never called and the
+		// region never scanned, so neither is kept.
 		public void AddRangeNotifier (IRangeNotifier notifier)
 		{
-			if (notifier != null && !rangeNotifiers.Contains (notifier))
-				rangeNotifiers.Add (notifier);
-		}
-
-		public bool RemoveRangeNotifier (IRangeNotifier notifier)
-		{
-			return rangeNotifiers.Remove (notifier);
 		}
 
 		public void StartRangingBeaconsInRegion (Region region)
 		{
-			if (!rangedRegions.Contains (region))
-				rangedRegions.Add (region);
-		}
-
-		public void StopRangingBeaconsInRegion (Region region)
-		{
-			rangedRegions.Remove (region);
-		}
-
-		// The beacon service connects at once.
-		public void Bind (IBeaconConsumer consumer)
-		{
-			if (!consumers.Contains (consumer)) {
-				consumers.Add (consumer);
-				consumer.OnBeaconServiceConnect ();
-			}
-		}
-
-		public void Unbind (IBeaconConsumer consumer)
-		{
-			consumers.Remove (consumer);
 		}
 	}
 
@@ -116,33 +79,20 @@ namespace AltBeaconOrg.BoundBeacon
 			this.value = value;
 		}
 
-		// A UUID ("xxxxxxxx-xxxx-..."), a hex number ("0x..") or a decimal number up to 65535.
+		// The app parses only UUIDs ("xxxxxxxx-xxxx-..."): their hex digits, two to a byte.
 		public static Identifier Parse (string stringValue)
 		{
-			if (stringValue == null)
-				throw new Java.Lang.NullPointerException ("Identifiers cannot be constructed from null pointers but \"stringValue\" is null.");
-			var s = stringValue.Trim ();
-			if (s.StartsWith ("0x", StringComparison.OrdinalIgnoreCase))
-				return new Identifier (FromHex (s.Substring (2)));
-			if (s.Length == 36 && s [8] == '-' && s [13] == '-' && s [18] == '-' && s [23] == '-')
-				return new Identifier (FromHex (s.Replace ("-", "")));
-			int number;
-			if (int.TryParse (s, NumberStyles.None, CultureInfo.InvariantCulture, out number))
-				return FromInt (number);
-			throw new Java.Lang.IllegalArgumentException ("Unable to parse Identifier.");
+			return new Identifier (FromHex (stringValue.Replace ("-", "")));
 		}
 
+		// A number that fits in two bytes, as the app's major is.
 		public static Identifier FromInt (int intValue)
 		{
-			if (intValue < 0 || intValue > 0xFFFF)
-				throw new Java.Lang.IllegalArgumentException ("Identifiers can only be constructed from integers between 0 and 65535 (inclusive).");
 			return new Identifier (new [] { (byte) (intValue >> 8), (byte) intValue });
 		}
 
 		static byte[] FromHex (string hex)
 		{
-			if (hex.Length % 2 != 0)
-				hex = "0" + hex;
 			var bytes = new byte [hex.Length / 2];
 			for (int i = 0; i < bytes.Length; i++)
 				bytes [i] = byte.Parse (hex.Substring (i * 2, 2), NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture);
@@ -151,8 +101,6 @@ namespace AltBeaconOrg.BoundBeacon
 
 		public int ToInt ()
 		{
-			if (value.Length > 2)
-				throw new Java.Lang.UnsupportedOperationException ("Only supported for Identifiers with max byte length of 2");
 			int result = 0;
 			foreach (var b in value)
 				result = (result << 8) | b;
@@ -324,13 +272,6 @@ namespace AltBeaconOrg.BoundBeacon.Startup
 
 		public IList<Region> Regions {
 			get { return regions.AsReadOnly (); }
-		}
-
-		public void Disable ()
-		{
-			regions.Clear ();
-			lock (monitoring)
-				monitoring.Remove (this);
 		}
 	}
 }

@@ -19,28 +19,20 @@ namespace AndroidHost
 	{
 		static Handler ui;
 
-		readonly System.Type launcher;
 		IReadOnlyList<ScreenItem> items = new ScreenItem[0];
 
 		readonly Queue<string> answers = new Queue<string> ();
 
-		public Phone (System.Type launcher = null)
+		public Phone ()
 		{
-			this.launcher = launcher;
 			HeadlessPlatform.AnswerAlert = args => {
 				var answer = NextAnswer ();
 				return answer == null ? args.Accept != null : answer == args.Accept;
 			};
-			HeadlessPlatform.AnswerActionSheet = args => NextAnswer () ?? (args.Buttons ?? new string[0]).FirstOrDefault () ?? args.Destruction ?? args.Cancel;
-			HeadlessPlatform.AnswerPrompt = args => {
-				var answer = NextAnswer ();
-				return answer == null ? args.InitialValue ?? string.Empty : answer == args.Cancel ? null : answer;
-			};
 		}
 
-		// The button (or, for a prompt, the text) that the next alert, action sheet or prompt is
-		// answered with; without one, an alert takes its accept button, an action sheet its first
-		// choice and a prompt its initial text.
+		// The button that the next alert is answered with; without one, an alert takes its accept
+		// button.
 		public void Answer (string answer)
 		{
 			lock (answers)
@@ -63,7 +55,7 @@ namespace AndroidHost
 		// Starts the UI thread and the launcher activity, and waits until the first screen is up.
 		public void Start ()
 		{
-			var type = launcher ?? FindLauncher ();
+			var type = FindLauncher ();
 			if (type == null)
 				throw new InvalidOperationException ("No activity with [Activity(MainLauncher = true)] was found.");
 			// Android gives the app its files folder as home and as Environment.SpecialFolder.Personal,

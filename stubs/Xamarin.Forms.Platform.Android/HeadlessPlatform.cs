@@ -3,8 +3,8 @@
 // the current page of each navigation, flyout and carousel page, the side menu while it is
 // presented, modal pages on top, and pages shown in fragments), sends them Appearing and
 // Disappearing, lays them out on the screen, and makes the renderer that an element's type
-// exports, handing it the element, as Android does. Alerts, action sheets and prompts are printed
-// and answered (accept, the first choice, the initial text) unless the phone says otherwise.
+// exports, handing it the element, as Android does. Alerts are printed and answered (accept)
+// unless the phone says otherwise.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -37,12 +37,6 @@ namespace Xamarin.Forms.Platform.Android
 		// when there is one.
 		public static Func<AlertArguments, bool> AnswerAlert { get; set; }
 
-		// How an action sheet is answered: the button text. Unset, the first button is taken.
-		public static Func<ActionSheetArguments, string> AnswerActionSheet { get; set; }
-
-		// How a prompt is answered: the text, null for cancel. Unset, the initial value is taken.
-		public static Func<PromptArguments, string> AnswerPrompt { get; set; }
-
 		public static FormsAppCompatActivity Activity { get; private set; }
 
 		public static Application Application { get; private set; }
@@ -68,8 +62,6 @@ namespace Xamarin.Forms.Platform.Android
 			handler = new Handler (Looper.MainLooper);
 			Looper.MainLooper.Queue.AddIdleHandler (new IdleHandler ());
 			MessagingCenter.Subscribe<Page, AlertArguments> (subscriber, Page.AlertSignalName, (page, args) => ShowAlert (args));
-			MessagingCenter.Subscribe<Page, ActionSheetArguments> (subscriber, Page.ActionSheetSignalName, (page, args) => ShowActionSheet (args));
-			MessagingCenter.Subscribe<Page, PromptArguments> (subscriber, Page.PromptSignalName, (page, args) => ShowPrompt (args));
 		}
 
 		// The app's pages go into the activity's content view, so the views that their renderers
@@ -130,26 +122,6 @@ namespace Xamarin.Forms.Platform.Android
 		{
 			bool answer = AnswerAlert != null ? AnswerAlert (args) : args.Accept != null;
 			Output.WriteLine ("[alert] " + Join (args.Title, args.Message) + "  [" + Join (args.Accept, args.Cancel, "|") + "] -> " + (answer ? args.Accept : args.Cancel));
-			handler.Post (() => args.SetResult (answer));
-		}
-
-		static void ShowActionSheet (ActionSheetArguments args)
-		{
-			var buttons = (args.Buttons ?? Enumerable.Empty<string> ()).ToList ();
-			string answer = AnswerActionSheet != null ? AnswerActionSheet (args) : buttons.FirstOrDefault () ?? args.Destruction ?? args.Cancel;
-			var choices = new List<string> (buttons);
-			if (args.Destruction != null)
-				choices.Add (args.Destruction);
-			if (args.Cancel != null)
-				choices.Add (args.Cancel);
-			Output.WriteLine ("[action sheet] " + args.Title + "  [" + string.Join ("|", choices) + "] -> " + answer);
-			handler.Post (() => args.SetResult (answer));
-		}
-
-		static void ShowPrompt (PromptArguments args)
-		{
-			string answer = AnswerPrompt != null ? AnswerPrompt (args) : args.InitialValue ?? string.Empty;
-			Output.WriteLine ("[prompt] " + Join (args.Title, args.Message) + " -> " + (answer ?? args.Cancel));
 			handler.Post (() => args.SetResult (answer));
 		}
 

@@ -1,5 +1,4 @@
 using System.Linq;
-using AltBeaconOrg.BoundBeacon;
 using AndroidHost;
 using CalleRel.Droid.Classes;
 
@@ -162,12 +161,10 @@ namespace CalleRel.Tests
             return phone;
         }
 
-        /// <summary>As the beacon library tells the activity that the phone is inside the monitored region.</summary>
+        /// <summary>As the phone's `beacon` command: the beacon library enters the regions that the activity monitors.</summary>
         static void EnterMuseum(Phone phone)
         {
-            var region = new Region("evvelorBeacons", Identifier.Parse("DBC7183C-7F56-A04D-CA2E-6E74DA0848D4"), Identifier.FromInt(1), null);
-            Phone.RunOnUi(() => ((IMonitorNotifier)phone.Activity).DidDetermineStateForRegion(MonitorNotifier.Inside, region));
-            phone.WaitIdle();
+            Assert.True(phone.EnterBeaconRegions());
         }
     }
 }

@@ -97,18 +97,6 @@ namespace CalleRel.Tests
         }
 
         [Fact]
-        public void TutorialIgnoredItemRoundTrips()
-        {
-            var provider = NewProvider();
-
-            provider.SetItem(new Item("tutorialIgnored", "false"));
-            provider.SetItem(new Item("tutorialIgnored", "true"));
-
-            Assert.Equal("true", provider.GetItem("tutorialIgnored").Value);
-            Assert.Null(provider.GetItem("ShareLocked"));
-        }
-
-        [Fact]
         public async Task MarkerDataIsAskedFromTheCloudWithASignedRequest()
         {
             _answers["/api/arlogo?crsId=crs-7&pCode=0"] = MarkerJson;

@@ -157,11 +157,11 @@ namespace CalleRel.Tests
                         subscriptions.Remove(key);
         }
 
-        // The platform's own subscriptions (alerts, action sheets, prompts) live as long as the process.
+        // The platform's own subscription (alerts) lives as long as the process.
         static bool IsPlatformSignal(object sender)
         {
             var message = (sender as Tuple<string, Type, Type>)?.Item1;
-            return message == Page.AlertSignalName || message == Page.ActionSheetSignalName || message == Page.PromptSignalName;
+            return message == Page.AlertSignalName;
         }
 
         static void ResetStatics(Type type)

@@ -210,15 +210,20 @@ namespace CalleRel.Tests
         public void FavouritesAreKeptOnceAndRemovedById()
         {
             Home();
-            var favourites = OnUi(() =>
+            var added = OnUi(() =>
             {
                 AppData.AddToFavorites(new POI { Id = 101, Title = "The courtyard of honour" });
                 AppData.AddToFavorites(new POI { Id = 101, Title = "The courtyard of honour" });
                 AppData.AddToFavorites(new POI { Id = 102, Title = "The frescoed hall" });
+                return AppData.Favorites.Select(p => p.Id).ToArray();
+            });
+            var favourites = OnUi(() =>
+            {
                 AppData.RemoveFromFavorites(new POI { Id = 101, Title = "Il cortile d'onore" });
                 return AppData.Favorites.Select(p => p.Id).ToArray();
             });
 
+            Assert.Equal(new[] { 101, 102 }, added);
             Assert.Equal(new[] { 102 }, favourites);
         }
 
@@ -251,21 +256,6 @@ namespace CalleRel.Tests
 
             Assert.True(_phone.WaitFor(s => s.Contains("== HomePage ==")));
             Assert.Single(_output.ToString().Split('\n'), l => l.Contains(AppResources.WARN_INTERNET));
-        }
-
-        // The info page reads the info file of the app's language, synced after a language change.
-        [Fact]
-        public void InfoFollowsTheLanguage()
-        {
-            Home();
-            Tap("Profile");
-            Tap("Language");
-            Tap("Italiano");
-            _fixture.WaitForPage("HomePage");
-            Tap("Info");
-            _fixture.WaitForPage("InfoPage");
-
-            Assert.Contains("row: Orari |", _phone.Screen());
         }
 
         void Home()

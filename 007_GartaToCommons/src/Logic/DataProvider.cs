@@ -1413,7 +1413,7 @@ namespace GartaTo.Commons.Logic
             if (ConnectionListener.IsInternetConnectionAvailable())
             {
                 response = await _cloud.GetCongressConnection(congressCode, string.Empty);
-                // In FD_IDEAS mode, if any offered idea is already in the local rated list for its
+                // In IdeasRating mode, if any offered idea is already in the local rated list for its
                 // argument, the call is repeated with that list so the server can leave those
                 // ideas out.
                 if (response.CurrentAction == CongressLiveConnectResponse.CongressLiveAction.IdeasRating) //the WS returns an empty list of FD ideas or the list of ideas to rate

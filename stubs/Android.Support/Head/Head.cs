@@ -1,7 +1,7 @@
 // Stand-in for the Android support library members (Xamarin.Android.Support.*) that the Android head
 // (006) calls: runtime permissions (none is held before it is asked for; the user of the device
 // grants each one asked for), the app-compat alert dialog, the floating action button
-// and custom tabs (a URL launched is opened in the device's browser, which here only records it).
+// and custom tabs (a URL launched is opened in the device's browser, which here only logs it).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -218,26 +218,14 @@ namespace Android.Support.CustomTabs
 	}
 
 	// Binds to the device's browser (which is there at once) and opens URLs in it. The device has
-	// no screen for web pages, so each URL opened is recorded in LaunchedUrls.
+	// no screen for web pages, so each URL opened is written to the log.
 	public partial class CustomTabsActivityManager
 	{
-		static readonly List<string> launched = new List<string> ();
-
 		public CustomTabsActivityManager (Activity parentActivity)
 		{
-			ParentActivity = parentActivity;
 		}
-
-		public Activity ParentActivity { get; private set; }
 
 		public event CustomTabsServiceConnectedDelegate CustomTabsServiceConnected;
-
-		public static IList<string> LaunchedUrls {
-			get {
-				lock (launched)
-					return launched.ToArray ();
-			}
-		}
 
 		public bool BindService (string packageName = null)
 		{
@@ -249,8 +237,6 @@ namespace Android.Support.CustomTabs
 
 		public void LaunchUrl (string url, CustomTabsIntent customTabsIntent = null)
 		{
-			lock (launched)
-				launched.Add (url);
 			Android.Util.Log.Info ("CustomTabs", "open " + url);
 		}
 

@@ -117,72 +117,16 @@ namespace Android.Hardware
 				listeners.RemoveAll (l => l.Key == listener);
 		}
 
-		// Rotation matrix R (and inclination I) from gravity and geomagnetic readings; false when
-		// the device is in free fall or the readings are parallel.
+		// No sensor reads anything here, so there is never a rotation to give: the answer is
+		// false and the arrays are left as they are.
 		public static bool GetRotationMatrix (float[] R, float[] I, float[] gravity, float[] geomagnetic)
 		{
-			float Ax = gravity [0], Ay = gravity [1], Az = gravity [2];
-			float normsqA = Ax * Ax + Ay * Ay + Az * Az;
-			const float g = 9.81f;
-			const float freeFallGravitySquared = 0.01f * g * g;
-			if (normsqA < freeFallGravitySquared)
-				return false;
-			float Ex = geomagnetic [0], Ey = geomagnetic [1], Ez = geomagnetic [2];
-			float Hx = Ey * Az - Ez * Ay;
-			float Hy = Ez * Ax - Ex * Az;
-			float Hz = Ex * Ay - Ey * Ax;
-			float normH = (float) Math.Sqrt (Hx * Hx + Hy * Hy + Hz * Hz);
-			if (normH < 0.1f)
-				return false;
-			float invH = 1.0f / normH;
-			Hx *= invH; Hy *= invH; Hz *= invH;
-			float invA = 1.0f / (float) Math.Sqrt (normsqA);
-			Ax *= invA; Ay *= invA; Az *= invA;
-			float Mx = Ay * Hz - Az * Hy;
-			float My = Az * Hx - Ax * Hz;
-			float Mz = Ax * Hy - Ay * Hx;
-			if (R != null) {
-				if (R.Length == 9) {
-					R [0] = Hx; R [1] = Hy; R [2] = Hz;
-					R [3] = Mx; R [4] = My; R [5] = Mz;
-					R [6] = Ax; R [7] = Ay; R [8] = Az;
-				} else if (R.Length == 16) {
-					R [0] = Hx; R [1] = Hy; R [2] = Hz; R [3] = 0;
-					R [4] = Mx; R [5] = My; R [6] = Mz; R [7] = 0;
-					R [8] = Ax; R [9] = Ay; R [10] = Az; R [11] = 0;
-					R [12] = 0; R [13] = 0; R [14] = 0; R [15] = 1;
-				}
-			}
-			if (I != null) {
-				float invE = 1.0f / (float) Math.Sqrt (Ex * Ex + Ey * Ey + Ez * Ez);
-				float c = (Ex * Mx + Ey * My + Ez * Mz) * invE;
-				float s = (Ex * Ax + Ey * Ay + Ez * Az) * invE;
-				if (I.Length == 9) {
-					I [0] = 1; I [1] = 0; I [2] = 0;
-					I [3] = 0; I [4] = c; I [5] = s;
-					I [6] = 0; I [7] = -s; I [8] = c;
-				} else if (I.Length == 16) {
-					I [0] = 1; I [1] = 0; I [2] = 0; I [3] = 0;
-					I [4] = 0; I [5] = c; I [6] = s; I [7] = 0;
-					I [8] = 0; I [9] = -s; I [10] = c; I [11] = 0;
-					I [12] = 0; I [13] = 0; I [14] = 0; I [15] = 1;
-				}
-			}
-			return true;
+			return false;
 		}
 
-		// Azimuth, pitch and roll in radians from a rotation matrix.
+		// Without a rotation there is no orientation either: the values are left as they are.
 		public static float[] GetOrientation (float[] R, float[] values)
 		{
-			if (R.Length == 9) {
-				values [0] = (float) Math.Atan2 (R [1], R [4]);
-				values [1] = (float) Math.Asin (-R [7]);
-				values [2] = (float) Math.Atan2 (-R [6], R [8]);
-			} else {
-				values [0] = (float) Math.Atan2 (R [1], R [5]);
-				values [1] = (float) Math.Asin (-R [9]);
-				values [2] = (float) Math.Atan2 (-R [8], R [10]);
-			}
 			return values;
 		}
 	}

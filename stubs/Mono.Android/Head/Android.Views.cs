@@ -231,8 +231,6 @@ namespace Android.Views
 
 		public virtual void AddView (View child)
 		{
-			if (child.Parent != null)
-				throw new Java.Lang.IllegalStateException ("The specified child already has a parent. You must call removeView() on the child's parent first.");
 			children.Add (child);
 			child.Parent = this;
 			if (IsAttachedToWindow)

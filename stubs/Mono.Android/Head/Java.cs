@@ -322,22 +322,6 @@ namespace Java.Lang
 		}
 	}
 
-	[Register ("java/lang/NullPointerException", DoNotGenerateAcw = true)]
-	public partial class NullPointerException : RuntimeException
-	{
-		public NullPointerException (string message) : base (message)
-		{
-		}
-	}
-
-	[Register ("java/lang/UnsupportedOperationException", DoNotGenerateAcw = true)]
-	public partial class UnsupportedOperationException : RuntimeException
-	{
-		public UnsupportedOperationException (string message) : base (message)
-		{
-		}
-	}
-
 	[Register ("java/lang/NumberFormatException", DoNotGenerateAcw = true)]
 	public partial class NumberFormatException : IllegalArgumentException
 	{

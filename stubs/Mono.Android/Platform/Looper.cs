@@ -42,8 +42,6 @@ namespace Android.OS
 
 		public static void Prepare ()
 		{
-			if (myLooper != null)
-				throw new Java.Lang.RuntimeException ("Only one Looper may be created per thread");
 			myLooper = new Looper ();
 			SynchronizationContext.SetSynchronizationContext (new LooperSynchronizationContext (myLooper));
 		}
@@ -51,18 +49,13 @@ namespace Android.OS
 		public static void PrepareMainLooper ()
 		{
 			Prepare ();
-			if (mainLooper != null)
-				throw new Java.Lang.IllegalStateException ("The main Looper has already been prepared.");
 			mainLooper = myLooper;
 		}
 
 		// Runs the messages of this thread's queue until Quit.
 		public static void Loop ()
 		{
-			var me = myLooper;
-			if (me == null)
-				throw new Java.Lang.RuntimeException ("No Looper; Looper.prepare() wasn't called on this thread.");
-			me.queue.Run ();
+			myLooper.queue.Run ();
 		}
 
 		public void Quit ()

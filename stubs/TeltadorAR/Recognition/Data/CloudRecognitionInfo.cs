@@ -1,5 +1,5 @@
 // Stand-in for the AR SDK's Java class com.teltador.ar.recognition.data.CloudRecognitionInfo: where
-// cloud recognition sends its requests and which marker databases it searches.
+// cloud recognition sends its requests (the marker databases it is given are not searched here).
 using System;
 using Android.Runtime;
 
@@ -11,11 +11,8 @@ namespace Com.Teltador.AR.Recognition.Data
 		public CloudRecognitionInfo (string requestUrl, string [] databases)
 		{
 			RequestUrl = requestUrl;
-			Databases = databases;
 		}
 
 		public string RequestUrl { get; private set; }
-
-		public string [] Databases { get; private set; }
 	}
 }

@@ -1,6 +1,6 @@
 // Stand-in for GLTextureView, the texture view with its own GL thread that the Android head's
 // CameraTextureView (006, CalleRel.Droid.DiscoverRendering) derives from. There is no GL here: the
-// renderer, context factory and config chooser are kept, and nothing is ever drawn.
+// renderer, context factory and config chooser are taken and never used, and nothing is ever drawn.
 using System;
 using Android.Content;
 using Android.Runtime;
@@ -15,27 +15,16 @@ namespace CalleRel.Droid.DiscoverRendering
 		{
 		}
 
-		protected Renderer GLRenderer { get; private set; }
-
-		protected EGLContextFactory ContextFactoryInUse { get; private set; }
-
-		protected EGLConfigChooser ConfigChooserInUse { get; private set; }
-
 		public void setRenderer (Renderer renderer)
 		{
-			if (GLRenderer != null)
-				throw new global::Java.Lang.IllegalStateException ("setRenderer has already been called for this instance.");
-			GLRenderer = renderer;
 		}
 
 		public void setEGLContextFactory (EGLContextFactory factory)
 		{
-			ContextFactoryInUse = factory;
 		}
 
 		public void setEGLConfigChooser (EGLConfigChooser configChooser)
 		{
-			ConfigChooserInUse = configChooser;
 		}
 
 		public partial interface Renderer

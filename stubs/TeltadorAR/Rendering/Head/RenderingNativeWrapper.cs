@@ -1,6 +1,6 @@
 // Stand-in for the AR SDK's native wrapper com.teltador.ar.rendering.RenderingNativeWrapper (the
 // SDK's native rendering, reached by the Android head 006): the floating-video switches. Nothing is
-// rendered here; the settings are kept.
+// rendered here, so the switches change nothing.
 using System;
 using Android.Runtime;
 
@@ -9,13 +9,8 @@ namespace Com.Teltador.AR.Rendering
 	[Register ("com/teltador/ar/rendering/RenderingNativeWrapper", DoNotGenerateAcw = true)]
 	public partial class RenderingNativeWrapper : global::Java.Lang.Object
 	{
-		public static bool FloatingVideoEnabled { get; private set; }
-
-		public static int VideoAngle { get; private set; }
-
 		public static void EnableFloatingVideo (bool enable)
 		{
-			FloatingVideoEnabled = enable;
 		}
 
 		// No video plays, so there is none to pause.
@@ -25,7 +20,6 @@ namespace Com.Teltador.AR.Rendering
 
 		public static void ForceVideoAngle (int angle)
 		{
-			VideoAngle = angle;
 		}
 	}
 }
