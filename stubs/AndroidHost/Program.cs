@@ -1,8 +1,8 @@
 // The phone stand-in as a program: starts the app, prints each new screen, and reads commands from
 // standard input: a number taps that element, "type N text" types into it, "back" presses Back,
 // "menu" opens or closes the side menu, "swipe" / "swipe back" turns a carousel page,
-// "answer TEXT" answers the next alert or choice with that button (by default an alert takes its
-// accept button, a choice the first one), an empty line prints the screen again, "quit" ends.
+// "answer TEXT" answers the next alert with that button (by default an alert takes its accept
+// button), an empty line prints the screen again, "quit" ends.
 // What the phone's hardware would report is said by commands too: "marker CRSID [CODE]" (the camera
 // sees that AR marker; with CODE, an AR-logo marker with that pattern), "location LAT LNG" (the
 // GPS finds the phone there), "place LAT LNG" (the place there is tapped on the geo map),
