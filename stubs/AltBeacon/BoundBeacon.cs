@@ -1,7 +1,7 @@
 // Stand-in for the AltBeacon library (AltBeaconOrg.BoundBeacon): beacon manager, parsers, regions,
 // identifiers and the monitor and range notifiers. The device has no beacon hardware, so no beacon
-// is ever ranged and a region is entered only when the phone says so (RegionBootstrap
-// .EnterMonitoredRegions).
+// is ever ranged and a region is entered only when the phone says that a beacon is near
+// (RegionBootstrap.BeaconNear).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -231,8 +231,8 @@ namespace AltBeaconOrg.BoundBeacon.Startup
 	}
 
 	// Monitors the regions for the notifier. With no beacon hardware no region is entered by
-	// itself: EnterMonitoredRegions is what the library does when its scan sees a beacon of each
-	// monitored region (the phone's user stands in for the beacons).
+	// itself: BeaconNear is what the library does when its scan sees a beacon (the phone's user
+	// stands in for the beacons).
 	[Register ("org/altbeacon/beacon/startup/RegionBootstrap", DoNotGenerateAcw = true)]
 	public partial class RegionBootstrap : Java.Lang.Object
 	{
@@ -248,11 +248,12 @@ namespace AltBeaconOrg.BoundBeacon.Startup
 				monitoring.Add (this);
 		}
 
-		// The phone is inside every monitored region: each notifier is told that it entered the
+		// A beacon with these identifiers is near: the phone is inside each monitored region whose
+		// identifiers are all unset or the beacon's. Each notifier is told that it entered the
 		// region and then that its state there is inside, as the library tells it. Runs on the
 		// caller's thread (the library calls back on the main thread). Answers the number of
 		// regions entered.
-		public static int EnterMonitoredRegions ()
+		public static int BeaconNear (Identifier id1, Identifier id2, Identifier id3)
 		{
 			List<RegionBootstrap> bootstraps;
 			lock (monitoring)
@@ -260,12 +261,19 @@ namespace AltBeaconOrg.BoundBeacon.Startup
 			int entered = 0;
 			foreach (var bootstrap in bootstraps) {
 				foreach (var region in bootstrap.regions.ToArray ()) {
+					if (!Matches (region.Id1, id1) || !Matches (region.Id2, id2) || !Matches (region.Id3, id3))
+						continue;
 					bootstrap.Notifier.DidEnterRegion (region);
 					bootstrap.Notifier.DidDetermineStateForRegion (MonitorNotifier.Inside, region);
 					entered++;
 				}
 			}
 			return entered;
+		}
+
+		static bool Matches (Identifier regionId, Identifier beaconId)
+		{
+			return regionId == null || regionId.Equals (beaconId);
 		}
 
 		public IBootstrapNotifier Notifier { get; private set; }

@@ -4,6 +4,7 @@
 // discover tracking reports it), and the phone enters the museum's beacon region (the beacon
 // library reports it). Each is delivered by the stand-in that the device would drive, on the UI
 // thread; false when nothing on screen takes it.
+using AltBeaconOrg.BoundBeacon;
 using AltBeaconOrg.BoundBeacon.Startup;
 using Com.Teltador.AR.Geo;
 using Com.Teltador.AR.Recognition;
@@ -35,9 +36,10 @@ namespace AndroidHost
 			return Deliver (() => DiscoverCamera.InterestPointInView (Activity, interestPointId));
 		}
 
-		public bool EnterBeaconRegions ()
+		// A beacon with that UUID, major and minor is near.
+		public bool BeaconNear (string uuid, int major, int minor)
 		{
-			return Deliver (() => RegionBootstrap.EnterMonitoredRegions () > 0);
+			return Deliver (() => RegionBootstrap.BeaconNear (Identifier.Parse (uuid), Identifier.FromInt (major), Identifier.FromInt (minor)) > 0);
 		}
 
 		bool Deliver (System.Func<bool> report)

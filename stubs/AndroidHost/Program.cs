@@ -6,8 +6,8 @@
 // What the phone's hardware would report is said by commands too: "marker CRSID [CODE]" (the camera
 // sees that AR marker; with CODE, an AR-logo marker with that pattern), "location LAT LNG" (the
 // GPS finds the phone there), "place LAT LNG" (the place there is tapped on the geo map),
-// "interest [N]" (the camera sees interest point N, default 1, of the discover model), "beacon"
-// (the phone enters the museum's beacon region).
+// "interest [N]" (the camera sees interest point N, default 1, of the discover model), "beacon UUID
+// MAJOR MINOR" (the phone is near a beacon with those identifiers).
 using System;
 using System.Globalization;
 using Xamarin.Forms.Platform.Android;
@@ -17,7 +17,7 @@ namespace AndroidHost
 	static class Program
 	{
 		const string Usage = "Commands: N (tap), type N text, back, menu, swipe, swipe back, answer TEXT, quit; an empty line shows the screen.\n" +
-			"Device: marker CRSID [CODE] (the camera sees an AR marker, with CODE an AR-logo one), location LAT LNG (GPS), place LAT LNG (tap a geo place), interest [N] (discover point in view), beacon (enter the museum's region).";
+			"Device: marker CRSID [CODE] (the camera sees an AR marker, with CODE an AR-logo one), location LAT LNG (GPS), place LAT LNG (tap a geo place), interest [N] (discover point in view), beacon UUID MAJOR MINOR (a beacon is near).";
 
 		static readonly object gate = new object ();
 		static string lastScreen;
@@ -84,8 +84,13 @@ namespace AndroidHost
 							Console.WriteLine ("usage: interest [N]");
 						else if (!phone.InterestPointInView (point))
 							Console.WriteLine ("No discover camera is on screen.");
-					} else if (line == "beacon") {
-						Console.WriteLine (phone.EnterBeaconRegions () ? "The phone is inside the museum's beacon region." : "The app monitors no beacon region.");
+					} else if (line.StartsWith ("beacon ", StringComparison.OrdinalIgnoreCase)) {
+						var parts = line.Substring (7).Split (new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+						int major = 0, minor = 0;
+						if (parts.Length != 3 || !Guid.TryParse (parts [0], out _) || !int.TryParse (parts [1], out major) || !int.TryParse (parts [2], out minor))
+							Console.WriteLine ("usage: beacon UUID MAJOR MINOR");
+						else
+							Console.WriteLine (phone.BeaconNear (parts [0], major, minor) ? "The phone is inside a beacon region that the app monitors." : "The app monitors no region of that beacon.");
 					} else if (line == "back") {
 						phone.Back ();
 					} else if (line == "menu") {

@@ -194,10 +194,10 @@ namespace CalleRel.Tests
             return phone;
         }
 
-        /// <summary>As the phone's `beacon` command: the beacon library enters the regions that the activity monitors.</summary>
+        /// <summary>As the phone's `beacon` command near one of the museum's beacons: the beacon library enters the monitored regions it belongs to.</summary>
         static void EnterMuseum(Phone phone)
         {
-            Assert.True(phone.EnterBeaconRegions());
+            Assert.True(phone.BeaconNear("DBC7183C-7F56-A04D-CA2E-6E74DA0848D4", 1, 7));
         }
     }
 }
