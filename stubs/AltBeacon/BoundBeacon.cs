@@ -5,6 +5,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using Android.Content;
 using Android.Runtime;
 
@@ -17,26 +18,20 @@ namespace AltBeaconOrg.BoundBeacon
 
 		readonly List<BeaconParser> beaconParsers = new List<BeaconParser> ();
 
-		BeaconManager (Context context)
-		{
-			Context = context;
-		}
-
-		public Context Context { get; private set; }
-
 		// One manager per application.
 		public static BeaconManager GetInstanceForApplication (Context context)
 		{
-			return instance ?? (instance = new BeaconManager (context));
+			return instance ?? (instance = new BeaconManager ());
 		}
 
-		public long ForegroundScanPeriod { get; set; } = 1100L;
+		// With nothing scanned, the periods are only kept.
+		public long ForegroundScanPeriod { get; set; }
 
 		public long ForegroundBetweenScanPeriod { get; set; }
 
-		public long BackgroundScanPeriod { get; set; } = 10000L;
+		public long BackgroundScanPeriod { get; set; }
 
-		public long BackgroundBetweenScanPeriod { get; set; } = 300000L;
+		public long BackgroundBetweenScanPeriod { get; set; }
 
 		public IList<BeaconParser> BeaconParsers {
 			get { return beaconParsers; }
@@ -60,11 +55,9 @@ namespace AltBeaconOrg.BoundBeacon
 		{
 		}
 
-		public string Layout { get; private set; }
-
+		// No beacon is ever parsed: the layout is not kept.
 		public BeaconParser SetBeaconLayout (string beaconLayout)
 		{
-			Layout = beaconLayout;
 			return this;
 		}
 	}
@@ -107,25 +100,11 @@ namespace AltBeaconOrg.BoundBeacon
 			return result;
 		}
 
-		string ToHexString ()
-		{
-			var sb = new System.Text.StringBuilder ("0x");
-			foreach (var b in value)
-				sb.Append (b.ToString ("x2"));
-			return sb.ToString ();
-		}
-
-		// As the library writes them: a 2-byte identifier in decimal, a 16-byte one as a lower-case
-		// UUID, any other in lower-case hex.
+		// The app reads back only UUIDs: their hex digits in groups of 8, 4, 4, 4 and 12.
 		public override string ToString ()
 		{
-			if (value.Length == 2)
-				return ToInt ().ToString (CultureInfo.InvariantCulture);
-			if (value.Length == 16) {
-				var hex = ToHexString ().Substring (2);
-				return hex.Substring (0, 8) + "-" + hex.Substring (8, 4) + "-" + hex.Substring (12, 4) + "-" + hex.Substring (16, 4) + "-" + hex.Substring (20);
-			}
-			return ToHexString ();
+			var hex = string.Concat (value.Select (b => b.ToString ("x2")));
+			return hex.Substring (0, 8) + "-" + hex.Substring (8, 4) + "-" + hex.Substring (12, 4) + "-" + hex.Substring (16, 4) + "-" + hex.Substring (20);
 		}
 
 		public override bool Equals (object obj)
@@ -177,11 +156,6 @@ namespace AltBeaconOrg.BoundBeacon
 		public override int GetHashCode ()
 		{
 			return UniqueId == null ? 0 : UniqueId.GetHashCode ();
-		}
-
-		public override string ToString ()
-		{
-			return "id1: " + (Id1 == null ? "null" : Id1.ToString ()) + " id2: " + (Id2 == null ? "null" : Id2.ToString ()) + " id3: " + (Id3 == null ? "null" : Id3.ToString ());
 		}
 	}
 
@@ -277,10 +251,6 @@ namespace AltBeaconOrg.BoundBeacon.Startup
 		}
 
 		public IBootstrapNotifier Notifier { get; private set; }
-
-		public IList<Region> Regions {
-			get { return regions.AsReadOnly (); }
-		}
 	}
 }
 

@@ -83,12 +83,12 @@ namespace Android.Hardware
 		void OnSensorChanged (SensorEvent e);
 	}
 
-	// The sensor service: the sensors exist and listeners are kept, but no reading ever comes.
+	// The sensor service: the sensors exist and listeners may register, but no reading ever comes,
+	// so none is kept.
 	[Register ("android/hardware/SensorManager", DoNotGenerateAcw = true)]
 	public partial class SensorManager : Java.Lang.Object
 	{
 		readonly Dictionary<SensorType, Sensor> sensors = new Dictionary<SensorType, Sensor> ();
-		readonly List<KeyValuePair<ISensorEventListener, Sensor>> listeners = new List<KeyValuePair<ISensorEventListener, Sensor>> ();
 
 		internal SensorManager ()
 		{
@@ -104,17 +104,11 @@ namespace Android.Hardware
 
 		public bool RegisterListener (ISensorEventListener listener, Sensor sensor, [GeneratedEnum] SensorDelay samplingPeriodUs)
 		{
-			if (listener == null || sensor == null)
-				return false;
-			lock (listeners)
-				listeners.Add (new KeyValuePair<ISensorEventListener, Sensor> (listener, sensor));
-			return true;
+			return listener != null && sensor != null;
 		}
 
 		public void UnregisterListener (ISensorEventListener listener)
 		{
-			lock (listeners)
-				listeners.RemoveAll (l => l.Key == listener);
 		}
 
 		// No sensor reads anything here, so there is never a rotation to give: the answer is
