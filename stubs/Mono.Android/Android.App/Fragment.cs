@@ -48,13 +48,5 @@ namespace Android.App
 		public virtual void OnPause ()
 		{
 		}
-
-		public virtual void OnStop ()
-		{
-		}
-
-		public virtual void OnDestroy ()
-		{
-		}
 	}
 }

@@ -24,11 +24,6 @@ namespace Android.Content
 		{
 		}
 
-		public ContextWrapper (Context @base)
-		{
-			BaseContext = @base;
-		}
-
 		protected ContextWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}

@@ -50,11 +50,7 @@ namespace Android.Runtime
 
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) { return 0; }
 
-		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { return 0; }
-
 		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return 0; }
-
-		public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return 0; }
 
 		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod) { return 0; }
 
@@ -75,10 +71,6 @@ namespace Android.Runtime
 		public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return IntPtr.Zero; }
 
 		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod) { return false; }
-
-		public static unsafe bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return false; }
-
-		public static float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod) { return 0; }
 
 		public static unsafe float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return 0; }
 
@@ -181,17 +173,12 @@ namespace Android.Runtime
 
 		// Type queries
 
-		// The JNI name of a bound or generated type comes from its [Register] name; any other type
-		// gets the name Android gives a managed type's generated Java class.
+		// The JNI name of a bound type is its [Register] name, null for a type without one: the JNI
+		// calls that take it answer the default value all the same.
 		public static string GetJniName (Type type)
 		{
-			if (type == null)
-				throw new ArgumentNullException ("type");
 			var register = (RegisterAttribute) Attribute.GetCustomAttribute (type, typeof (RegisterAttribute), false);
-			if (register != null)
-				return register.Name.Replace ('.', '/');
-			string ns = type.Namespace == null ? "" : type.Namespace.ToLowerInvariant ().Replace ('.', '/') + "/";
-			return ns + type.Name.Replace ('+', '_');
+			return register == null ? null : register.Name;
 		}
 
 		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) { return false; }

@@ -50,11 +50,6 @@ namespace Android.Runtime
 		{
 		}
 
-		public static IDictionary FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
-		{
-			return handle == IntPtr.Zero ? null : Java.Lang.Object.GetObject<JavaDictionary> (handle, transfer) as IDictionary;
-		}
-
 		public static IntPtr ToLocalJniHandle (IDictionary dictionary)
 		{
 			return dictionary is IJavaObject peer ? peer.Handle : IntPtr.Zero;
@@ -68,7 +63,7 @@ namespace Android.Runtime
 		{
 		}
 
-		public static new IDictionary<K, V> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+		public static IDictionary<K, V> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
 			return handle == IntPtr.Zero ? null : Java.Lang.Object.GetObject<JavaDictionary<K, V>> (handle, transfer) as IDictionary<K, V>;
 		}

@@ -8,7 +8,6 @@ namespace Android.Runtime
 	{
 		DoNotTransfer = 0,
 		TransferLocalRef = 1,
-		TransferGlobalRef = 2,
 	}
 
 	public partial interface IJavaObject : IDisposable
@@ -24,18 +23,14 @@ namespace Android.Runtime
 			Name = name;
 		}
 
+		// The signature and connector name the Java side of a member; there is none here, so they
+		// are not kept.
 		public RegisterAttribute (string name, string signature, string connector)
 		{
 			Name = name;
-			Signature = signature;
-			Connector = connector;
 		}
 
 		public string Name { get; private set; }
-
-		public string Signature { get; set; }
-
-		public string Connector { get; set; }
 
 		public bool DoNotGenerateAcw { get; set; }
 	}

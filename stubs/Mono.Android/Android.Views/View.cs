@@ -33,10 +33,6 @@ namespace Android.Views
 		protected ViewGroup (Context context) : base (context)
 		{
 		}
-
-		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 
 	[Register ("android/view/LayoutInflater", DoNotGenerateAcw = true)]
@@ -45,10 +41,6 @@ namespace Android.Views
 		protected LayoutInflater (Context context)
 		{
 			Context = context;
-		}
-
-		protected LayoutInflater (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
 		}
 
 		public virtual Context Context { get; private set; }

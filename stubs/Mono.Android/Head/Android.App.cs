@@ -32,7 +32,7 @@ namespace Android.App
 		public virtual ScreenOrientation RequestedOrientation { get; set; }
 
 		public virtual Window Window {
-			get { return window ?? (window = new Window (this)); }
+			get { return window ?? (window = new Window ()); }
 		}
 
 		public virtual void SetContentView (View view)
@@ -74,14 +74,6 @@ namespace Android.App
 		}
 
 		public bool MainLauncher { get; set; }
-
-		public string Label { get; set; }
-
-		public string Icon { get; set; }
-
-		public string Theme { get; set; }
-
-		public string Name { get; set; }
 
 		public ConfigChanges ConfigurationChanges { get; set; }
 
@@ -157,34 +149,22 @@ namespace Android.App
 
 	public enum FragmentTransit
 	{
-		None = 0,
-		FragmentOpen = 4097,
-		FragmentClose = 8194,
 		FragmentFade = 4099,
 	}
 
 	public enum TrimMemory
 	{
-		Complete = 80,
-		Moderate = 60,
-		Background = 40,
-		UiHidden = 20,
-		RunningCritical = 15,
-		RunningLow = 10,
-		RunningModerate = 5,
 	}
 
 	// Runs a committed fragment transaction on the main thread's next turn, as Android does (at once
 	// when there is no main looper): an added fragment goes through OnCreate, OnCreateView (its
 	// view is put into the container of the given id), OnViewCreated, OnActivityCreated, OnStart
-	// and OnResume; a removed one through OnPause, OnStop and OnDestroy. Transactions put on the
-	// back stack are undone by PopBackStackImmediate, which first runs the pending ones.
+	// and OnResume; a removed one through OnPause. Nothing pops a back stack here, so none is kept.
 	[Register ("android/app/FragmentManager", DoNotGenerateAcw = true)]
 	public partial class FragmentManager : Java.Lang.Object
 	{
 		readonly Activity activity;
 		readonly List<Fragment> added = new List<Fragment> ();
-		readonly List<FragmentTransaction> backStack = new List<FragmentTransaction> ();
 		readonly List<FragmentTransaction> pending = new List<FragmentTransaction> ();
 
 		internal FragmentManager (Activity activity)
@@ -196,39 +176,9 @@ namespace Android.App
 			get { return added.AsReadOnly (); }
 		}
 
-		public int BackStackEntryCount {
-			get { return backStack.Count; }
-		}
-
 		public FragmentTransaction BeginTransaction ()
 		{
 			return new FragmentTransaction (this);
-		}
-
-		public Fragment FindFragmentById (int id)
-		{
-			for (int i = added.Count - 1; i >= 0; i--)
-				if (added [i].ContainerId == id)
-					return added [i];
-			return null;
-		}
-
-		// Undoes the last transaction put on the back stack; false when there is none.
-		public bool PopBackStackImmediate ()
-		{
-			ExecutePendingTransactions ();
-			if (backStack.Count == 0)
-				return false;
-			var last = backStack [backStack.Count - 1];
-			backStack.RemoveAt (backStack.Count - 1);
-			for (int i = last.Done.Count - 1; i >= 0; i--) {
-				var op = last.Done [i];
-				if (op.Add)
-					RemoveFragment (op.Fragment);
-				else
-					AddFragment (op.ContainerId, op.Fragment);
-			}
-			return true;
 		}
 
 		// Runs the committed transactions that have not run yet; true when there were any.
@@ -244,7 +194,7 @@ namespace Android.App
 			return true;
 		}
 
-		internal int Schedule (FragmentTransaction transaction)
+		internal void Schedule (FragmentTransaction transaction)
 		{
 			pending.Add (transaction);
 			var main = Android.OS.Looper.MainLooper;
@@ -252,13 +202,6 @@ namespace Android.App
 				ExecutePendingTransactions ();
 			else
 				new Android.OS.Handler (main).Post (() => ExecutePendingTransactions ());
-			if (!transaction.OnBackStack)
-				return -1;
-			int index = backStack.Count - 1;
-			foreach (var waiting in pending)
-				if (waiting.OnBackStack)
-					index++;
-			return index;
 		}
 
 		void Execute (FragmentTransaction transaction)
@@ -267,37 +210,26 @@ namespace Android.App
 				switch (op.Kind) {
 				case FragmentTransaction.OpKind.Add:
 					AddFragment (op.ContainerId, op.Fragment);
-					transaction.Done.Add (new FragmentTransaction.DoneOp { Add = true, Fragment = op.Fragment, ContainerId = op.ContainerId });
 					break;
 				case FragmentTransaction.OpKind.Replace:
 					foreach (var old in added.ToArray ()) {
 						if (old.ContainerId != op.ContainerId || old == op.Fragment)
 							continue;
 						RemoveFragment (old);
-						transaction.Done.Add (new FragmentTransaction.DoneOp { Add = false, Fragment = old, ContainerId = op.ContainerId });
 					}
-					if (!op.Fragment.IsAdded) {
+					if (!op.Fragment.IsAdded)
 						AddFragment (op.ContainerId, op.Fragment);
-						transaction.Done.Add (new FragmentTransaction.DoneOp { Add = true, Fragment = op.Fragment, ContainerId = op.ContainerId });
-					}
 					break;
 				case FragmentTransaction.OpKind.Remove:
-					if (op.Fragment.IsAdded) {
-						int containerId = op.Fragment.ContainerId;
+					if (op.Fragment.IsAdded)
 						RemoveFragment (op.Fragment);
-						transaction.Done.Add (new FragmentTransaction.DoneOp { Add = false, Fragment = op.Fragment, ContainerId = containerId });
-					}
 					break;
 				}
 			}
-			if (transaction.OnBackStack)
-				backStack.Add (transaction);
 		}
 
 		void AddFragment (int containerId, Fragment fragment)
 		{
-			if (fragment.IsAdded)
-				throw new Java.Lang.IllegalStateException ("Fragment already added: " + fragment);
 			added.Add (fragment);
 			fragment.ContainerId = containerId;
 			fragment.Activity = activity;
@@ -322,11 +254,9 @@ namespace Android.App
 		void RemoveFragment (Fragment fragment)
 		{
 			fragment.OnPause ();
-			fragment.OnStop ();
 			var view = fragment.View;
 			if (view != null && view.Parent is ViewGroup parent)
 				parent.RemoveView (view);
-			fragment.OnDestroy ();
 			fragment.View = null;
 			fragment.IsAdded = false;
 			added.Remove (fragment);
@@ -345,18 +275,8 @@ namespace Android.App
 			public Fragment Fragment;
 		}
 
-		internal struct DoneOp
-		{
-			public bool Add;
-			public int ContainerId;
-			public Fragment Fragment;
-		}
-
 		readonly FragmentManager manager;
 		internal readonly List<Op> Ops = new List<Op> ();
-		internal readonly List<DoneOp> Done = new List<DoneOp> ();
-		internal bool OnBackStack;
-		bool committed;
 
 		internal FragmentTransaction (FragmentManager manager)
 		{
@@ -386,18 +306,17 @@ namespace Android.App
 			return this;
 		}
 
+		// Nothing pops a back stack here, so the transaction is not put on one.
 		public FragmentTransaction AddToBackStack (string name)
 		{
-			OnBackStack = true;
 			return this;
 		}
 
+		// No back stack entry is made, so the answer is negative, as for a transaction without one.
 		public int Commit ()
 		{
-			if (committed)
-				throw new Java.Lang.IllegalStateException ("commit already called");
-			committed = true;
-			return manager.Schedule (this);
+			manager.Schedule (this);
+			return -1;
 		}
 	}
 }

@@ -69,91 +69,60 @@ namespace Android.Content
 		}
 	}
 
-	// The content resolver of the device: it keeps what is inserted in memory, by table.
+	// The content resolver of the device: nothing reads a content provider here, so what is
+	// inserted is not kept and names no row.
 	[Register ("android/content/ContentResolver", DoNotGenerateAcw = true)]
 	public partial class ContentResolver : Java.Lang.Object
 	{
 		internal static readonly ContentResolver ForDevice = new ContentResolver ();
 
-		readonly Dictionary<string, List<ContentValues>> tables = new Dictionary<string, List<ContentValues>> ();
-
 		public Android.Net.Uri Insert (Android.Net.Uri url, ContentValues values)
 		{
-			lock (tables) {
-				List<ContentValues> rows;
-				if (!tables.TryGetValue (url.ToString (), out rows))
-					tables [url.ToString ()] = rows = new List<ContentValues> ();
-				rows.Add (values);
-				return Android.Net.Uri.Parse (url + "/" + rows.Count);
-			}
+			return null;
 		}
 	}
 
+	// The values of a row to insert: the content resolver keeps none, so neither does this.
 	[Register ("android/content/ContentValues", DoNotGenerateAcw = true)]
 	public sealed partial class ContentValues : Java.Lang.Object
 	{
-		readonly Dictionary<string, object> values = new Dictionary<string, object> ();
-
 		public ContentValues ()
 		{
 		}
 
 		public void Put (string key, string value)
 		{
-			values [key] = value;
 		}
 
 		public void Put (string key, long value)
 		{
-			values [key] = value;
-		}
-
-		public object Get (string key)
-		{
-			object value;
-			return values.TryGetValue (key, out value) ? value : null;
 		}
 	}
 
+	// An intent: no activity is started with one here, so nothing it is given is kept.
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
 	public partial class Intent : Java.Lang.Object
 	{
 		public const string ActionSend = "android.intent.action.SEND";
-		public const string ActionView = "android.intent.action.VIEW";
 		public const string ExtraText = "android.intent.extra.TEXT";
-
-		readonly Dictionary<string, string> extras = new Dictionary<string, string> ();
 
 		public Intent ()
 		{
 		}
 
-		public string Action { get; private set; }
-
-		public string Type { get; private set; }
-
 		public Intent SetAction (string action)
 		{
-			Action = action;
 			return this;
 		}
 
 		public Intent SetType (string type)
 		{
-			Type = type;
 			return this;
 		}
 
 		public Intent PutExtra (string name, string value)
 		{
-			extras [name] = value;
 			return this;
-		}
-
-		public string GetStringExtra (string name)
-		{
-			string value;
-			return extras.TryGetValue (name, out value) ? value : null;
 		}
 	}
 
@@ -162,13 +131,7 @@ namespace Android.Content
 	{
 		public ComponentName (string pkg, string cls)
 		{
-			PackageName = pkg;
-			ClassName = cls;
 		}
-
-		public string PackageName { get; private set; }
-
-		public string ClassName { get; private set; }
 	}
 
 	public partial class DialogClickEventArgs : EventArgs
@@ -192,8 +155,6 @@ namespace Android.Content.PM
 
 	public enum ScreenOrientation
 	{
-		Unspecified = -1,
-		Landscape = 0,
 		Portrait = 1,
 	}
 
@@ -218,40 +179,26 @@ namespace Android.Content.Res
 
 		public System.IO.Stream Open (string fileName)
 		{
-			var path = System.IO.Path.Combine (Root, fileName);
-			if (!System.IO.File.Exists (path))
-				throw new Java.IO.FileNotFoundException (fileName);
-			return System.IO.File.OpenRead (path);
-		}
-
-		public string[] List (string path)
-		{
-			var dir = System.IO.Path.Combine (Root, path);
-			if (!Directory.Exists (dir))
-				return new string [0];
-			return Directory.GetFileSystemEntries (dir).Select (System.IO.Path.GetFileName).OrderBy (n => n, StringComparer.Ordinal).ToArray ();
+			return System.IO.File.OpenRead (System.IO.Path.Combine (Root, fileName));
 		}
 	}
 
+	// A tint: nothing draws here, so it keeps no colour.
 	[Register ("android/content/res/ColorStateList", DoNotGenerateAcw = true)]
 	public partial class ColorStateList : Java.Lang.Object
 	{
-		ColorStateList (Android.Graphics.Color color)
+		ColorStateList ()
 		{
-			DefaultColor = color.ToArgb ();
 		}
-
-		public int DefaultColor { get; private set; }
 
 		public static ColorStateList ValueOf (Android.Graphics.Color color)
 		{
-			return new ColorStateList (color);
+			return new ColorStateList ();
 		}
 	}
 
 	public enum Orientation
 	{
-		Undefined = 0,
 		Portrait = 1,
 		Landscape = 2,
 	}
@@ -291,7 +238,7 @@ namespace Android.Content.Res
 			var value = name == null || strings == null ? null :
 				strings.Root.Elements ("string").FirstOrDefault (e => (string) e.Attribute ("name") == name);
 			if (value == null)
-				throw new NotFoundException ("String resource ID #0x" + id.ToString ("x"));
+				throw new NotFoundException ("no string " + id + " in the app's strings.xml");
 			return value.Value.Replace ("\\n", "\n").Replace ("\\'", "'").Replace ("\\\"", "\"");
 		}
 

@@ -15,10 +15,7 @@ namespace Android
 		{
 			public const string AccessCoarseLocation = "android.permission.ACCESS_COARSE_LOCATION";
 			public const string AccessFineLocation = "android.permission.ACCESS_FINE_LOCATION";
-			public const string Bluetooth = "android.permission.BLUETOOTH";
-			public const string BluetoothAdmin = "android.permission.BLUETOOTH_ADMIN";
 			public const string Camera = "android.permission.CAMERA";
-			public const string Internet = "android.permission.INTERNET";
 			public const string ReadExternalStorage = "android.permission.READ_EXTERNAL_STORAGE";
 			public const string WakeLock = "android.permission.WAKE_LOCK";
 			public const string WriteExternalStorage = "android.permission.WRITE_EXTERNAL_STORAGE";
@@ -36,18 +33,11 @@ namespace Android.Hardware
 
 	public enum SensorDelay
 	{
-		Fastest = 0,
 		Game = 1,
-		Ui = 2,
-		Normal = 3,
 	}
 
 	public enum SensorStatus
 	{
-		Unreliable = 0,
-		AccuracyLow = 1,
-		AccuracyMedium = 2,
-		AccuracyHigh = 3,
 	}
 
 	[Register ("android/hardware/Sensor", DoNotGenerateAcw = true)]
@@ -61,13 +51,12 @@ namespace Android.Hardware
 		public SensorType Type { get; private set; }
 	}
 
+	// A sensor reading: no sensor reports here, so none is ever made.
 	[Register ("android/hardware/SensorEvent", DoNotGenerateAcw = true)]
 	public partial class SensorEvent : Java.Lang.Object
 	{
-		public SensorEvent (Sensor sensor, IList<float> values)
+		SensorEvent ()
 		{
-			Sensor = sensor;
-			Values = values;
 		}
 
 		public Sensor Sensor { get; private set; }
@@ -132,10 +121,7 @@ namespace Android.Locations
 	{
 		public Location (string provider)
 		{
-			Provider = provider;
 		}
-
-		public string Provider { get; private set; }
 
 		public virtual double Latitude { get; set; }
 
@@ -208,10 +194,7 @@ namespace Android.OS
 {
 	public enum BuildVersionCodes
 	{
-		Lollipop = 21,
 		M = 23,
-		N = 24,
-		O = 26,
 		P = 28,
 	}
 
@@ -230,9 +213,6 @@ namespace Android.OS
 	public partial class Environment
 	{
 		public static string DirectoryPictures { get { return "Pictures"; } }
-		public static string DirectoryMusic { get { return "Music"; } }
-		public static string DirectoryDocuments { get { return "Documents"; } }
-		public static string DirectoryDownloads { get { return "Download"; } }
 
 		public static Java.IO.File ExternalStorageDirectory {
 			get { return new Java.IO.File (System.IO.Path.Combine (Android.App.DeviceFolder.Path, "sdcard")); }
@@ -250,7 +230,6 @@ namespace Android.Opengl
 	public partial class GLES20
 	{
 		public const int GlDepthBufferBit = 256;
-		public const int GlStencilBufferBit = 1024;
 		public const int GlColorBufferBit = 16384;
 	}
 }
@@ -261,10 +240,6 @@ namespace Android.Provider
 	{
 		public sealed partial class Images
 		{
-			public partial interface IImageColumns
-			{
-			}
-
 			public static partial class ImageColumns
 			{
 				public const string Data = "_data";
@@ -307,8 +282,6 @@ namespace Android.Util
 		public static int Debug (string tag, string msg) { return Write ("D", tag, msg); }
 		public static int Error (string tag, string msg) { return Write ("E", tag, msg); }
 		public static int Info (string tag, string msg) { return Write ("I", tag, msg); }
-		public static int Warn (string tag, string msg) { return Write ("W", tag, msg); }
-		public static int Verbose (string tag, string msg) { return Write ("V", tag, msg); }
 	}
 }
 

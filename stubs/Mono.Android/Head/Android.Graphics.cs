@@ -27,24 +27,8 @@ namespace Android.Graphics
 		{
 		}
 
-		public byte A { get { return (byte) (argb >> 24); } }
-		public byte R { get { return (byte) (argb >> 16); } }
-		public byte G { get { return (byte) (argb >> 8); } }
-		public byte B { get { return (byte) argb; } }
-
-		public int ToArgb ()
-		{
-			return argb;
-		}
-
-		public static Color Black { get { return new Color (0, 0, 0); } }
 		public static Color White { get { return new Color (255, 255, 255); } }
 		public static Color Transparent { get { return new Color (0, 0, 0, 0); } }
-
-		public static Color Argb (int alpha, int red, int green, int blue)
-		{
-			return new Color (red, green, blue, alpha);
-		}
 
 		// "#RRGGBB" or "#AARRGGBB"; anything else is refused as on Android.
 		public static Color ParseColor (string colorString)
@@ -58,12 +42,7 @@ namespace Android.Graphics
 					return new Color (unchecked ((int) value));
 				}
 			}
-			throw new Java.Lang.IllegalArgumentException ("Unknown color");
-		}
-
-		public static implicit operator int (Color color)
-		{
-			return color.argb;
+			throw new Java.Lang.IllegalArgumentException ("not a #RRGGBB or #AARRGGBB colour: " + colorString);
 		}
 
 		public override string ToString ()
@@ -134,8 +113,6 @@ namespace Android.Graphics
 			}
 
 			public static CompressFormat Jpeg { get; } = new CompressFormat (SKEncodedImageFormat.Jpeg);
-			public static CompressFormat Png { get; } = new CompressFormat (SKEncodedImageFormat.Png);
-			public static CompressFormat Webp { get; } = new CompressFormat (SKEncodedImageFormat.Webp);
 		}
 	}
 
@@ -149,6 +126,7 @@ namespace Android.Graphics
 		}
 	}
 
+	// A paint: nothing draws here, so its style is not kept.
 	[Register ("android/graphics/Paint", DoNotGenerateAcw = true)]
 	public partial class Paint : Java.Lang.Object
 	{
@@ -156,15 +134,10 @@ namespace Android.Graphics
 		{
 		}
 
-		public int Alpha { get; set; } = 255;
-
-		public Color Color { get; set; } = Color.Black;
-
-		public Style CurrentStyle { get; private set; } = Style.Fill;
+		public int Alpha { get; set; }
 
 		public void SetStyle (Style style)
 		{
-			CurrentStyle = style;
 		}
 
 		[Register ("android/graphics/Paint$Style", DoNotGenerateAcw = true)]
@@ -174,9 +147,7 @@ namespace Android.Graphics
 			{
 			}
 
-			public static Style Fill { get; } = new Style ();
 			public static Style Stroke { get; } = new Style ();
-			public static Style FillAndStroke { get; } = new Style ();
 		}
 	}
 
@@ -191,37 +162,19 @@ namespace Android.Graphics
 			}
 
 			public static Mode SrcAtop { get; } = new Mode ();
-			public static Mode SrcIn { get; } = new Mode ();
-			public static Mode Multiply { get; } = new Mode ();
 		}
 	}
 }
 
 namespace Android.Graphics.Drawables
 {
+	// The drawables: nothing draws here, so what they are given is not kept.
 	[Register ("android/graphics/drawable/Drawable", DoNotGenerateAcw = true)]
 	public abstract partial class Drawable : Java.Lang.Object
 	{
-		public Color? ColorFilterColor { get; private set; }
-
-		public PorterDuff.Mode ColorFilterMode { get; private set; }
-
 		public void SetColorFilter (Color color, PorterDuff.Mode mode)
 		{
-			ColorFilterColor = color;
-			ColorFilterMode = mode;
 		}
-	}
-
-	[Register ("android/graphics/drawable/ColorDrawable", DoNotGenerateAcw = true)]
-	public partial class ColorDrawable : Drawable
-	{
-		public ColorDrawable (Color color)
-		{
-			Color = color;
-		}
-
-		public Color Color { get; set; }
 	}
 
 	[Register ("android/graphics/drawable/GradientDrawable", DoNotGenerateAcw = true)]
@@ -231,21 +184,12 @@ namespace Android.Graphics.Drawables
 		{
 		}
 
-		public Color Color { get; private set; }
-
-		public int StrokeWidth { get; private set; }
-
-		public Color StrokeColor { get; private set; }
-
 		public void SetColor (Color color)
 		{
-			Color = color;
 		}
 
 		public void SetStroke (int width, Color color)
 		{
-			StrokeWidth = width;
-			StrokeColor = color;
 		}
 	}
 
@@ -254,10 +198,7 @@ namespace Android.Graphics.Drawables
 	{
 		public ShapeDrawable (Shapes.Shape shape)
 		{
-			Shape = shape;
 		}
-
-		public Shapes.Shape Shape { get; private set; }
 
 		public Paint Paint { get; } = new Paint ();
 	}

@@ -13,14 +13,10 @@ namespace Android.Runtime
 {
 	public static partial class Extensions
 	{
+		// No Java VM: the instance is already of the managed type asked for, or the cast fails.
 		public static TResult JavaCast<TResult> (this IJavaObject instance) where TResult : class, IJavaObject
 		{
-			if (instance == null)
-				return null;
-			var result = instance as TResult;
-			if (result == null)
-				throw new InvalidCastException ("Unable to convert instance of type '" + instance.GetType ().FullName + "' to type '" + typeof (TResult).FullName + "'.");
-			return result;
+			return (TResult) instance;
 		}
 	}
 

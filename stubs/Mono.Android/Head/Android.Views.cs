@@ -40,10 +40,6 @@ namespace Android.Views
 
 		public virtual ColorStateList BackgroundTintList { get; set; }
 
-		public int MeasuredWidth { get; private set; }
-
-		public int MeasuredHeight { get; private set; }
-
 		public int Left { get; private set; }
 
 		public int Top { get; private set; }
@@ -51,14 +47,6 @@ namespace Android.Views
 		public int Right { get; private set; }
 
 		public int Bottom { get; private set; }
-
-		public int Width {
-			get { return Right - Left; }
-		}
-
-		public int Height {
-			get { return Bottom - Top; }
-		}
 
 		public bool IsAttachedToWindow { get; private set; }
 
@@ -74,8 +62,6 @@ namespace Android.Views
 				return false;
 			}
 		}
-
-		public Animation Animation { get; private set; }
 
 		public event EventHandler Click;
 
@@ -103,11 +89,10 @@ namespace Android.Views
 			return id == Id ? this : null;
 		}
 
-		// The animation runs for its duration; its start and end events come on the thread that
-		// started it, as on Android.
+		// The animation runs for its duration; its end event comes on the thread that started it,
+		// as on Android.
 		public void StartAnimation (Animation animation)
 		{
-			Animation = animation;
 			animation.Run (SynchronizationContext.Current);
 		}
 
@@ -118,15 +103,9 @@ namespace Android.Views
 				parent.MoveToFront (this);
 		}
 
+		// Nothing reads a measured size here: Layout alone places the view.
 		public void Measure (int widthMeasureSpec, int heightMeasureSpec)
 		{
-			OnMeasure (widthMeasureSpec, heightMeasureSpec);
-		}
-
-		protected virtual void OnMeasure (int widthMeasureSpec, int heightMeasureSpec)
-		{
-			MeasuredWidth = MeasureSpec.GetSize (widthMeasureSpec);
-			MeasuredHeight = MeasureSpec.GetSize (heightMeasureSpec);
 		}
 
 		public void Layout (int l, int t, int r, int b)
@@ -146,11 +125,6 @@ namespace Android.Views
 		public void SetBackgroundDrawable (Drawable background)
 		{
 			Background = background;
-		}
-
-		public void DispatchConfigurationChanged (Configuration newConfig)
-		{
-			OnConfigurationChanged (newConfig);
 		}
 
 		protected virtual void OnConfigurationChanged (Configuration newConfig)
@@ -189,21 +163,10 @@ namespace Android.Views
 		[Register ("android/view/View$MeasureSpec", DoNotGenerateAcw = true)]
 		public partial class MeasureSpec : Java.Lang.Object
 		{
-			const int ModeMask = 0x3 << 30;
-
+			// Measure keeps nothing, so a spec need carry nothing.
 			public static int MakeMeasureSpec (int size, [GeneratedEnum] MeasureSpecMode mode)
 			{
-				return (size & ~ModeMask) | ((int) mode & ModeMask);
-			}
-
-			public static int GetSize (int measureSpec)
-			{
-				return measureSpec & ~ModeMask;
-			}
-
-			public static MeasureSpecMode GetMode (int measureSpec)
-			{
-				return (MeasureSpecMode) (measureSpec & ModeMask);
+				return 0;
 			}
 		}
 	}
@@ -218,15 +181,6 @@ namespace Android.Views
 
 		public IList<View> Children {
 			get { return children.AsReadOnly (); }
-		}
-
-		public int ChildCount {
-			get { return children.Count; }
-		}
-
-		public View GetChildAt (int index)
-		{
-			return index >= 0 && index < children.Count ? children [index] : null;
 		}
 
 		public virtual void AddView (View child)
@@ -244,12 +198,6 @@ namespace Android.Views
 			view.Parent = null;
 			if (view.IsAttachedToWindow)
 				view.DispatchAttachedToWindow (false);
-		}
-
-		public virtual void RemoveAllViews ()
-		{
-			foreach (var child in children.ToArray ())
-				RemoveView (child);
 		}
 
 		internal void MoveToFront (View child)
@@ -270,21 +218,15 @@ namespace Android.Views
 			return null;
 		}
 
+		// Layout parameters: Layout alone places a view here, so they keep nothing.
 		[Register ("android/view/ViewGroup$LayoutParams", DoNotGenerateAcw = true)]
 		public partial class LayoutParams : Java.Lang.Object
 		{
 			public const int MatchParent = -1;
-			public const int WrapContent = -2;
 
 			public LayoutParams (int width, int height)
 			{
-				Width = width;
-				Height = height;
 			}
-
-			public int Width { get; set; }
-
-			public int Height { get; set; }
 		}
 
 		[Register ("android/view/ViewGroup$MarginLayoutParams", DoNotGenerateAcw = true)]
@@ -306,18 +248,13 @@ namespace Android.Views
 			var name = AppResources.GetName ("Layout", resource);
 			var layout = name == null ? null : AppResources.Load ("layout/" + name + ".xml");
 			if (layout == null)
-				throw new Resources.NotFoundException ("Resource ID #0x" + resource.ToString ("x"));
+				throw new Resources.NotFoundException ("no layout file for layout " + resource + " in the app");
 			var view = Create (layout.Root);
 			if (root != null && attachToRoot) {
 				root.AddView (view);
 				return root;
 			}
 			return view;
-		}
-
-		public View Inflate (int resource, ViewGroup root)
-		{
-			return Inflate (resource, root, root != null);
 		}
 
 		static readonly XNamespace AndroidNs = "http://schemas.android.com/apk/res/android";
@@ -378,34 +315,22 @@ namespace Android.Views
 		{
 		}
 
-		public bool IsOpaque { get; private set; }
-
+		// Nothing draws here, so whether the view is opaque is not kept.
 		public virtual void SetOpaque (bool opaque)
 		{
-			IsOpaque = opaque;
 		}
 	}
 
+	// The activity's window: there is no screen to keep on, so its flags are not kept.
 	[Register ("android/view/Window", DoNotGenerateAcw = true)]
 	public partial class Window : Java.Lang.Object
 	{
-		internal Window (Context context)
+		internal Window ()
 		{
-			Context = context;
 		}
-
-		public Context Context { get; private set; }
-
-		public WindowManagerFlags Flags { get; private set; }
 
 		public void SetFlags (WindowManagerFlags flags, WindowManagerFlags mask)
 		{
-			Flags = (Flags & ~mask) | (flags & mask);
-		}
-
-		public void AddFlags (WindowManagerFlags flags)
-		{
-			SetFlags (flags, flags);
 		}
 	}
 
@@ -445,15 +370,12 @@ namespace Android.Views
 
 	public enum MeasureSpecMode
 	{
-		Unspecified = 0,
 		Exactly = 1073741824,
-		AtMost = -2147483648,
 	}
 
 	[Flags]
 	public enum GravityFlags
 	{
-		NoGravity = 0,
 		Center = 17,
 	}
 
@@ -461,7 +383,6 @@ namespace Android.Views
 	public enum WindowManagerFlags
 	{
 		KeepScreenOn = 128,
-		Fullscreen = 1024,
 	}
 
 	public enum SurfaceOrientation
@@ -475,10 +396,10 @@ namespace Android.Views
 
 namespace Android.Views.Animations
 {
+	// An animation's pace: no animation is drawn here, so none is asked for.
 	[Register ("android/view/animation/Interpolator", "", "Android.Views.Animations.IInterpolatorInvoker")]
 	public partial interface IInterpolator : IJavaObject
 	{
-		float GetInterpolation (float input);
 	}
 
 	[Register ("android/view/animation/Animation", DoNotGenerateAcw = true)]
@@ -488,30 +409,17 @@ namespace Android.Views.Animations
 
 		public long Duration { get; set; }
 
-		public event EventHandler<AnimationStartEventArgs> AnimationStart;
-
 		public event EventHandler<AnimationEndEventArgs> AnimationEnd;
 
-		// Starts now and ends after its duration, on the given thread when there is one.
+		// Ends after its duration, on the given thread when there is one.
 		internal void Run (SynchronizationContext context)
 		{
-			AnimationStart?.Invoke (this, new AnimationStartEventArgs (this));
 			Task.Delay (TimeSpan.FromMilliseconds (Math.Max (0, Duration))).ContinueWith (_ => {
 				if (context != null)
 					context.Post (s => AnimationEnd?.Invoke (this, new AnimationEndEventArgs (this)), null);
 				else
 					AnimationEnd?.Invoke (this, new AnimationEndEventArgs (this));
 			});
-		}
-
-		public partial class AnimationStartEventArgs : EventArgs
-		{
-			public AnimationStartEventArgs (Animation animation)
-			{
-				Animation = animation;
-			}
-
-			public Animation Animation { get; private set; }
 		}
 
 		public partial class AnimationEndEventArgs : EventArgs
@@ -528,15 +436,10 @@ namespace Android.Views.Animations
 	[Register ("android/view/animation/AlphaAnimation", DoNotGenerateAcw = true)]
 	public partial class AlphaAnimation : Animation
 	{
+		// Nothing is drawn here, so the alphas are not kept: the animation only takes its time.
 		public AlphaAnimation (float fromAlpha, float toAlpha)
 		{
-			FromAlpha = fromAlpha;
-			ToAlpha = toAlpha;
 		}
-
-		public float FromAlpha { get; private set; }
-
-		public float ToAlpha { get; private set; }
 	}
 
 	[Register ("android/view/animation/AccelerateInterpolator", DoNotGenerateAcw = true)]
@@ -544,11 +447,6 @@ namespace Android.Views.Animations
 	{
 		public AccelerateInterpolator ()
 		{
-		}
-
-		public float GetInterpolation (float input)
-		{
-			return input * input;
 		}
 	}
 }

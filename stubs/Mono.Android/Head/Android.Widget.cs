@@ -17,18 +17,13 @@ namespace Android.Widget
 
 		public virtual string Text { get; set; } = string.Empty;
 
-		public Color CurrentTextColor { get; private set; } = Color.Black;
-
-		public int MaxLines { get; private set; } = int.MaxValue;
-
+		// Nothing draws the text here, so its colour and line count are not kept.
 		public virtual void SetTextColor (Color color)
 		{
-			CurrentTextColor = color;
 		}
 
 		public virtual void SetMaxLines (int maxLines)
 		{
-			MaxLines = maxLines;
 		}
 	}
 
@@ -57,12 +52,9 @@ namespace Android.Widget
 		{
 		}
 
-		// The drawable resource shown; 0 for none.
-		public int ImageResource { get; private set; }
-
+		// Nothing draws the image here, so it is not kept.
 		public virtual void SetImageResource (int resId)
 		{
-			ImageResource = resId;
 		}
 	}
 
@@ -84,16 +76,9 @@ namespace Android.Widget
 		[Register ("android/widget/FrameLayout$LayoutParams", DoNotGenerateAcw = true)]
 		public new partial class LayoutParams : ViewGroup.MarginLayoutParams
 		{
-			public LayoutParams (int width, int height) : base (width, height)
-			{
-			}
-
 			public LayoutParams (int width, int height, [GeneratedEnum] GravityFlags gravity) : base (width, height)
 			{
-				Gravity = gravity;
 			}
-
-			public GravityFlags Gravity { get; set; }
 		}
 	}
 
@@ -110,14 +95,6 @@ namespace Android.Widget
 			public LayoutParams (int width, int height) : base (width, height)
 			{
 			}
-		}
-	}
-
-	[Register ("android/widget/LinearLayout", DoNotGenerateAcw = true)]
-	public partial class LinearLayout : ViewGroup
-	{
-		public LinearLayout (Context context) : base (context)
-		{
 		}
 	}
 }

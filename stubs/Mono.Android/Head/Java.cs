@@ -19,16 +19,6 @@ namespace Java.IO
 			path = pathname;
 		}
 
-		public File (File parent, string child)
-		{
-			path = System.IO.Path.Combine (parent.path, child);
-		}
-
-		public File (string parent, string child)
-		{
-			path = System.IO.Path.Combine (parent, child);
-		}
-
 		public string Path {
 			get { return path; }
 		}
@@ -37,17 +27,9 @@ namespace Java.IO
 			get { return System.IO.Path.GetFullPath (path); }
 		}
 
-		public string Name {
-			get { return System.IO.Path.GetFileName (path); }
-		}
-
 		public bool Exists ()
 		{
 			return System.IO.File.Exists (path) || Directory.Exists (path);
-		}
-
-		public bool IsDirectory {
-			get { return Directory.Exists (path); }
 		}
 
 		public bool Mkdirs ()
@@ -64,29 +46,9 @@ namespace Java.IO
 			}
 		}
 
-		public bool Mkdir ()
-		{
-			if (Exists () || !Directory.Exists (System.IO.Path.GetDirectoryName (AbsolutePath)))
-				return false;
-			return Mkdirs ();
-		}
-
 		public long Length ()
 		{
 			return System.IO.File.Exists (path) ? new FileInfo (path).Length : 0L;
-		}
-
-		public bool Delete ()
-		{
-			if (System.IO.File.Exists (path)) {
-				System.IO.File.Delete (path);
-				return true;
-			}
-			if (Directory.Exists (path) && Directory.GetFileSystemEntries (path).Length == 0) {
-				Directory.Delete (path);
-				return true;
-			}
-			return false;
 		}
 
 		public override string ToString ()
@@ -98,10 +60,6 @@ namespace Java.IO
 	[Register ("java/io/IOException", DoNotGenerateAcw = true)]
 	public partial class IOException : Java.Lang.Exception
 	{
-		public IOException ()
-		{
-		}
-
 		public IOException (string message) : base (message)
 		{
 		}
@@ -118,25 +76,13 @@ namespace Java.IO
 	[Register ("java/io/InputStream", DoNotGenerateAcw = true)]
 	public abstract partial class InputStream : Java.Lang.Object
 	{
-		public abstract int Read ();
-
 		// The number of bytes read, or -1 at the end of the stream.
 		public virtual int Read (byte[] b)
 		{
 			return Read (b, 0, b.Length);
 		}
 
-		public virtual int Read (byte[] b, int off, int len)
-		{
-			int i = 0;
-			for (; i < len; i++) {
-				int c = Read ();
-				if (c == -1)
-					break;
-				b [off + i] = (byte) c;
-			}
-			return i == 0 && len > 0 ? -1 : i;
-		}
+		public abstract int Read (byte[] b, int off, int len);
 
 		public virtual void Close ()
 		{
@@ -146,18 +92,7 @@ namespace Java.IO
 	[Register ("java/io/OutputStream", DoNotGenerateAcw = true)]
 	public abstract partial class OutputStream : Java.Lang.Object
 	{
-		public abstract void Write (int b);
-
-		public virtual void Write (byte[] b)
-		{
-			Write (b, 0, b.Length);
-		}
-
-		public virtual void Write (byte[] b, int off, int len)
-		{
-			for (int i = 0; i < len; i++)
-				Write (b [off + i]);
-		}
+		public abstract void Write (byte[] b, int off, int len);
 
 		public virtual void Flush ()
 		{
@@ -179,18 +114,7 @@ namespace Java.IO
 
 		public FileInputStream (string name)
 		{
-			try {
-				stream = new FileStream (name, FileMode.Open, FileAccess.Read);
-			} catch (System.IO.IOException e) {
-				throw new FileNotFoundException (name + ": " + e.Message);
-			} catch (UnauthorizedAccessException e) {
-				throw new FileNotFoundException (name + ": " + e.Message);
-			}
-		}
-
-		public override int Read ()
-		{
-			return stream.ReadByte ();
+			stream = new FileStream (name, FileMode.Open, FileAccess.Read);
 		}
 
 		public override int Read (byte[] b, int off, int len)
@@ -212,24 +136,9 @@ namespace Java.IO
 	{
 		readonly FileStream stream;
 
-		public FileOutputStream (File file) : this (file.Path)
-		{
-		}
-
 		public FileOutputStream (string name)
 		{
-			try {
-				stream = new FileStream (name, FileMode.Create, FileAccess.Write);
-			} catch (System.IO.IOException e) {
-				throw new FileNotFoundException (name + ": " + e.Message);
-			} catch (UnauthorizedAccessException e) {
-				throw new FileNotFoundException (name + ": " + e.Message);
-			}
-		}
-
-		public override void Write (int b)
-		{
-			stream.WriteByte ((byte) b);
+			stream = new FileStream (name, FileMode.Create, FileAccess.Write);
 		}
 
 		public override void Write (byte[] b, int off, int len)
@@ -297,19 +206,7 @@ namespace Java.Lang
 	[Register ("java/lang/RuntimeException", DoNotGenerateAcw = true)]
 	public partial class RuntimeException : Exception
 	{
-		public RuntimeException ()
-		{
-		}
-
 		public RuntimeException (string message) : base (message)
-		{
-		}
-	}
-
-	[Register ("java/lang/IllegalStateException", DoNotGenerateAcw = true)]
-	public partial class IllegalStateException : RuntimeException
-	{
-		public IllegalStateException (string message) : base (message)
 		{
 		}
 	}
@@ -371,7 +268,7 @@ namespace Java.Lang
 		{
 			double value;
 			if (s == null || !double.TryParse (s.Trim (), NumberStyles.Float, CultureInfo.InvariantCulture, out value))
-				throw new NumberFormatException (s == null ? "null" : "For input string: \"" + s + "\"");
+				throw new NumberFormatException ("not a number: " + s);
 			return value;
 		}
 	}
@@ -379,19 +276,12 @@ namespace Java.Lang
 
 namespace Java.Text
 {
+	// A number format: the app makes one and formats nothing with it, so the pattern is not kept.
 	[Register ("java/text/DecimalFormat", DoNotGenerateAcw = true)]
 	public partial class DecimalFormat : Java.Lang.Object
 	{
 		public DecimalFormat (string pattern)
 		{
-			Pattern = pattern;
-		}
-
-		public string Pattern { get; private set; }
-
-		public string Format (double number)
-		{
-			return number.ToString (Pattern, CultureInfo.InvariantCulture);
 		}
 	}
 }
@@ -410,10 +300,6 @@ namespace Java.Util
 			Country = country ?? "";
 		}
 
-		public Locale (string language) : this (language, "")
-		{
-		}
-
 		public string Language { get; private set; }
 
 		public string Country { get; private set; }
@@ -429,11 +315,6 @@ namespace Java.Util
 				return defaultLocale;
 			}
 			set { defaultLocale = value; }
-		}
-
-		public static void SetDefault (Locale newLocale)
-		{
-			defaultLocale = newLocale;
 		}
 
 		public override string ToString ()
@@ -487,8 +368,6 @@ namespace Java.Util.Regex
 
 		public string Group (int group)
 		{
-			if (match == null || !match.Success)
-				throw new Java.Lang.IllegalStateException ("No match found");
 			var g = match.Groups [group];
 			return g.Success ? g.Value : null;
 		}

@@ -4,8 +4,5 @@ namespace Java.Interop
 {
 	public partial interface IJavaPeerable
 	{
-		JniObjectReference PeerReference { get; }
-
-		JniPeerMembers JniPeerMembers { get; }
 	}
 }

@@ -1,29 +1,18 @@
-// Stand-in for Java.Interop's JniObjectReference, JniObjectReferenceType and JniArgumentValue (part
-// of the Android platform, Mono.Android): a JNI reference and a JNI call argument.
+// Stand-in for Java.Interop's JniObjectReference and JniArgumentValue (part of the Android platform,
+// Mono.Android): a JNI reference and a JNI call argument.
 using System;
 using System.Runtime.InteropServices;
 
 namespace Java.Interop
 {
-	public enum JniObjectReferenceType
-	{
-		Invalid = 0,
-		Local = 1,
-		Global = 2,
-		WeakGlobal = 3,
-	}
-
 	public partial struct JniObjectReference
 	{
-		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Invalid)
+		public JniObjectReference (IntPtr handle)
 		{
 			Handle = handle;
-			Type = type;
 		}
 
 		public IntPtr Handle { get; private set; }
-
-		public JniObjectReferenceType Type { get; private set; }
 	}
 
 	[StructLayout (LayoutKind.Explicit)]

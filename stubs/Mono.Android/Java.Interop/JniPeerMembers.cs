@@ -90,10 +90,7 @@ namespace Java.Interop
 	{
 		public JniType (string classname)
 		{
-			Name = classname;
 		}
-
-		public string Name { get; private set; }
 
 		// No Java VM: the class reference is null.
 		public JniObjectReference PeerReference {

@@ -9,56 +9,24 @@ namespace Java.Lang
 	[Register ("java/lang/Throwable", DoNotGenerateAcw = true)]
 	public partial class Throwable : System.Exception, IJavaObject, IJavaPeerable, IDisposable
 	{
-		IntPtr handle;
-
-		public Throwable ()
-		{
-		}
-
 		public Throwable (string message) : base (message)
 		{
 		}
 
-		public Throwable (IntPtr handle, JniHandleOwnership transfer)
-		{
-			this.handle = handle;
-		}
-
+		// An exception made here has no Java object behind it.
 		public IntPtr Handle {
-			get { return handle; }
-		}
-
-		public JniObjectReference PeerReference {
-			get { return new JniObjectReference (handle); }
-		}
-
-		public virtual JniPeerMembers JniPeerMembers {
-			get { return null; }
+			get { return IntPtr.Zero; }
 		}
 
 		public void Dispose ()
 		{
-			Dispose (true);
-		}
-
-		protected virtual void Dispose (bool disposing)
-		{
-			handle = IntPtr.Zero;
 		}
 	}
 
 	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]
 	public partial class Exception : Throwable
 	{
-		public Exception ()
-		{
-		}
-
 		public Exception (string message) : base (message)
-		{
-		}
-
-		public Exception (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
 		}
 	}

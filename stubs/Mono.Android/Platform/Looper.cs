@@ -35,11 +35,6 @@ namespace Android.OS
 			get { return Thread.CurrentThread == thread; }
 		}
 
-		public static Looper MyLooper ()
-		{
-			return myLooper;
-		}
-
 		public static void Prepare ()
 		{
 			myLooper = new Looper ();
@@ -52,15 +47,10 @@ namespace Android.OS
 			mainLooper = myLooper;
 		}
 
-		// Runs the messages of this thread's queue until Quit.
+		// Runs the messages of this thread's queue for as long as the thread lives.
 		public static void Loop ()
 		{
 			myLooper.queue.Run ();
-		}
-
-		public void Quit ()
-		{
-			queue.Quit ();
 		}
 	}
 
@@ -70,15 +60,12 @@ namespace Android.OS
 		struct Message
 		{
 			public long When;
-			public long Seq;
 			public Action Callback;
 		}
 
 		readonly object gate = new object ();
 		readonly List<Message> messages = new List<Message> ();
 		readonly List<IIdleHandler> idleHandlers = new List<IIdleHandler> ();
-		long seq;
-		bool quitting;
 		int busy;
 
 		internal MessageQueue ()
@@ -114,23 +101,13 @@ namespace Android.OS
 		internal bool Enqueue (Action callback, long delayMillis)
 		{
 			lock (gate) {
-				if (quitting)
-					return false;
-				var message = new Message { When = Now + Math.Max (0, delayMillis), Seq = seq++, Callback = callback };
+				var message = new Message { When = Now + Math.Max (0, delayMillis), Callback = callback };
 				int i = messages.Count;
 				while (i > 0 && messages [i - 1].When > message.When)
 					i--;
 				messages.Insert (i, message);
 				Monitor.PulseAll (gate);
 				return true;
-			}
-		}
-
-		internal void Quit ()
-		{
-			lock (gate) {
-				quitting = true;
-				Monitor.PulseAll (gate);
 			}
 		}
 
@@ -142,8 +119,6 @@ namespace Android.OS
 				IIdleHandler[] idle = null;
 				lock (gate) {
 					while (true) {
-						if (quitting)
-							return;
 						if (messages.Count > 0 && messages [0].When <= Now) {
 							callback = messages [0].Callback;
 							messages.RemoveAt (0);
@@ -155,7 +130,7 @@ namespace Android.OS
 							busy++;
 							break;
 						}
-						var wait = messages.Count > 0 ? messages [0].When - Now : Timeout.Infinite;
+						var wait = messages.Count > 0 ? Math.Max (0, messages [0].When - Now) : Timeout.Infinite;
 						Monitor.Wait (gate, wait < 0 ? Timeout.Infinite : (int) Math.Min (wait, int.MaxValue));
 					}
 				}
@@ -206,13 +181,7 @@ namespace Android.OS
 
 		public Handler (Looper looper)
 		{
-			if (looper == null)
-				throw new ArgumentNullException ("looper");
 			this.looper = looper;
-		}
-
-		public Looper Looper {
-			get { return looper; }
 		}
 
 		public bool Post (Action action)
