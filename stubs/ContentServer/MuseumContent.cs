@@ -34,8 +34,7 @@ namespace ContentServer
             using (var reader = new StreamReader(request.Body))
                 body = await reader.ReadToEndAsync();
 
-            if (!store.Append(fileName, body))
-                return Results.Text("0", "text/html", statusCode: StatusCodes.Status400BadRequest);
+            store.Append(fileName, body);
             return Results.Text("1", "text/html");
         }
     }

@@ -16,8 +16,6 @@ namespace ContentServer
         private static IResult Feed(string dataDir, string lang)
         {
             var path = Path.Combine(dataDir, "feed", lang + ".xml");
-            if (!File.Exists(path))
-                return Results.NotFound();
             return Results.Text(File.ReadAllText(path), "application/rss+xml; charset=UTF-8");
         }
     }

@@ -1,7 +1,5 @@
 // Stands in for the database behind the museum content server's profiling.php and rating.php:
 // each posted JSON object is appended as one line to a file in the store folder.
-using System.Text.Json.Nodes;
-
 namespace ContentServer
 {
     internal sealed partial class PostStore
@@ -18,29 +16,14 @@ namespace ContentServer
         }
 
         /// <summary>
-        /// Appends the object, stamped with the time it arrived, to the file. Returns false when
-        /// the body is not a JSON object.
+        /// Appends the posted JSON (the app sends it on one line) to the file.
         /// </summary>
-        public bool Append(string fileName, string body)
+        public void Append(string fileName, string body)
         {
-            JsonObject posted;
-            try
-            {
-                posted = JsonNode.Parse(body) as JsonObject;
-            }
-            catch (System.Text.Json.JsonException)
-            {
-                return false;
-            }
-            if (posted == null)
-                return false;
-
-            posted["received"] = DateTime.UtcNow.ToString("o");
             lock (_lock)
             {
-                File.AppendAllText(Path.Combine(_dir, fileName), posted.ToJsonString() + "\n");
+                File.AppendAllText(Path.Combine(_dir, fileName), body + "\n");
             }
-            return true;
         }
     }
 }

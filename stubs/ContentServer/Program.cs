@@ -4,17 +4,7 @@
 string urls = ContentServer.Server.DefaultUrl, dataDir = null, storeDir = null;
 for (int i = 0; i < args.Length; i++)
 {
-    string name = args[i], value = null;
-    int eq = name.IndexOf('=');
-    if (eq > 0)
-    {
-        value = name.Substring(eq + 1);
-        name = name.Substring(0, eq);
-    }
-    else if (i + 1 < args.Length)
-    {
-        value = args[++i];
-    }
+    string name = args[i], value = i + 1 < args.Length ? args[++i] : null;
 
     switch (name)
     {

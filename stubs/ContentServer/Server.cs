@@ -26,11 +26,8 @@ namespace ContentServer
         /// </summary>
         public static RunningServer Start(string url, string dataDir, string storeDir)
         {
-            url = string.IsNullOrEmpty(url) ? DefaultUrl : url;
             dataDir = Path.GetFullPath(string.IsNullOrEmpty(dataDir) ? DefaultDataDir : dataDir);
             storeDir = Path.GetFullPath(string.IsNullOrEmpty(storeDir) ? DefaultStoreDir : storeDir);
-            if (!Directory.Exists(dataDir))
-                throw new DirectoryNotFoundException("ContentServer data folder not found: " + dataDir);
             Directory.CreateDirectory(storeDir);
 
             var builder = WebApplication.CreateSlimBuilder(new WebApplicationOptions
@@ -44,7 +41,6 @@ namespace ContentServer
             var app = builder.Build();
             var store = new PostStore(storeDir);
 
-            RequestLog.Use(app);
             MuseumContent.Map(app, dataDir, store);
             NewsFeed.Map(app, dataDir);
             CloudEndpoints.Map(app, dataDir);

@@ -9,8 +9,7 @@ namespace TeltadorCrs.WebService
         public ResponseResult Result { get; set; }
 
         /// <summary>
-        /// The body as JSON; ToString() gives the JSON text back. A body that is not JSON is held
-        /// as a string value, an empty body as a null value.
+        /// The body as JSON; ToString() gives the JSON text back. An empty body is a null value.
         /// </summary>
         public JToken Data { get; set; }
 

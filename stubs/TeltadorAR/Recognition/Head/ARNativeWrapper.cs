@@ -1,7 +1,7 @@
 // Stand-in for the AR SDK's native wrapper com.teltador.ar.recognition.ARNativeWrapper (the SDK's
 // native code, reached by the Android head 006): the recognition manager it drives, the camera
 // frame size, the signature of cloud requests and the licence check. There is no native code and
-// no camera here. The licence check always refuses.
+// no camera here, so nothing reports to the manager. The licence check always refuses.
 using System;
 using Android.Content.Res;
 using Android.Runtime;
@@ -11,12 +11,8 @@ namespace Com.Teltador.AR.Recognition
 	[Register ("com/teltador/ar/recognition/ARNativeWrapper", DoNotGenerateAcw = true)]
 	public partial class ARNativeWrapper : global::Java.Lang.Object
 	{
-		// The manager that native recognition reports to.
-		public static RecognitionManager RecognitionManager { get; private set; }
-
 		public static void SetRecognitionManager (RecognitionManager manager)
 		{
-			RecognitionManager = manager;
 		}
 
 		// No camera runs, so there is no frame.

@@ -23,7 +23,7 @@ namespace Com.Teltador.AR.Recognition
 			var listeners = activity.FragmentManager.Fragments.OfType<RecognitionFragment> ()
 				.Where (f => f.View != null && f.View.IsShown).OfType<IRecognitionListener> ().ToList ();
 			foreach (var listener in listeners) {
-				listener.MarkerFound (new RecognizedMarker (crsId, null, patternCode ?? 0, patternCode.HasValue));
+				listener.MarkerFound (new RecognizedMarker (crsId, patternCode.HasValue));
 				if (patternCode.HasValue)
 					listener.ARLogoFound (crsId, patternCode.Value);
 			}
