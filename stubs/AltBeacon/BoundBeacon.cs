@@ -132,31 +132,16 @@ namespace AltBeaconOrg.BoundBeacon
 	{
 		public Region (string uniqueId, Identifier id1, Identifier id2, Identifier id3)
 		{
-			UniqueId = uniqueId;
 			Id1 = id1;
 			Id2 = id2;
 			Id3 = id3;
 		}
-
-		public string UniqueId { get; private set; }
 
 		public Identifier Id1 { get; private set; }
 
 		public Identifier Id2 { get; private set; }
 
 		public Identifier Id3 { get; private set; }
-
-		// Regions are the same when their unique ids are.
-		public override bool Equals (object obj)
-		{
-			var other = obj as Region;
-			return other != null && other.UniqueId == UniqueId;
-		}
-
-		public override int GetHashCode ()
-		{
-			return UniqueId == null ? 0 : UniqueId.GetHashCode ();
-		}
 	}
 
 	[Register ("org/altbeacon/beacon/Beacon", DoNotGenerateAcw = true)]
@@ -171,7 +156,6 @@ namespace AltBeaconOrg.BoundBeacon
 	public abstract partial class MonitorNotifier : Java.Lang.Object
 	{
 		public const int Inside = 1;
-		public const int Outside = 0;
 	}
 
 	[Register ("org/altbeacon/beacon/MonitorNotifier", "", "AltBeaconOrg.BoundBeacon.IMonitorNotifierInvoker")]

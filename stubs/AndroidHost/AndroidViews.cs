@@ -43,7 +43,7 @@ namespace AndroidHost
 				if (!string.IsNullOrEmpty (dialog.Message))
 					screen.Line (0, dialog.Message);
 				var shown = dialog;
-				screen.Number (null, "(" + (dialog.PositiveButtonText ?? "OK") + ")", 0, () => {
+				screen.Number ("(" + (dialog.PositiveButtonText ?? "OK") + ")", 0, () => {
 					if (shown.IsShowing)
 						shown.ClickPositiveButton ();
 				});
@@ -68,7 +68,7 @@ namespace AndroidHost
 				label = "(" + (name ?? view.GetType ().Name) + ")";
 			if (label != null) {
 				if (view.HasOnClickListeners) {
-					Number (null, label, depth, () => {
+					Number (label, depth, () => {
 						if (view.IsShown)
 							view.PerformClick ();
 					});

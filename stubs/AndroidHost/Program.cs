@@ -96,7 +96,7 @@ namespace AndroidHost
 					} else if (line == "menu") {
 						if (!phone.Menu ())
 							Console.WriteLine ("There is no side menu on this screen.");
-					} else if (line == "quit" || line == "exit") {
+					} else if (line == "quit") {
 						break;
 					} else {
 						Console.WriteLine (Usage);

@@ -17,8 +17,6 @@ namespace AndroidHost
 	{
 		public int Number { get; internal set; }
 
-		public Element Element { get; internal set; }
-
 		public string Text { get; internal set; }
 
 		internal Action Tap;
@@ -62,9 +60,9 @@ namespace AndroidHost
 			text.Append (' ', depth * 2).AppendLine (line);
 		}
 
-		ScreenItem Number (Element element, string line, int depth, Action tap, Action<string> type = null)
+		ScreenItem Number (string line, int depth, Action tap, Action<string> type = null)
 		{
-			var item = new ScreenItem { Number = items.Count + 1, Element = element, Text = line, Tap = tap, Type = type };
+			var item = new ScreenItem { Number = items.Count + 1, Text = line, Tap = tap, Type = type };
 			items.Add (item);
 			Line (depth, "[" + item.Number + "] " + line);
 			return item;
@@ -87,7 +85,7 @@ namespace AndroidHost
 			var taps = Taps (view);
 			if (taps.Count > 0) {
 				var enabled = view.IsEnabled;
-				Number (view, Describe (view) + (enabled ? string.Empty : " (disabled)"), depth, () => {
+				Number (Describe (view) + (enabled ? string.Empty : " (disabled)"), depth, () => {
 					if (!view.IsEnabled)
 						return;
 					foreach (var tap in taps)
@@ -105,50 +103,26 @@ namespace AndroidHost
 					Line (depth, labelText);
 				return;
 			case Button button:
-				Number (button, "(" + button.Text + ")" + (button.IsEnabled ? string.Empty : " (disabled)"), depth, () => {
+				Number ("(" + button.Text + ")" + (button.IsEnabled ? string.Empty : " (disabled)"), depth, () => {
 					if (button.IsEnabled)
 						button.SendClicked ();
 				});
 				return;
-			case ImageButton imageButton:
-				Number (imageButton, "(" + ImageName (imageButton.Source) + ")", depth, () => {
-					if (imageButton.IsEnabled)
-						imageButton.SendClicked ();
-				});
-				return;
 			case Entry entry:
-				Number (entry, "entry: " + Quote (entry.Text, entry.Placeholder), depth, () => entry.Focus (), t => {
+				Number ("entry: " + Quote (entry.Text, entry.Placeholder), depth, () => entry.Focus (), t => {
 					entry.Text = t;
 					entry.SendCompleted ();
 				});
 				return;
-			case Editor editor:
-				Number (editor, "editor: " + Quote (editor.Text, editor.Placeholder), depth, () => editor.Focus (), t => {
-					editor.Text = t;
-					((IEditorController) editor).SendCompleted ();
-				});
-				return;
-			case SearchBar search:
-				Number (search, "search: " + Quote (search.Text, search.Placeholder), depth, () => search.Focus (), t => {
-					search.Text = t;
-					((ISearchBarController) search).OnSearchButtonPressed ();
-				});
-				return;
 			case Switch toggle:
-				Number (toggle, "switch: " + (toggle.IsToggled ? "on" : "off"), depth, () => {
+				Number ("switch: " + (toggle.IsToggled ? "on" : "off"), depth, () => {
 					if (toggle.IsEnabled)
 						toggle.IsToggled = !toggle.IsToggled;
 				});
 				return;
-			case CheckBox check:
-				Number (check, "check: " + (check.IsChecked ? "[x]" : "[ ]"), depth, () => {
-					if (check.IsEnabled)
-						check.IsChecked = !check.IsChecked;
-				});
-				return;
 			case Picker picker:
 				var choices = picker.Items.ToList ();
-				Number (picker, "picker" + (string.IsNullOrEmpty (picker.Title) ? string.Empty : " " + picker.Title) + ": " +
+				Number ("picker" + (string.IsNullOrEmpty (picker.Title) ? string.Empty : " " + picker.Title) + ": " +
 					(picker.SelectedIndex >= 0 && picker.SelectedIndex < choices.Count ? choices [picker.SelectedIndex] : "-") +
 					"  (choices: " + string.Join (" | ", choices) + ")", depth, () => picker.Focus (), t => {
 						int index = choices.IndexOf (t);
@@ -160,19 +134,12 @@ namespace AndroidHost
 						picker.SelectedIndex = index;
 					});
 				return;
-			case DatePicker date:
-				Number (date, "date: " + date.Date.ToString (string.IsNullOrEmpty (date.Format) ? "d" : date.Format), depth, () => date.Focus (),
-					t => date.Date = DateTime.Parse (t, System.Globalization.CultureInfo.InvariantCulture));
-				return;
 			case ActivityIndicator busy:
 				if (busy.IsRunning)
 					Line (depth, "(busy)");
 				return;
 			case ListView list:
 				ShowList (list, depth);
-				return;
-			case WebView web:
-				Line (depth, "(web: " + WebSource (web.Source) + ")");
 				return;
 			}
 			// A carousel (a plugin view with ItemsSource and Position): a tap swipes to the next
@@ -183,7 +150,7 @@ namespace AndroidHost
 				var source = (IEnumerable) itemsSource.GetValue (element);
 				int count = source == null ? 0 : source.Cast<object> ().Count ();
 				int at = (int) position.GetValue (element);
-				Number (element, "carousel: " + (at + 1) + "/" + count, depth, () => {
+				Number ("carousel: " + (at + 1) + "/" + count, depth, () => {
 					if (at + 1 < count)
 						position.SetValue (element, at + 1);
 				}, t => {
@@ -206,16 +173,12 @@ namespace AndroidHost
 
 		void ShowList (ListView list, int depth)
 		{
-			if (list.Header is View header)
-				Show (header, depth);
-			else if (list.Header != null)
-				Line (depth, list.Header.ToString ());
 			var cells = ((ITemplatedItemsView<Cell>) list).TemplatedItems;
 			for (int i = 0; i < cells.Count; i++) {
 				var cell = cells [i];
 				int index = i;
 				var row = CellText (cell);
-				Number (cell, "row: " + row, depth, () => {
+				Number ("row: " + row, depth, () => {
 					if (list.IsEnabled && cell.IsEnabled)
 						list.NotifyRowTapped (index, cell);
 				});
@@ -223,32 +186,14 @@ namespace AndroidHost
 				if (viewCell != null && viewCell.View != null && HasInteractive (viewCell.View))
 					Show (viewCell.View, depth + 1);
 			}
-			if (list.Footer is View footer)
-				Show (footer, depth);
 		}
 
+		// The app's lists have view cells only.
 		static string CellText (Cell cell)
 		{
-			switch (cell) {
-			case TextCell textCell:
-				return Join (textCell.Text, textCell.Detail);
-			case SwitchCell switchCell:
-				return Join (switchCell.Text, switchCell.On ? "on" : "off");
-			case EntryCell entryCell:
-				return Join (entryCell.Label, entryCell.Text);
-			case ViewCell viewCell:
-				var text = viewCell.View == null ? string.Empty : Describe (viewCell.View);
-				return string.IsNullOrEmpty (text) ? (cell.BindingContext ?? string.Empty).ToString () : text;
-			default:
-				return (cell.BindingContext ?? string.Empty).ToString ();
-			}
-		}
-
-		static string Join (string a, string b)
-		{
-			if (string.IsNullOrEmpty (b))
-				return a ?? string.Empty;
-			return (a ?? string.Empty) + " - " + b;
+			var viewCell = cell as ViewCell;
+			var text = viewCell == null || viewCell.View == null ? string.Empty : Describe (viewCell.View);
+			return string.IsNullOrEmpty (text) ? (cell.BindingContext ?? string.Empty).ToString () : text;
 		}
 
 		static List<TapGestureRecognizer> Taps (VisualElement view)
@@ -266,8 +211,8 @@ namespace AndroidHost
 				var view = child as VisualElement;
 				if (view == null || !view.IsVisible)
 					continue;
-				if (Taps (view).Count > 0 || view is Button || view is ImageButton || view is InputView || view is Switch ||
-					view is CheckBox || view is Picker || view is DatePicker || view is ListView || HasInteractive (view))
+				if (Taps (view).Count > 0 || view is Button || view is InputView || view is Switch ||
+					view is Picker || view is ListView || HasInteractive (view))
 					return true;
 			}
 			return false;
@@ -374,18 +319,6 @@ namespace AndroidHost
 			if (!string.IsNullOrEmpty (text))
 				return "\"" + text + "\"";
 			return "(" + (placeholder ?? string.Empty) + ")";
-		}
-
-		static string WebSource (WebViewSource source)
-		{
-			switch (source) {
-			case UrlWebViewSource url:
-				return url.Url;
-			case HtmlWebViewSource html:
-				return "html";
-			default:
-				return "-";
-			}
 		}
 	}
 }

@@ -29,8 +29,6 @@ namespace Xamarin.Forms.Platform.Android
 	{
 		public static AFragment CreateFragment (this ContentPage view, Context context)
 		{
-			if (view == null)
-				throw new ArgumentNullException ("view");
 			return new EmbeddedPageFragment (view, context);
 		}
 	}

@@ -1,5 +1,5 @@
 // Stand-in for Xamarin.Forms.Forms of Xamarin.Forms.Platform.Android: Init sets up Forms on the
-// phone (the Device services, the system styles, Application.Properties kept in the device folder,
+// phone (the Device services, the system resources, Application.Properties kept in the device folder,
 // alerts answered, and the renderers and DependencyService implementations that the loaded
 // assemblies export).
 using System;
@@ -16,7 +16,6 @@ namespace Xamarin.Forms
 
 		public static bool IsInitialized { get; private set; }
 
-		[Obsolete ("Context is obsolete as of version 2.5. Please use a local context instead.")]
 		public static Context Context {
 			get { return context; }
 		}
@@ -30,10 +29,10 @@ namespace Xamarin.Forms
 			Device.Info = new AndroidDeviceInfo (activity);
 			Device.SetIdiom (TargetIdiom.Phone);
 			Device.SetFlowDirection (FlowDirection.LeftToRight);
-			HeadlessPlatform.Init (activity);
 			if (IsInitialized)
 				return;
 
+			HeadlessPlatform.Init ();
 			DependencyService.Register<ISystemResourcesProvider, ResourcesProvider> ();
 			DependencyService.Register<IDeserializer, Deserializer> ();
 			Registrar.RegisterAll (new[] { typeof (ExportRendererAttribute) });

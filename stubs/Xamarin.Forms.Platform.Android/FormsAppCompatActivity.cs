@@ -1,8 +1,6 @@
 // Stand-in for Xamarin.Forms.Platform.Android.FormsAppCompatActivity: the activity that shows a
 // Forms app. LoadApplication puts the app on the phone's screen; Back goes to the app's pages
 // first (a modal page, the navigation stack), and only then closes the activity.
-using System;
-using Android.OS;
 using Android.Support.V7.App;
 
 namespace Xamarin.Forms.Platform.Android
@@ -16,15 +14,8 @@ namespace Xamarin.Forms.Platform.Android
 		{
 		}
 
-		protected override void OnCreate (Bundle savedInstanceState)
-		{
-			base.OnCreate (savedInstanceState);
-		}
-
 		protected void LoadApplication (Application application)
 		{
-			if (application == null)
-				throw new ArgumentNullException ("application");
 			this.application = application;
 			Application.Current = application;
 			HeadlessPlatform.Load (this, application);

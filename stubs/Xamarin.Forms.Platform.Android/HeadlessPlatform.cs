@@ -27,8 +27,6 @@ namespace Xamarin.Forms.Platform.Android
 		static List<Page> shown = new List<Page> ();
 		static Handler handler;
 		static PlatformLayout root;
-		static Context context;
-		static bool initialized;
 
 		// Where the platform prints alerts and opened URIs.
 		public static TextWriter Output { get; set; } = Console.Out;
@@ -36,8 +34,6 @@ namespace Xamarin.Forms.Platform.Android
 		// How an alert is answered: true for the accept button. Unset, the accept button is taken
 		// when there is one.
 		public static Func<AlertArguments, bool> AnswerAlert { get; set; }
-
-		public static FormsAppCompatActivity Activity { get; private set; }
 
 		public static Application Application { get; private set; }
 
@@ -53,12 +49,8 @@ namespace Xamarin.Forms.Platform.Android
 		// Raised on the UI thread when a round of work is done and the screen is up to date.
 		public static event EventHandler Refreshed;
 
-		internal static void Init (Context activity)
+		internal static void Init ()
 		{
-			context = activity;
-			if (initialized)
-				return;
-			initialized = true;
 			handler = new Handler (Looper.MainLooper);
 			Looper.MainLooper.Queue.AddIdleHandler (new IdleHandler ());
 			MessagingCenter.Subscribe<Page, AlertArguments> (subscriber, Page.AlertSignalName, (page, args) => ShowAlert (args));
@@ -68,7 +60,6 @@ namespace Xamarin.Forms.Platform.Android
 		// add can be found by id, as on Android.
 		internal static void Load (FormsAppCompatActivity activity, Application application)
 		{
-			Activity = activity;
 			Application = application;
 			root = new PlatformLayout (activity);
 			activity.SetContentView (root);
@@ -291,7 +282,7 @@ namespace Xamarin.Forms.Platform.Android
 		{
 			var withContext = type.GetConstructor (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof (Context) }, null);
 			if (withContext != null)
-				return (IVisualElementRenderer) withContext.Invoke (new object[] { context });
+				return (IVisualElementRenderer) withContext.Invoke (new object[] { Forms.Context });
 			return (IVisualElementRenderer) Activator.CreateInstance (type, true);
 		}
 	}

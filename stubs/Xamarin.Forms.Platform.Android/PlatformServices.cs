@@ -1,6 +1,6 @@
 // Stand-in for the Device services of Xamarin.Forms.Platform.Android: what Forms asks the phone
-// for (the UI thread, timers, the screen, sizes of text, the app's storage, the system styles and
-// where Application.Properties are kept).
+// for (the UI thread, timers, the screen, sizes of text, the app's storage, the system resources
+// and where Application.Properties are kept).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -87,7 +87,8 @@ namespace Xamarin.Forms.Platform.Android
 			}
 		}
 
-		// Text sizes of the phone, in device-independent units.
+		// Text sizes of the phone, in device-independent units: the app names Micro, Small, Medium
+		// and Large; any other is the default size.
 		public double GetNamedSize (NamedSize size, Type targetElementType, bool useOldSizes)
 		{
 			switch (size) {
@@ -95,11 +96,6 @@ namespace Xamarin.Forms.Platform.Android
 			case NamedSize.Small: return 14;
 			case NamedSize.Medium: return 17;
 			case NamedSize.Large: return 22;
-			case NamedSize.Body: return 16;
-			case NamedSize.Caption: return 12;
-			case NamedSize.Header: return 96;
-			case NamedSize.Subtitle: return 16;
-			case NamedSize.Title: return 24;
 			default: return 14;
 			}
 		}
@@ -154,7 +150,6 @@ namespace Xamarin.Forms.Platform.Android
 			var label = view as Label;
 			var button = view as Button;
 			var entry = view as Entry;
-			var editor = view as Editor;
 			var picker = view as Picker;
 			if (label != null) {
 				text = label.FormattedText != null ? label.FormattedText.ToString () : label.Text;
@@ -165,9 +160,6 @@ namespace Xamarin.Forms.Platform.Android
 			} else if (entry != null) {
 				text = string.IsNullOrEmpty (entry.Text) ? entry.Placeholder : entry.Text;
 				fontSize = entry.FontSize;
-			} else if (editor != null) {
-				text = editor.Text;
-				fontSize = editor.FontSize;
 			} else if (picker != null) {
 				text = picker.SelectedItem != null ? picker.SelectedItem.ToString () : picker.Title;
 				fontSize = picker.FontSize;
@@ -251,26 +243,13 @@ namespace Xamarin.Forms.Platform.Android
 		}
 	}
 
-	// The system styles that Device.Styles names.
+	// The system resources that every Forms application starts from: the app names none of the
+	// system styles (Device.Styles), so there are none.
 	sealed partial class ResourcesProvider : ISystemResourcesProvider
 	{
 		public IResourceDictionary GetSystemResources ()
 		{
-			var dictionary = new ResourceDictionary ();
-			dictionary [Device.Styles.TitleStyleKey] = TextStyle (24);
-			dictionary [Device.Styles.SubtitleStyleKey] = TextStyle (16);
-			dictionary [Device.Styles.BodyStyleKey] = TextStyle (16);
-			dictionary [Device.Styles.CaptionStyleKey] = TextStyle (12);
-			dictionary [Device.Styles.ListItemTextStyleKey] = TextStyle (16);
-			dictionary [Device.Styles.ListItemDetailTextStyleKey] = TextStyle (14);
-			return dictionary;
-		}
-
-		static Style TextStyle (double fontSize)
-		{
-			var style = new Style (typeof (Label));
-			style.Setters.Add (new Setter { Property = Label.FontSizeProperty, Value = fontSize });
-			return style;
+			return new ResourceDictionary ();
 		}
 	}
 

@@ -1,8 +1,9 @@
 // Stand-in for the renderer base classes of Xamarin.Forms.Platform.Android: the Android view that
 // stands for a Forms element. The platform makes the renderer that an element's type exports and
 // hands it the element (OnElementChanged with NewElement); the control renderers then make their
-// native control (Control), as on Android.
-using System;
+// native control (Control), as on Android. The app exports only its page, entry and picker
+// renderers; those it derives from the others are never made, so these have only the constructor
+// that their subclasses call.
 using Android.Content;
 using Android.Widget;
 using Xamarin.Forms.Internals;
@@ -25,7 +26,6 @@ namespace Xamarin.Forms.Platform.Android
 		{
 		}
 
-		[Obsolete ("This constructor is obsolete as of version 2.5. Please use VisualElementRenderer(Context) instead.")]
 		protected VisualElementRenderer () : this (Forms.Context)
 		{
 		}
@@ -40,8 +40,6 @@ namespace Xamarin.Forms.Platform.Android
 			get { return this; }
 		}
 
-		public event EventHandler<ElementChangedEventArgs<TElement>> ElementChanged;
-
 		public void SetElement (TElement element)
 		{
 			var oldElement = Element;
@@ -51,25 +49,11 @@ namespace Xamarin.Forms.Platform.Android
 
 		void IVisualElementRenderer.SetElement (VisualElement element)
 		{
-			if (element != null && !(element is TElement))
-				throw new ArgumentException ("Element is not of type " + typeof (TElement), "element");
 			SetElement ((TElement) element);
 		}
 
 		protected virtual void OnElementChanged (ElementChangedEventArgs<TElement> e)
 		{
-			var changed = ElementChanged;
-			if (changed != null)
-				changed (this, e);
-		}
-
-		protected override void OnLayout (bool changed, int l, int t, int r, int b)
-		{
-		}
-
-		protected override void Dispose (bool disposing)
-		{
-			base.Dispose (disposing);
 		}
 	}
 
@@ -80,7 +64,6 @@ namespace Xamarin.Forms.Platform.Android
 			AutoPackage = true;
 		}
 
-		[Obsolete ("This constructor is obsolete as of version 2.5. Please use ViewRenderer(Context) instead.")]
 		protected ViewRenderer () : this (Forms.Context)
 		{
 		}
@@ -92,8 +75,6 @@ namespace Xamarin.Forms.Platform.Android
 
 		protected void SetNativeControl (TNativeView control)
 		{
-			if (Control != null && Control.Parent == this)
-				RemoveView (Control);
 			Control = control;
 			if (control != null && AutoPackage)
 				AddView (control);
@@ -117,11 +98,6 @@ namespace Xamarin.Forms.Platform.Android
 		public PageRenderer (Context context) : base (context)
 		{
 		}
-
-		[Obsolete ("This constructor is obsolete as of version 2.5. Please use PageRenderer(Context) instead.")]
-		public PageRenderer ()
-		{
-		}
 	}
 
 	public partial class EntryRenderer : ViewRenderer<Entry, EditText>
@@ -130,7 +106,6 @@ namespace Xamarin.Forms.Platform.Android
 		{
 		}
 
-		[Obsolete ("This constructor is obsolete as of version 2.5. Please use EntryRenderer(Context) instead.")]
 		public EntryRenderer ()
 		{
 		}
@@ -138,13 +113,6 @@ namespace Xamarin.Forms.Platform.Android
 		protected override EditText CreateNativeControl ()
 		{
 			return new EditText (Context);
-		}
-
-		protected override void OnElementChanged (ElementChangedEventArgs<Entry> e)
-		{
-			base.OnElementChanged (e);
-			if (e.NewElement != null)
-				Control.Text = e.NewElement.Text ?? string.Empty;
 		}
 	}
 
@@ -154,96 +122,35 @@ namespace Xamarin.Forms.Platform.Android
 		{
 		}
 
-		[Obsolete ("This constructor is obsolete as of version 2.5. Please use PickerRenderer(Context) instead.")]
-		public PickerRenderer ()
-		{
-		}
-
 		protected override EditText CreateNativeControl ()
 		{
 			return new EditText (Context);
-		}
-
-		protected override void OnElementChanged (ElementChangedEventArgs<Picker> e)
-		{
-			base.OnElementChanged (e);
-			if (e.NewElement != null)
-				Control.Text = e.NewElement.SelectedIndex >= 0 && e.NewElement.SelectedIndex < e.NewElement.Items.Count ? e.NewElement.Items [e.NewElement.SelectedIndex] : string.Empty;
 		}
 	}
 
 	public partial class DatePickerRenderer : ViewRenderer<DatePicker, EditText>
 	{
-		public DatePickerRenderer (Context context) : base (context)
-		{
-		}
-
-		[Obsolete ("This constructor is obsolete as of version 2.5. Please use DatePickerRenderer(Context) instead.")]
 		public DatePickerRenderer ()
 		{
-		}
-
-		protected override EditText CreateNativeControl ()
-		{
-			return new EditText (Context);
-		}
-
-		protected override void OnElementChanged (ElementChangedEventArgs<DatePicker> e)
-		{
-			base.OnElementChanged (e);
-			if (e.NewElement != null)
-				Control.Text = e.NewElement.Date.ToString (string.IsNullOrEmpty (e.NewElement.Format) ? "d" : e.NewElement.Format);
 		}
 	}
 
 	public partial class LabelRenderer : ViewRenderer<Label, TextView>
 	{
-		public LabelRenderer (Context context) : base (context)
-		{
-		}
-
-		[Obsolete ("This constructor is obsolete as of version 2.5. Please use LabelRenderer(Context) instead.")]
 		public LabelRenderer ()
 		{
-		}
-
-		protected override TextView CreateNativeControl ()
-		{
-			return new TextView (Context);
-		}
-
-		protected override void OnElementChanged (ElementChangedEventArgs<Label> e)
-		{
-			base.OnElementChanged (e);
-			if (e.NewElement != null)
-				Control.Text = e.NewElement.Text ?? string.Empty;
 		}
 	}
 
 	public partial class ImageRenderer : ViewRenderer<Image, ImageView>
 	{
-		public ImageRenderer (Context context) : base (context)
-		{
-		}
-
-		[Obsolete ("This constructor is obsolete as of version 2.5. Please use ImageRenderer(Context) instead.")]
 		public ImageRenderer ()
 		{
-		}
-
-		protected override ImageView CreateNativeControl ()
-		{
-			return new ImageView (Context);
 		}
 	}
 
 	public partial class FrameRenderer : VisualElementRenderer<Frame>
 	{
-		public FrameRenderer (Context context) : base (context)
-		{
-		}
-
-		[Obsolete ("This constructor is obsolete as of version 2.5. Please use FrameRenderer(Context) instead.")]
 		public FrameRenderer ()
 		{
 		}
@@ -251,18 +158,8 @@ namespace Xamarin.Forms.Platform.Android
 
 	public partial class WebViewRenderer : ViewRenderer<WebView, global::Android.Webkit.WebView>
 	{
-		public WebViewRenderer (Context context) : base (context)
-		{
-		}
-
-		[Obsolete ("This constructor is obsolete as of version 2.5. Please use WebViewRenderer(Context) instead.")]
 		public WebViewRenderer ()
 		{
-		}
-
-		protected override global::Android.Webkit.WebView CreateNativeControl ()
-		{
-			return new global::Android.Webkit.WebView (Context);
 		}
 	}
 }

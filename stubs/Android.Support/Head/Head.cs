@@ -23,15 +23,6 @@ namespace Android.Support.V4.Content
 			return Android.Support.V4.App.ActivityCompat.IsGranted (permission) ? PermissionGranted : PermissionDenied;
 		}
 	}
-
-	[Register ("android/support/v4/content/ContextCompat", DoNotGenerateAcw = true)]
-	public partial class ContextCompat : Java.Lang.Object
-	{
-		public static int CheckSelfPermission (Context context, string permission)
-		{
-			return PermissionChecker.CheckSelfPermission (context, permission);
-		}
-	}
 }
 
 namespace Android.Support.V4.App
@@ -78,12 +69,9 @@ namespace Android.Support.V7.App
 
 		EventHandler<DialogClickEventArgs> positiveHandler;
 
-		protected AlertDialog (Context context)
+		AlertDialog ()
 		{
-			Context = context;
 		}
-
-		public Context Context { get; private set; }
 
 		public string Title { get; private set; }
 
@@ -128,11 +116,6 @@ namespace Android.Support.V7.App
 
 		public void Cancel ()
 		{
-			Dismiss ();
-		}
-
-		public void Dismiss ()
-		{
 			Hide ();
 		}
 
@@ -140,7 +123,7 @@ namespace Android.Support.V7.App
 		public void ClickPositiveButton ()
 		{
 			var handler = positiveHandler;
-			Dismiss ();
+			Hide ();
 			if (handler != null)
 				handler (this, new DialogClickEventArgs (-1));
 		}
@@ -148,7 +131,6 @@ namespace Android.Support.V7.App
 		[Register ("android/support/v7/app/AlertDialog$Builder", DoNotGenerateAcw = true)]
 		public partial class Builder : Java.Lang.Object
 		{
-			readonly Context context;
 			string title;
 			string message;
 			string positiveText;
@@ -156,7 +138,6 @@ namespace Android.Support.V7.App
 
 			public Builder (Context context)
 			{
-				this.context = context;
 			}
 
 			public Builder SetTitle (string title)
@@ -180,7 +161,7 @@ namespace Android.Support.V7.App
 
 			public AlertDialog Create ()
 			{
-				var dialog = new AlertDialog (context);
+				var dialog = new AlertDialog ();
 				dialog.Title = title;
 				dialog.Message = message;
 				dialog.PositiveButtonText = positiveText;
@@ -227,11 +208,11 @@ namespace Android.Support.CustomTabs
 
 		public event CustomTabsServiceConnectedDelegate CustomTabsServiceConnected;
 
-		public bool BindService (string packageName = null)
+		public bool BindService ()
 		{
 			var connected = CustomTabsServiceConnected;
 			if (connected != null)
-				connected (new ComponentName (packageName ?? "com.android.browser", "CustomTabsService"), new CustomTabsClient ());
+				connected (new ComponentName ("com.android.browser", "CustomTabsService"), new CustomTabsClient ());
 			return true;
 		}
 
