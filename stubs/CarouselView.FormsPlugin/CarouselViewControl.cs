@@ -16,7 +16,7 @@ namespace CarouselView.FormsPlugin.Abstractions
 
         public static readonly BindableProperty PositionProperty =
             BindableProperty.Create(nameof(Position), typeof(int), typeof(CarouselViewControl), 0, BindingMode.TwoWay,
-                propertyChanged: (bindable, oldValue, newValue) => ((CarouselViewControl)bindable).OnPositionChanged((int)newValue));
+                propertyChanged: (bindable, oldValue, newValue) => ((CarouselViewControl)bindable).OnPositionChanged());
 
         public static readonly BindableProperty ShowIndicatorsProperty =
             BindableProperty.Create(nameof(ShowIndicators), typeof(bool), typeof(CarouselViewControl), false);
@@ -25,10 +25,10 @@ namespace CarouselView.FormsPlugin.Abstractions
             BindableProperty.Create(nameof(IndicatorsShape), typeof(IndicatorsShape), typeof(CarouselViewControl), IndicatorsShape.Circle);
 
         public static readonly BindableProperty IndicatorsTintColorProperty =
-            BindableProperty.Create(nameof(IndicatorsTintColor), typeof(Color), typeof(CarouselViewControl), Color.Silver);
+            BindableProperty.Create(nameof(IndicatorsTintColor), typeof(Color), typeof(CarouselViewControl));
 
         public static readonly BindableProperty CurrentPageIndicatorTintColorProperty =
-            BindableProperty.Create(nameof(CurrentPageIndicatorTintColor), typeof(Color), typeof(CarouselViewControl), Color.Gray);
+            BindableProperty.Create(nameof(CurrentPageIndicatorTintColor), typeof(Color), typeof(CarouselViewControl));
 
         public static readonly BindableProperty OrientationProperty =
             BindableProperty.Create(nameof(Orientation), typeof(CarouselViewOrientation), typeof(CarouselViewControl), CarouselViewOrientation.Horizontal);
@@ -86,10 +86,10 @@ namespace CarouselView.FormsPlugin.Abstractions
             set => SetValue(InterPageSpacingProperty, value);
         }
 
-        void OnPositionChanged(int position)
+        void OnPositionChanged()
         {
             ShowPosition();
-            PositionSelected?.Invoke(this, new PositionSelectedEventArgs { NewValue = position });
+            PositionSelected?.Invoke(this, new PositionSelectedEventArgs());
         }
 
         void ShowPosition()
@@ -101,13 +101,11 @@ namespace CarouselView.FormsPlugin.Abstractions
 
     public enum IndicatorsShape
     {
-        Circle,
-        Square
+        Circle
     }
 
     public enum CarouselViewOrientation
     {
-        Horizontal,
-        Vertical
+        Horizontal
     }
 }

@@ -1,11 +1,11 @@
 // Stands in for CarouselView.FormsPlugin.Abstractions.PositionSelectedEventArgs of the
-// CarouselView.FormsPlugin package: the position a carousel moved to.
+// CarouselView.FormsPlugin package: the argument of PositionSelected (the app reads the carousel's
+// Position instead).
 using System;
 
 namespace CarouselView.FormsPlugin.Abstractions
 {
     public partial class PositionSelectedEventArgs : EventArgs
     {
-        public int NewValue { get; set; }
     }
 }

@@ -19,17 +19,3 @@ namespace FFImageLoading
         }
     }
 }
-
-namespace FFImageLoading.Cache
-{
-    /// <summary>
-    /// Stands in for FFImageLoading.Cache.CacheType: the caches an image can be dropped from.
-    /// </summary>
-    public enum CacheType
-    {
-        Memory,
-        Disk,
-        All,
-        None
-    }
-}

@@ -1,8 +1,7 @@
 // Stands in for Xam.Plugin.WebView.Droid.FormsWebViewRenderer of the Xam.Plugin.WebView package:
 // the Android renderer of FormsWebView. The phone has no browser engine, so loading the view's
-// Source is the navigation reports that a loaded page gives: OnNavigationStarted, then (unless a
-// handler cancels it) OnNavigationCompleted, each time the renderer gets the view or its Source
-// changes.
+// Source is the navigation reports that a loaded page gives: OnNavigationStarted, then
+// OnNavigationCompleted, each time the renderer gets the view or its Source changes.
 using System.ComponentModel;
 using Android.OS;
 using Xam.Plugin.WebView.Abstractions;
@@ -13,10 +12,6 @@ namespace Xam.Plugin.WebView.Droid
 {
     public partial class FormsWebViewRenderer : ViewRenderer<FormsWebView, global::Android.Webkit.WebView>
     {
-        public FormsWebViewRenderer(global::Android.Content.Context context) : base(context)
-        {
-        }
-
         public FormsWebViewRenderer()
         {
         }
@@ -61,9 +56,8 @@ namespace Xam.Plugin.WebView.Droid
                 return;
             new Handler(Looper.MainLooper).Post(() =>
             {
-                var decision = view.HandleNavigationStartRequest(uri);
-                if (!decision.Cancel)
-                    view.HandleNavigationCompleted(uri);
+                view.HandleNavigationStartRequest();
+                view.HandleNavigationCompleted(uri);
             });
         }
     }

@@ -11,7 +11,7 @@ namespace Xam.Plugin.WebView.Abstractions
     public partial class FormsWebView : View
     {
         public static readonly BindableProperty ContentTypeProperty =
-            BindableProperty.Create(nameof(ContentType), typeof(WebViewContentType), typeof(FormsWebView), WebViewContentType.Internet);
+            BindableProperty.Create(nameof(ContentType), typeof(WebViewContentType), typeof(FormsWebView));
 
         public static readonly BindableProperty SourceProperty =
             BindableProperty.Create(nameof(Source), typeof(string), typeof(FormsWebView));
@@ -19,10 +19,6 @@ namespace Xam.Plugin.WebView.Abstractions
         public event EventHandler<DecisionHandlerDelegate> OnNavigationStarted;
 
         public event EventHandler<string> OnNavigationCompleted;
-
-        public FormsWebView()
-        {
-        }
 
         public WebViewContentType ContentType
         {
@@ -36,14 +32,9 @@ namespace Xam.Plugin.WebView.Abstractions
             set => SetValue(SourceProperty, value);
         }
 
-        /// <summary>
-        /// Raises OnNavigationStarted; the navigation goes on unless a handler sets Cancel.
-        /// </summary>
-        public DecisionHandlerDelegate HandleNavigationStartRequest(string uri)
+        public void HandleNavigationStartRequest()
         {
-            var handler = new DecisionHandlerDelegate { Uri = uri };
-            OnNavigationStarted?.Invoke(this, handler);
-            return handler;
+            OnNavigationStarted?.Invoke(this, new DecisionHandlerDelegate());
         }
 
         public void HandleNavigationCompleted(string uri)

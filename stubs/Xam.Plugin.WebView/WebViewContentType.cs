@@ -4,8 +4,6 @@ namespace Xam.Plugin.WebView.Abstractions.Enumerations
 {
     public enum WebViewContentType
     {
-        Internet,
-        LocalFile,
-        StringData
+        Internet
     }
 }

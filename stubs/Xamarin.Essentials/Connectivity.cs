@@ -1,15 +1,14 @@
 // Stands in for Xamarin.Essentials.Connectivity (device network state). The stand-in device's
 // network state is a setting: it starts from the environment variable
-// XAMARIN_ESSENTIALS_NETWORK_ACCESS (a NetworkAccess name, e.g. None; Internet when unset) and can
-// be changed at run time through NetworkAccess.
+// XAMARIN_ESSENTIALS_NETWORK_ACCESS (the one that the Android ConnectivityManager stand-in reads; a
+// NetworkAccess name, e.g. None; Internet when unset) and can be changed at run time through
+// NetworkAccess.
 using System;
 
 namespace Xamarin.Essentials
 {
     public static partial class Connectivity
     {
-        public const string NetworkAccessVariable = "XAMARIN_ESSENTIALS_NETWORK_ACCESS";
-
         static NetworkAccess? _networkAccess;
 
         public static NetworkAccess NetworkAccess
@@ -19,7 +18,7 @@ namespace Xamarin.Essentials
                 if (_networkAccess == null)
                 {
                     NetworkAccess access;
-                    var configured = Environment.GetEnvironmentVariable(NetworkAccessVariable);
+                    var configured = Environment.GetEnvironmentVariable(global::Android.Net.ConnectivityManager.NetworkAccessVariable);
                     _networkAccess = Enum.TryParse(configured, true, out access) ? access : NetworkAccess.Internet;
                 }
                 return _networkAccess.Value;
@@ -30,10 +29,8 @@ namespace Xamarin.Essentials
 
     public enum NetworkAccess
     {
-        Unknown = 0,
-        None = 1,
-        Local = 2,
-        ConstrainedInternet = 3,
-        Internet = 4
+        Unknown,
+        None,
+        Internet
     }
 }

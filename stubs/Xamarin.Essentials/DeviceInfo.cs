@@ -3,6 +3,6 @@ namespace Xamarin.Essentials
 {
     public static partial class DeviceInfo
     {
-        public static string Model { get; set; } = "Linux stand-in";
+        public static string Model { get; } = "Linux stand-in";
     }
 }

@@ -1,5 +1,5 @@
-// Stands in for Xamarin.Essentials.Platform (Android): Init keeps the activity the app started
-// with, as the Android build of the package does.
+// Stands in for Xamarin.Essentials.Platform (Android): the app calls Init with its activity; the
+// stand-in device APIs need nothing from it.
 using Android.App;
 using Android.OS;
 
@@ -7,11 +7,8 @@ namespace Xamarin.Essentials
 {
     public static partial class Platform
     {
-        static Activity _activity;
-
         public static void Init(Activity activity, Bundle bundle)
         {
-            _activity = activity;
         }
     }
 }

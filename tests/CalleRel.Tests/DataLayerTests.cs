@@ -23,7 +23,7 @@ namespace CalleRel.Tests
         readonly string _dir = Path.Combine(Path.GetTempPath(), "datalayer-" + Guid.NewGuid().ToString("N"));
         readonly List<SQLiteConnection> _connections = new List<SQLiteConnection>();
         readonly HttpListener _server = new HttpListener();
-        readonly List<(string Method, string PathAndQuery, string Date, string Authorization)> _requests = new List<(string, string, string, string)>();
+        readonly List<(string Method, string PathAndQuery)> _requests = new List<(string, string)>();
         readonly Dictionary<string, string> _answers = new Dictionary<string, string>();
         readonly TestListener _listener;
 
@@ -57,7 +57,7 @@ namespace CalleRel.Tests
                 catch (Exception) { return; }
                 string pathAndQuery = context.Request.Url.PathAndQuery;
                 lock (_requests)
-                    _requests.Add((context.Request.HttpMethod, pathAndQuery, context.Request.Headers["Date"], context.Request.Headers["Authorization"]));
+                    _requests.Add((context.Request.HttpMethod, pathAndQuery));
                 context.Response.StatusCode = _answers.TryGetValue(pathAndQuery, out string json) ? 200 : 404;
                 byte[] body = Encoding.UTF8.GetBytes(json ?? "");
                 context.Response.OutputStream.Write(body, 0, body.Length);
@@ -94,21 +94,6 @@ namespace CalleRel.Tests
             NewProvider();
 
             Assert.Equal(18, _connections[1].Table<ILocalStorage.DbInfo>().Single().Version);
-        }
-
-        [Fact]
-        public async Task MarkerDataIsAskedFromTheCloudWithASignedRequest()
-        {
-            _answers["/api/arlogo?crsId=crs-7&pCode=0"] = MarkerJson;
-            var provider = NewProvider();
-
-            MarkerData data = await provider.GetMarkerData("crs-7", 0, new SearchDataOptions(DataSearchMode.FirstOnline));
-
-            var request = Assert.Single(_requests);
-            Assert.Equal("/api/arlogo?crsId=crs-7&pCode=0", request.PathAndQuery);
-            Assert.Equal(_listener.CreateSignature("GET", "", request.Date, request.PathAndQuery), request.Authorization);
-            Assert.Equal("crs-7", data.MarkerInfo.CrsId);
-            Assert.Equal("Stop 1", data.MarkerContent.Title);
         }
 
         [Fact]

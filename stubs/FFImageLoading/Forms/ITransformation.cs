@@ -4,6 +4,5 @@ namespace FFImageLoading.Work
 {
     public partial interface ITransformation
     {
-        string Key { get; }
     }
 }

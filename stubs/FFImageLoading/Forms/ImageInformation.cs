@@ -9,7 +9,6 @@ namespace FFImageLoading.Work
     {
         public int OriginalWidth { get; private set; }
         public int OriginalHeight { get; private set; }
-        public string FilePath { get; private set; }
 
         /// <summary>
         /// Null when the source is not a readable PNG or JPEG file.
@@ -26,7 +25,7 @@ namespace FFImageLoading.Work
                     int width, height;
                     if (!TryReadSize(stream, out width, out height))
                         return null;
-                    return new ImageInformation { OriginalWidth = width, OriginalHeight = height, FilePath = path };
+                    return new ImageInformation { OriginalWidth = width, OriginalHeight = height };
                 }
             }
             catch (IOException)

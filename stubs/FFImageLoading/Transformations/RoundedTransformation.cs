@@ -6,17 +6,6 @@ namespace FFImageLoading.Transformations
 {
     public partial class RoundedTransformation : ITransformation
     {
-        public RoundedTransformation()
-        {
-        }
-
-        public RoundedTransformation(double radius)
-        {
-            Radius = radius;
-        }
-
         public double Radius { get; set; }
-
-        public string Key => "RoundedTransformation,radius=" + Radius;
     }
 }
