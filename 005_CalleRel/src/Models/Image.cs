@@ -19,10 +19,6 @@ namespace CalleRel.Models
             }
         }
 
-        public Image()
-        {
-        }
-
         public Image(BaseImage rawImage)
         {
             Sizes = rawImage.Sizes;
