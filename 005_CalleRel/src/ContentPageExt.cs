@@ -310,14 +310,14 @@ namespace CalleRel
             // The built-in navigation bar is hidden because the template draws the header.
             NavigationPage.SetHasNavigationBar(this, false);
             
-            // Each page subscribes to the navigation events and never unsubscribes, so pages stay
-            // referenced and all react to every push and pop.
+            // Each page subscribes to the navigation events and unsubscribes once it is popped.
             if (Application.Current.MainPage != null && Application.Current.MainPage is MasterDetailPage &&
                 ((MasterDetailPage)Application.Current.MainPage).Detail != null &&
                 ((MasterDetailPage)Application.Current.MainPage).Detail is NavigationPage)
             {
                 ((NavigationPage)((MasterDetailPage)Application.Current.MainPage).Detail).Pushed += Page_Pushed;
                 ((NavigationPage)((MasterDetailPage)Application.Current.MainPage).Detail).Popped += Page_Popped;
+                ((NavigationPage)((MasterDetailPage)Application.Current.MainPage).Detail).PoppedToRoot += Page_PoppedToRoot;
             }
 
             ApplySkin();
@@ -342,8 +342,24 @@ namespace CalleRel
 	        ApplySkin();
         }
 
+        private void UnsubscribeNavigation(NavigationPage nav)
+        {
+            nav.Pushed -= Page_Pushed;
+            nav.Popped -= Page_Popped;
+            nav.PoppedToRoot -= Page_PoppedToRoot;
+        }
+
+        void Page_PoppedToRoot(object sender, NavigationEventArgs e)
+        {
+            var args = e as PoppedToRootEventArgs;
+            if (args != null && args.PoppedPages != null && args.PoppedPages.Contains(this) && sender is NavigationPage)
+                UnsubscribeNavigation((NavigationPage)sender);
+        }
+
         void Page_Popped(object sender, NavigationEventArgs e)
         {
+            if (e.Page == this && sender is NavigationPage)
+                UnsubscribeNavigation((NavigationPage)sender);
             // Throws if MainNavigation is null, which happens when the main page is no longer a
             // master-detail with navigation.
             if (MainNavigation.NavigationStack.Count == 1)
