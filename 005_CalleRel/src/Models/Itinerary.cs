@@ -547,12 +547,12 @@ namespace CalleRel.Models
                             itn.Id,
                             ImageTypeEnum.GameSuccessBackground,
                             poi.Id);
-                        poiBkgSaveRes = await saveHelper.SaveImageInStorage(
+                        poiBkgSaveRes &= await saveHelper.SaveImageInStorage(
                             poi.QuestionCleanSuccessImg,
                             itn.Id,
                             ImageTypeEnum.GameSuccessCleanBackground,
                             poi.Id);
-                        poiBkgSaveRes = await saveHelper.SaveImageInStorage(
+                        poiBkgSaveRes &= await saveHelper.SaveImageInStorage(
                             poi.MarkerSuccessImg,
                             itn.Id,
                             ImageTypeEnum.MarkerFound,
