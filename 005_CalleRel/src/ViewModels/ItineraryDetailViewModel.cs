@@ -105,9 +105,10 @@ namespace CalleRel.ViewModels
         {
             Itinerary = itinerary;
             // Setting the index reads Itinerary.Pois, so Itinerary must be assigned first; an
-            // itinerary with no POIs leaves CurrentPoi unset here and fails on the next line.
+            // itinerary with no POIs leaves CurrentPoi unset here.
             CurrentPoiIndex = 0;
-            CurrentPoi = itinerary.Pois[CurrentPoiIndex];
+            if (CurrentPoiIndex < itinerary.Pois.Count)
+                CurrentPoi = itinerary.Pois[CurrentPoiIndex];
             ShowShare = !AppData.Instance.IsTablet;
 	        // Game itineraries show footprints and swap both icons for the family variants; other
 	        // types keep the defaults from the field initialisers.
