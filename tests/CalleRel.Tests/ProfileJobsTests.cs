@@ -246,6 +246,25 @@ namespace CalleRel.Tests
             Assert.Equal(before, Posted("ratings.jsonl").Length);
         }
 
+        // A refresh pulled while the feed cannot be read, or while offline, stops the spinner.
+        [Fact]
+        public void NewsRefreshThatCannotLoadStopsTheSpinner()
+        {
+            Home();
+            Tap("Shows");
+            Assert.True(_phone.WaitFor(s => s.Contains("Treasure hunt for families")));
+            var list = HeadlessPlatform.Pages.OfType<Views.RssPage>().Single().FindByName<ListView>("listShows");
+
+            using (_fixture.ServerUnreachable())
+            {
+                Phone.RunOnUi(list.BeginRefresh);
+                Assert.True(_phone.WaitFor(s => !list.IsRefreshing));
+            }
+            Connectivity.NetworkAccess = NetworkAccess.None;
+            Phone.RunOnUi(list.BeginRefresh);
+            Assert.False(list.IsRefreshing);
+        }
+
         // Offline, the news page warns once and closes.
         [Fact]
         public void NewsOfflineWarnsOnceAndCloses()

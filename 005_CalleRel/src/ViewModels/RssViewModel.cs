@@ -90,21 +90,29 @@ namespace CalleRel.ViewModels
                     args =>
                     {
                         // This callback runs on a background thread, so Shows and IsRefreshing are
-                        // set off the UI thread; an exception here is not caught and IsRefreshing
-                        // stays true.
-                        var response = request.EndGetResponse(args);
-                        var doc = XDocument.Parse(new StreamReader(response.GetResponseStream()).ReadToEnd());
+                        // set off the UI thread; a failed load is dropped and IsRefreshing is
+                        // reset to false.
+                        try
+                        {
+                            var response = request.EndGetResponse(args);
+                            var doc = XDocument.Parse(new StreamReader(response.GetResponseStream()).ReadToEnd());
 
-                        // Expects the RSS 2.0 layout rss/channel/item; a missing rss or channel
-                        // element raises NullReferenceException.
-                        var shows = from element in doc.Element("rss").Element("channel").Elements("item")
-                                    select new RssItem(element);
+                            // Expects the RSS 2.0 layout rss/channel/item; a missing rss or channel
+                            // element raises NullReferenceException.
+                            var shows = from element in doc.Element("rss").Element("channel").Elements("item")
+                                        select new RssItem(element);
 
-                        // Replaces the whole collection so the binding picks up the new instance,
-                        // rather than changing items in place.
-                        Shows = new ObservableCollection<RssItem>(shows.ToList());
-
-                        IsRefreshing = false;
+                            // Replaces the whole collection so the binding picks up the new instance,
+                            // rather than changing items in place.
+                            Shows = new ObservableCollection<RssItem>(shows.ToList());
+                        }
+                        catch (Exception)
+                        {
+                        }
+                        finally
+                        {
+                            IsRefreshing = false;
+                        }
                     }, null);
             }
             else
@@ -112,6 +120,7 @@ namespace CalleRel.ViewModels
                 // IsEmpty is only ever set to true here; a later successful load does not reset
                 // it.
                 IsEmpty = true;
+                IsRefreshing = false;
                 _onInternetMissing?.Invoke();
             }
         }
