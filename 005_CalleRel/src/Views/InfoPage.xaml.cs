@@ -76,7 +76,7 @@ namespace CalleRel.Views {
             var query = System.Uri.EscapeUriString("1 Sample Street, Sampletown");
             // The geo URI with 0,0 lets the maps app locate by the query text alone. Ampersands in
             // the label are replaced because "&" would start a new query parameter.
-            Device.OpenUri(new Uri(string.Format("geo:0,0?q={0}{1}", label.Replace("&", "and"), query)));
+            Device.OpenUri(new Uri(string.Format("geo:0,0?q={1}({0})", System.Uri.EscapeDataString(label.Replace("&", "and")), query)));
             
             (sender as View).IsEnabled = true;
         }
