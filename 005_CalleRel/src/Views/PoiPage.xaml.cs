@@ -179,7 +179,7 @@ namespace CalleRel.Views
             }
             else
             {
-                _player.Dispose();
+                if (_player.IsPlaying) { _player.Stop(); _isPlaying = false; }
             }
         }
 
