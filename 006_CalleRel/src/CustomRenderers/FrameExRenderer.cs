@@ -16,8 +16,9 @@ namespace CalleRel.CustomRenderers
     {
       base.OnElementChanged(e);
 
-      // Assumes e.NewElement is non-null; on a detach event this throws before the background is
-      // built.
+      // On a detach event e.NewElement is null, so no background is built.
+      if (e.NewElement == null)
+        return;
       var nativeFrame = new GradientDrawable();
       nativeFrame.SetColor(e.NewElement.BackgroundColor.ToAndroid());
       // A stroke width of 0 draws no visible outline even though OutlineColor is passed.
