@@ -67,6 +67,11 @@ namespace Android.Content
 				return service;
 			}
 		}
+
+		// No other app is on this phone to take an intent, so starting one shows nothing.
+		public virtual void StartActivity (Intent intent)
+		{
+		}
 	}
 
 	// The content resolver of the device: nothing reads a content provider here, so what is
@@ -99,7 +104,7 @@ namespace Android.Content
 		}
 	}
 
-	// An intent: no activity is started with one here, so nothing it is given is kept.
+	// An intent: no activity takes one here, so nothing it is given is kept.
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
 	public partial class Intent : Java.Lang.Object
 	{

@@ -62,6 +62,7 @@ namespace CalleRel.Droid.Classes.Commons
             sendIntent.SetAction(Intent.ActionSend);
             sendIntent.SetType("text/plain");
             sendIntent.PutExtra(Intent.ExtraText, url);
+            _activity.StartActivity(sendIntent);
         }
 
         public void OpenUrlFromCustomTabs(string url)
