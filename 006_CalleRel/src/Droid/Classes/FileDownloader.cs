@@ -52,9 +52,8 @@ namespace CalleRel.Droid.Classes
 
         public static async Task<byte[]> GetFileAsync(string fileUrl, int recordId, bool offline)
         {
-            // The offline argument is ignored: this overload always calls with firstOffline and
-            // offlineOnly both true, so it only ever reads the cache and never downloads.
-            return await GetFileAsync(fileUrl, recordId, true, true);
+            // Reads the cache first; when offline is false an uncached file is downloaded.
+            return await GetFileAsync(fileUrl, recordId, true, offline);
         }
 
 
