@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Threading;
 using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
@@ -81,21 +82,30 @@ namespace CalleRel.Droid.Classes
         }
 
         /// <summary>
-        /// Only one sync can be awaited at a time: a new DownloadMarker replaces this source, so a
-        /// caller still awaiting the earlier one never gets its result.
+        /// Only one sync runs at a time: a new DownloadMarker waits until the earlier one has
+        /// received its result before it replaces this source.
         /// </summary>
         TaskCompletionSource<MarkerData> tcs = new TaskCompletionSource<MarkerData>();
+        private readonly SemaphoreSlim _syncLock = new SemaphoreSlim(1, 1);
 
 
         public async Task<MarkerData> DownloadMarker(string crsMarkerId)
         {
-            _markerData = null;
-            tcs = new TaskCompletionSource<MarkerData>();
-            // The result comes back through OnSyncMarkerSuccess or OnSyncMarkerError, which
-            // complete the current task source.
-            RecoDataProvider.ExecuteSyncMarker(crsMarkerId, this);
+            await _syncLock.WaitAsync();
+            try
+            {
+                _markerData = null;
+                tcs = new TaskCompletionSource<MarkerData>();
+                // The result comes back through OnSyncMarkerSuccess or OnSyncMarkerError, which
+                // complete the current task source.
+                RecoDataProvider.ExecuteSyncMarker(crsMarkerId, this);
 
-            return await tcs.Task;
+                return await tcs.Task;
+            }
+            finally
+            {
+                _syncLock.Release();
+            }
         }
 
         public async Task<bool> CopyAppData()
