@@ -404,11 +404,11 @@ namespace CalleRel.Droid.Classes
             };
 
             _vcard = _view.FindViewById<FloatingActionButton>(Resource.Id.fab2);
-            _vcard.Click += (object sender, EventArgs e) =>
+            _vcard.Click += async (object sender, EventArgs e) =>
             {
-                // This call is not awaited, so ShowHideContentPage can run before `_page` has been
-                // set for this content.
-                CreateContentPage(_content, null, _markerId);
+                // The page is awaited so `_page` has been set for this content before
+                // ShowHideContentPage reads it.
+                await CreateContentPage(_content, null, _markerId);
                 ShowHideContentPage(true);
             };
         }
@@ -923,7 +923,7 @@ namespace CalleRel.Droid.Classes
         /// Geo elements are matched by exact coordinates, not by reference. If two contents share a
         /// location, the last match wins.
         /// </summary>
-        public void OnGeoElementClicked(GeoElement p0)
+        public async void OnGeoElementClicked(GeoElement p0)
         {
             InfoContent content = null;
             foreach (GeoElement ge in geoElementsContent.Keys)
@@ -935,7 +935,9 @@ namespace CalleRel.Droid.Classes
                         return;
                 }
             }
-            CreateContentPage(content, null, "");
+            if (content == null)
+                return;
+            await CreateContentPage(content, null, "");
             ShowHideContentPage(true);
         }
 
