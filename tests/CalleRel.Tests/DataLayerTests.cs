@@ -92,8 +92,12 @@ namespace CalleRel.Tests
             _connections[0].Execute("UPDATE DbInfo SET Version = 16");
 
             NewProvider();
+            // A database file with no version yet, as a bundled one may be, is updated from 0.
+            File.WriteAllBytes(Path.Combine(_dir, "unversioned"), new byte[0]);
+            NewProvider("unversioned");
 
             Assert.Equal(18, _connections[1].Table<ILocalStorage.DbInfo>().Single().Version);
+            Assert.Equal(18, _connections[2].Table<ILocalStorage.DbInfo>().Single().Version);
         }
 
         [Fact]

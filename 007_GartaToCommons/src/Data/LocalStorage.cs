@@ -51,6 +51,7 @@ namespace GartaTo.Commons.Data
 			Connection.CreateTable<DiscoverModelView>();
 			Connection.CreateTable<DiscoverModelViewContent>();
 			Connection.CreateTable<Trigger>();
+			Connection.CreateTable<PushMessage>();
 
 		}
 
@@ -62,7 +63,7 @@ namespace GartaTo.Commons.Data
 		protected override void OnUpdate(SQLiteConnection connection, int oldVersion, int newVersion)
 		{
 			// A database below version 1 gets these tables created from the current model classes.
-			// That is why the later ALTER TABLE steps on InfoContent and GeoContent are guarded by
+			// That is why the later ALTER TABLE steps on these tables are guarded by
 			// oldVersion >= 1. Adding a column that CreateTable already made fails as a duplicate
 			// column.
 			if (oldVersion < 1) {
@@ -71,6 +72,7 @@ namespace GartaTo.Commons.Data
 				Connection.CreateTable<LikedContent>();
 				Connection.CreateTable<GeoContent>();
 				Connection.CreateTable<InfoContent>();
+				Connection.CreateTable<User>();
 				Connection.Insert(CURRENT_DBINFO);
 			}
 
@@ -112,9 +114,10 @@ namespace GartaTo.Commons.Data
 					Connection.Execute ("ALTER TABLE InfoContent ADD COLUMN SkinId INTEGER");
 					Connection.Execute ("ALTER TABLE InfoContent ADD COLUMN ContentView INTEGER");
 				}					
-				// FavoriteContent is created in the version 1 step, which every database below 5
-				// has already passed. So unlike InfoContent, this column is added without a guard.
-				Connection.Execute ("ALTER TABLE FavoriteContent ADD COLUMN Price NUMERIC");
+				// FavoriteContent created in the version 1 step already has this column, so like
+				// InfoContent, it is added only to older tables.
+				if (oldVersion >= 1)
+					Connection.Execute ("ALTER TABLE FavoriteContent ADD COLUMN Price NUMERIC");
 			}
 
 			if (oldVersion < 6) {
@@ -129,8 +132,8 @@ namespace GartaTo.Commons.Data
 				}
 
 				if (oldVersion >= 1) {
-					Connection.Execute ("ALTER TABLE InfoContents ADD COLUMN VideoUrl");
-					Connection.Execute ("ALTER TABLE InfoContents ADD COLUMN AudioUrl");
+					Connection.Execute ("ALTER TABLE InfoContent ADD COLUMN VideoUrl");
+					Connection.Execute ("ALTER TABLE InfoContent ADD COLUMN AudioUrl");
 				}	
 			}
 
@@ -139,10 +142,11 @@ namespace GartaTo.Commons.Data
 			}
 
 			if (oldVersion < 8) {
-				Connection.Execute("ALTER TABLE User ADD COLUMN Username");
+				if (oldVersion >= 1)
+					Connection.Execute("ALTER TABLE User ADD COLUMN Username");
 			}
 
-			if (oldVersion < 9) {
+			if (oldVersion < 9 && oldVersion >= 1) {
 				Connection.Execute("ALTER TABLE InfoContent ADD COLUMN Date");
 				Connection.Execute("ALTER TABLE InfoContent ADD COLUMN CategoryId");
 				Connection.Execute("ALTER TABLE InfoContent ADD COLUMN SubCategoryId");
@@ -155,18 +159,19 @@ namespace GartaTo.Commons.Data
 
 			if (oldVersion < 10) {
 				Connection.CreateTable<FidelityTransaction>();
-				Connection.Execute("ALTER TABLE User ADD COLUMN FidelityPoints");
+				if (oldVersion >= 1)
+					Connection.Execute("ALTER TABLE User ADD COLUMN FidelityPoints");
 			}
 
 			if (oldVersion < 11) {
 				Connection.CreateTable<Item>();
 			}
 
-			if (oldVersion < 12) {
+			if (oldVersion < 12 && oldVersion >= 1) {
 				Connection.Execute("ALTER TABLE InfoContent ADD COLUMN ImageSizeRatio");
 			}
 
-			if (oldVersion < 13) {
+			if (oldVersion < 13 && oldVersion >= 1) {
 				Connection.Execute("ALTER TABLE InfoContent ADD COLUMN FacebookUrl");
 				Connection.Execute("ALTER TABLE InfoContent ADD COLUMN TwitterUrl");
 				Connection.Execute("ALTER TABLE InfoContent ADD COLUMN PinterestUrl");
@@ -182,16 +187,21 @@ namespace GartaTo.Commons.Data
 				Connection.CreateTable<DiscoverModelView>();
 				Connection.CreateTable<DiscoverModelViewContent>();
 
-				Connection.Execute("ALTER TABLE InfoContent ADD COLUMN ExternalId");
+				if (oldVersion >= 1)
+					Connection.Execute("ALTER TABLE InfoContent ADD COLUMN ExternalId");
 			}
 
-			if (oldVersion < 15) {
+			if (oldVersion < 15 && oldVersion >= 1) {
 				Connection.Execute("ALTER TABLE InfoContent ADD COLUMN DiscoverViewPointColor");
 			}
 
 			if (oldVersion < 16) {
 				Connection.CreateTable<Trigger>();
 			}
+
+			// CreateTable leaves an existing table in place, so these run on every upgrade.
+			Connection.CreateTable<User.Account>();
+			Connection.CreateTable<PushMessage>();
 		}
 
 		#region GenericItem
