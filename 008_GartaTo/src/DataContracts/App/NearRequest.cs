@@ -30,9 +30,9 @@ namespace GartaTo.DataContracts.App
         /// <summary>
         /// The radius is in meters. The location may be null, and nothing here checks it.
         /// </summary>
-        public NearRequest(GeoLocation userLocation,
+        public NearRequest([JsonProperty(PropertyName = "location")] GeoLocation userLocation,
             int userId,
-            double radiusMeters,
+            [JsonProperty(PropertyName = "radius")] double radiusMeters,
             int contentsView)
         {
             _userLocation = userLocation;
