@@ -16,7 +16,7 @@ namespace GartaTo.Models.CmsApi
         {
             get => _id; internal set => _id = value;
         }
-        [PrimaryKey, JsonProperty(PropertyName = "elementName")]
+        [JsonProperty(PropertyName = "elementName")]
         public string ElementName
         {
             get => _elementName; internal set => _elementName = value;
