@@ -18,7 +18,7 @@ namespace CalleRel.Tests
     public partial class DataLayerTests : IDisposable
     {
         const string MarkerJson = "{\"info\":{\"id\":7,\"crsId\":\"crs-7\",\"cntId\":11,\"updateDate\":\"2026-01-01T00:00:00\"}," +
-            "\"content\":{\"id\":11,\"title\":\"Stop 1\",\"groupId\":5},\"group\":{\"id\":5,\"title\":\"Room A\"}}";
+            "\"content\":{\"id\":11,\"title\":\"Stop 1\",\"groupId\":5,\"genres\":[\"Art\",\"History\"]},\"group\":{\"id\":5,\"title\":\"Room A\"}}";
 
         readonly string _dir = Path.Combine(Path.GetTempPath(), "datalayer-" + Guid.NewGuid().ToString("N"));
         readonly List<SQLiteConnection> _connections = new List<SQLiteConnection>();
@@ -115,6 +115,7 @@ namespace CalleRel.Tests
             Assert.Equal(new[] { "crs-7" }, manager.Downloaded);
             Assert.Equal("Stop 1", data.MarkerContent.Title);
             Assert.Equal("Room A", data.MarkerContentGroup.Title);
+            Assert.Equal(new[] { "Art", "History" }, ((InfoContent)data.MarkerContent).Genres);
         }
 
         class TestListener : ICloudServiceListener

@@ -178,8 +178,8 @@ namespace GartaTo.Models
 				_genres = value;
 				
 				// Genres are joined with ", " (comma plus space). When GenresList is read back it
-				// is split on ',' only, so every item after the first keeps a leading space. For
-				// example ["Rock","Pop"] becomes "Rock, Pop" and then ["Rock"," Pop"].
+				// is split on ", " or ',', so no item keeps a leading space. For
+				// example ["Rock","Pop"] becomes "Rock, Pop" and then ["Rock","Pop"].
 				if (_genres != null && _genres.Length > 0)
 					_genresList = string.Join (", ", _genres);
 				else
@@ -202,7 +202,7 @@ namespace GartaTo.Models
 				if (string.IsNullOrEmpty (_genresList))
 					_genres = new string[0];
 				else
-					_genres = _genresList.Split (new char[]{','}, StringSplitOptions.RemoveEmptyEntries);
+					_genres = _genresList.Split (new string[]{", ", ","}, StringSplitOptions.RemoveEmptyEntries);
 			}
 		}
 		
@@ -312,10 +312,10 @@ namespace GartaTo.Models
 			_authorId = authorId;
 			_authorName = authorName;
 			
-			// This assigns the field directly, so the setter does not run. _genresList stays null
-			// until Genres or GenresList is set through its property. The slideShowImages argument
-			// is not stored here.
-			_genres = genres;
+			// These assign through the properties, so the setters keep the persisted string
+			// forms in step with the arrays.
+			Genres = genres;
+			SlideShowImages = slideShowImages;
 		}
 		
 		#endregion
