@@ -53,10 +53,10 @@ namespace GartaTo.Models
 
         public string ContentRelativeWebPath
         {
-            get { return _contentRelativeWebPath; }
+            get { if (_contentRelativeWebPath == null && Payload != null) _contentRelativeWebPath = String.Format("/{0}/{1}", Payload.Path, Payload.RecordId); return _contentRelativeWebPath; }
         }
 
-        public int ContentType { get { return _contentType; } }
+        public int ContentType { get { if (_contentType == 0 && Payload != null && Payload.Path == "infocontents") _contentType = 1; return _contentType; } }
 
         /// <summary>
         /// Payload fields under the short JSON keys sent in the push.
