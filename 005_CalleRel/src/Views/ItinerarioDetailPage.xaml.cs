@@ -236,11 +236,11 @@ namespace CalleRel.Views
         private void playGR_Tapped(object sender, EventArgs e)
         {
             ((View)sender).IsEnabled = false;
-            // Play starts only when a track with a positive duration is loaded. Otherwise the tap
-            // does nothing and _isPlaying stays false.
+            // Play starts only when this stop has audio and a track with a positive duration is
+            // loaded. Otherwise the tap does nothing and _isPlaying stays false.
             if (!_isPlaying)
             {
-                if(_player != null && _player.Duration > 0)
+                if(_player != null && _player.Duration > 0 && !string.IsNullOrEmpty(_viewModel.CurrentPoi.AudioURI))
                 {
                     imgPlayPause.Source = "icona_pausa";
                     _isPlaying = true;
@@ -499,8 +499,7 @@ namespace CalleRel.Views
 
         private async Task GetAudio()
         {
-            // Each call resets _player to the shared cross-platform instance, so a player that an
-            // earlier call disposed is not reused.
+            // Each call resets _player to the shared cross-platform instance.
             _player = CrossSimpleAudioPlayer.Current;
             if (!string.IsNullOrEmpty(_viewModel.CurrentPoi.AudioURI))
             {
@@ -535,9 +534,9 @@ namespace CalleRel.Views
             }
             else
             {
-                // A stop with no audio disposes the shared player. The next GetAudio call
-                // reassigns it from CrossSimpleAudioPlayer.Current.
-                _player.Dispose();
+                // A stop with no audio stops the shared player; it is not disposed, as later calls
+                // get the same instance from CrossSimpleAudioPlayer.Current.
+                if (_player.IsPlaying) { _player.Stop(); _isPlaying = false; }
             }
         }
 
