@@ -20,7 +20,7 @@ namespace CalleRel.CustomRenderers
     {
       base.OnElementChanged(e);
 
-      if (Control != null)
+      if (Control != null && e.NewElement != null)
       {
         // The cast throws if this renderer is ever attached to a plain Label rather than a
         // LabelEx.
