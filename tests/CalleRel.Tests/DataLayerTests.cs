@@ -118,6 +118,54 @@ namespace CalleRel.Tests
             Assert.Equal(new[] { "Art", "History" }, ((InfoContent)data.MarkerContent).Genres);
         }
 
+        [Fact]
+        public async Task UserDataSyncDeletesTheFavouritesAndLikesRemovedOnTheServer()
+        {
+            _answers["/api/users?contents"] = "";
+            var provider = NewProvider();
+            _connections[0].Insert(new User(1));
+            _connections[0].Insert(new FavoriteContent { Id = 3, ToDelete = true });
+            _connections[0].Insert(new LikedContent { Id = 4, ToDelete = true });
+
+            await provider.SyncUserData();
+
+            Assert.Contains(("DELETE", "/api/users?contents"), _requests);
+            Assert.Empty(provider.GetFavoriteContents());
+            Assert.False(provider.IsLikedContent(4));
+        }
+
+        [Fact]
+        public async Task EachLoggedAccountIsStoredAndAnUpdateIsReadBack()
+        {
+            _answers["/api/users?auth"] = "{\"id\":1,\"email\":\"old@example.org\"}";
+            _answers["/api/users/1"] = "";
+            var provider = NewProvider();
+
+            await provider.AuthenticateUser(new User.Account("a", "t1", AccountProviderType.Cms));
+            await provider.AuthenticateUser(new User.Account("b", "t2", AccountProviderType.Cms));
+            Assert.Equal("old@example.org", provider.GetLoggedUser().Email);
+            var result = await provider.UpdateUser(new User(1) { Email = "new@example.org" });
+
+            Assert.Equal(new[] { "a", "b" }, _connections[0].Table<User.Account>().ToList().Select(a => a.Id).OrderBy(id => id));
+            Assert.Equal(UserUpdateResult.Success, result);
+            Assert.Equal("new@example.org", provider.GetLoggedUser().Email);
+        }
+
+        [Fact]
+        public async Task DiscoverModelViewsAreReadOfflineAndModelsAskTheCloudWhenNoneAreStored()
+        {
+            _answers["/api/discover/models?a=0&ow=0&c1=0&c2=0"] = "[]";
+            var offline = NewProvider("offline", new Offline());
+            _connections[0].Insert(new DiscoverModelView(9, "v9", 2));
+            var online = NewProvider("online");
+
+            var views = await offline.GetDiscoverModelViews(2);
+            var models = await online.GetDiscoverModelsData(new InfoContentsDataFilters(0, 0, false, DataSearchMode.FirstOffline));
+
+            Assert.Equal(new[] { 9 }, views.Data.Select(v => v.Id));
+            Assert.Equal(ActionResult.Success, models.Result);
+        }
+
         class TestListener : ICloudServiceListener
         {
             readonly string _baseUri;
@@ -135,6 +183,11 @@ namespace CalleRel.Tests
         class Online : IConnectionListener
         {
             public bool IsInternetConnectionAvailable() { return true; }
+        }
+
+        class Offline : IConnectionListener
+        {
+            public bool IsInternetConnectionAvailable() { return false; }
         }
 
         /// <summary>Gives what the AR SDK hands over for a downloaded marker: its data as JSON.</summary>

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
 using SQLite;
 
@@ -42,7 +43,7 @@ namespace CalleRel.Tests
         static JObject ById(JArray items, int id, string idPath = "id") => items.Cast<JObject>().Single(i => (int)i.SelectToken(idPath) == id);
 
         [Fact]
-        public void FirstStartSyncsContentAndOpensMainPage()
+        public async Task FirstStartSyncsContentAndOpensMainPage()
         {
             var phone = _fixture.StartAtHome();
 
@@ -55,6 +56,9 @@ namespace CalleRel.Tests
             Assert.Equal(new[] { "5cd2a7e0c1f40001", "5cd2a7e0c1f40002" }, Query("select CrsId from Marker order by CrsId"));
             Assert.Equal(new[] { "Anna Rossi" }, Query("select Title from InfoContent where Id = ?", 8002));
             Assert.Equal(new[] { "#8B1E3F" }, Query("select HeaderBackgroundColor from AppSkin where Id = ?", 61));
+            // An offline content whose folder is not there yet is downloaded into a new folder.
+            await CalleRel.Droid.Classes.FileDownloader.GetFileAsync("http://www.museum-content.example/" + Media + "/audio-cortile.wav", "credits_webview", "index.html", false, false);
+            Assert.True(File.Exists(Path.Combine(Files, "credits_webview/index.html")));
         }
 
         // A later start fetches again the media of a path whose modified date moved on; of an

@@ -291,9 +291,8 @@ namespace GartaTo.Commons.Data
 		internal User.Account GetAccount(string accountId)
 		{
 			lock (locker){
-				// Returns the first stored account, or null when there are none.
 				List<User.Account> accounts = GetAccounts();
-				return (accounts.Count>0) ? accounts[0] : null;
+				return accounts.FirstOrDefault(v => (v.Id == accountId));
 			}
 		}
 

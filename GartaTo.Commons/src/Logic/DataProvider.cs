@@ -307,6 +307,7 @@ namespace GartaTo.Commons.Logic
                 {
                     result = UserUpdateResult.Success;
                     _localStorage.SetUser(userInfo);
+                    _loggedUser = userInfo;
                 }
             }
             catch (Exception ee)
@@ -598,10 +599,10 @@ namespace GartaTo.Commons.Logic
                 if (favorites.Count > 0 || likeds.Count > 0)
                 {
                     await _cloud.RemoveUserContents(request);
-                    // Items that were pending deletion are written back with their flag cleared
-                    // instead of being removed, so they stay in local storage.
-                    _localStorage.SetFavoriteContents(favorites);
-                    _localStorage.SetLikedContents(likeds);
+                    foreach (FavoriteContent content in favorites)
+                        _localStorage.DeleteFavoriteContent(content.Id);
+                    foreach (LikedContent content in likeds)
+                        _localStorage.DeleteLikedContent(content.Id);
                 }
             }
 
@@ -1692,7 +1693,8 @@ namespace GartaTo.Commons.Logic
                 // Callers must look at Data, not only at Result, to find local results.
                 response.Result = ActionResult.NoConnection;
             }
-            else
+            // In FirstOffline mode the cloud is asked when nothing was found locally.
+            if (ConnectionListener.IsInternetConnectionAvailable() && (filters.SearchMode == DataSearchMode.FirstOnline || (response.Data.Count == 0 && filters.SearchMode == DataSearchMode.FirstOffline)))
             {
                 Response wsResponse = null;
                 try
@@ -1882,9 +1884,7 @@ namespace GartaTo.Commons.Logic
             {
                 //search local views
                 response.Result = ActionResult.LocalError;
-                List<DiscoverModelView> modelViews = _localStorage.GetDiscoverModelViews(modelId);
-                // Result is reported as NoConnection while Data stays the empty list created
-                // above.
+                response.Data = _localStorage.GetDiscoverModelViews(modelId);
                 response.Result = ActionResult.NoConnection;
             }
             else

@@ -171,10 +171,7 @@ namespace CalleRel.Droid.Classes
                     wc = new WebClient();
 
 
-                    Java.IO.File fRoot = new Java.IO.File(destPath);
-                    // The folder must already exist before the download, so the Mkdirs branch
-                    // below never runs; the destination comes from the asset copy done before this
-                    // call.
+                    Java.IO.File fRoot = new Java.IO.File(_basePath);
                     if (fRoot.Exists())
                     {
                         Java.IO.File tlFolder = new Java.IO.File(destPath);
